@@ -1,0 +1,453 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace postinstall2
+{
+    /// <summary>
+    /// Hidden post-install helper. All of its work runs in the constructor, and every path ends by
+    /// exiting the process, so the form never stays open.
+    /// </summary>
+    public class Form1 : Form
+    {
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// Each native entry point is declared twice: driverman9.dll is used when IntPtr.Size is 8
+        /// (64-bit process), and driverman32.dll with the "32" suffix otherwise. Callers must pick
+        /// the matching variant, or the wrong DLL will fail to load.
+        /// </summary>
+        [DllImport("driverman9.dll", EntryPoint = "StartCSetupDIMgr")]
+        public static extern void StartCSetupDIMgr(int bPresentOnly);
+        [DllImport("driverman32.dll", EntryPoint = "StartCSetupDIMgr32")]
+        public static extern void StartCSetupDIMgr32(int bPresentOnly);
+
+        [DllImport("driverman9.dll", EntryPoint = "StopCSetupDIMgr")]
+        public static extern void StopCSetupDIMgr();
+        [DllImport("driverman32.dll", EntryPoint = "StopCSetupDIMgr32")]
+        public static extern void StopCSetupDIMgr32();
+
+        [DllImport("driverman9.dll", EntryPoint = "Enum")]
+        public static extern bool Enum();
+        [DllImport("driverman32.dll", EntryPoint = "Enum32")]
+        public static extern bool Enum32();
+
+        [DllImport("driverman9.dll", EntryPoint = "IsLowerFilterPresent")]
+        public static extern bool IsLowerFilterPresent([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+        [DllImport("driverman32.dll", EntryPoint = "IsLowerFilterPresent32")]
+        public static extern bool IsLowerFilterPresent32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+
+        [DllImport("driverman9.dll", EntryPoint = "FindHardwareID")]
+        public static extern bool FindHardwareID([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+        [DllImport("driverman32.dll", EntryPoint = "FindHardwareID32")]
+        public static extern bool FindHardwareID32([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+
+        /// <summary>
+        /// The returned string is marshalled from native memory, and CharSet.Ansi applies here. The
+        /// callers below ignore the result.
+        /// </summary>
+        [DllImport("driverman9.dll", EntryPoint = "AddLowerFilter", CharSet = CharSet.Ansi)]
+        [return: MarshalAs(UnmanagedType.LPTStr)]
+        public static extern string AddLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+        [DllImport("driverman32.dll", EntryPoint = "AddLowerFilter32", CharSet = CharSet.Ansi)]
+        [return: MarshalAs(UnmanagedType.LPTStr)]
+        public static extern string AddLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+
+        [DllImport("driverman9.dll", EntryPoint = "RemoveLowerFilter")]
+        public static extern bool RemoveLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+        [DllImport("driverman32.dll", EntryPoint = "RemoveLowerFilter32")]
+        public static extern bool RemoveLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+
+        [DllImport("driverman9.dll", EntryPoint = "InstallService")]
+        public static extern bool InstallService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+        [DllImport("driverman32.dll", EntryPoint = "InstallService32")]
+        public static extern bool InstallService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+
+        [DllImport("driverman9.dll", EntryPoint = "RemoveService")]
+        public static extern bool RemoveService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+        [DllImport("driverman32.dll", EntryPoint = "RemoveService32")]
+        public static extern bool RemoveService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+
+        [DllImport("driverman9.dll", EntryPoint = "_StartService")]
+        public static extern bool _StartService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+        [DllImport("driverman32.dll", EntryPoint = "_StartService32")]
+        public static extern bool _StartService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+
+        [DllImport("driverman9.dll", EntryPoint = "_StopService")]
+        public static extern bool _StopService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+        [DllImport("driverman32.dll", EntryPoint = "_StopService32")]
+        public static extern bool _StopService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+
+        /// <summary>
+        /// Passes the detected model number to the native library. It must be called before the
+        /// driver is copied and the filter is attached.
+        /// </summary>
+        [DllImport("driverman9.dll", EntryPoint = "set_z")]
+        public static extern void set_z(int z);
+        [DllImport("driverman32.dll", EntryPoint = "set_z32")]
+        public static extern void set_z32(int z);
+
+        public Form1()
+        {
+            // Fixes the thread culture to en-US, so any culture-sensitive formatting or comparison
+            // behaves the same on every machine. The ToLowerInvariant calls below do not depend on
+            // this.
+            System.Globalization.CultureInfo customCulture = new System.Globalization.CultureInfo("en-US");
+            System.Threading.Thread.CurrentThread.CurrentCulture = customCulture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = customCulture;
+
+            InitializeComponent();
+
+            try
+            {
+                // A pointer size of 8 means a 64-bit process. This selects driverman9.dll; a size
+                // of 4 selects driverman32.dll. The same test is repeated before every native
+                // call.
+                if (IntPtr.Size == 8)
+                {
+                    // Starts the native setup manager with bPresentOnly set to 0. It must run
+                    // before any other native call in this constructor.
+                    StartCSetupDIMgr(0);
+                }
+                else
+                {
+                    StartCSetupDIMgr32(0);
+                }
+
+                // A value of 0 means no listed device was found, and that leads to the
+                // unsupported-hardware exit below.
+                int z = 0;
+
+                string[] devicePaths = Hid.Win32.Win32Hid.DevicePaths;
+
+                // Sorting makes the scan order stable. Because each match overwrites z, the last
+                // matching path in sorted order decides the final value.
+                Array.Sort<string>(devicePaths);
+
+                foreach (string devicePath in devicePaths)
+                {
+                    // Matching is case-insensitive because both sides are lowered. A path that
+                    // contains several listed IDs keeps the value of the last check that hits, so
+                    // the order of these checks matters.
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0223".ToLowerInvariant()))
+                    {
+                        z = 1;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0224".ToLowerInvariant()))
+                    {
+                        z = 2;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0225".ToLowerInvariant()))
+                    {
+                        z = 3;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0230".ToLowerInvariant()))
+                    {
+                        z = 4;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0231".ToLowerInvariant()))
+                    {
+                        z = 5;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0232".ToLowerInvariant()))
+                    {
+                        z = 6;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0236".ToLowerInvariant()))
+                    {
+                        z = 7;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0237".ToLowerInvariant()))
+                    {
+                        z = 8;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0238".ToLowerInvariant()))
+                    {
+                        z = 9;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_023F".ToLowerInvariant()))
+                    {
+                        z = 10;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0240".ToLowerInvariant()))
+                    {
+                        z = 11;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0241".ToLowerInvariant()))
+                    {
+                        z = 12;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0242".ToLowerInvariant()))
+                    {
+                        z = 13;
+
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0243".ToLowerInvariant()))
+                    {
+                        z = 14;
+
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0244".ToLowerInvariant()))
+                    {
+                        z = 15;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0245".ToLowerInvariant()))
+                    {
+                        z = 16;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0246".ToLowerInvariant()))
+                    {
+                        z = 17;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0247".ToLowerInvariant()))
+                    {
+                        z = 18;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0249".ToLowerInvariant()))
+                    {
+                        z = 19;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024A".ToLowerInvariant()))
+                    {
+                        z = 20;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024B".ToLowerInvariant()))
+                    {
+                        z = 21;                        
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024c".ToLowerInvariant()))
+                    {
+                        z = 22;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024d".ToLowerInvariant()))
+                    {
+                        z = 23;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024e".ToLowerInvariant()))
+                    {
+                        z = 24;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0252".ToLowerInvariant()))
+                    {
+                        z = 25;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0253".ToLowerInvariant()))
+                    {
+                        z = 26;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0254".ToLowerInvariant()))
+                    {
+                        z = 27;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0259".ToLowerInvariant()))
+                    {
+                        z = 28;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_025A".ToLowerInvariant()))
+                    {
+                        z = 29;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_025B".ToLowerInvariant()))
+                    {
+                        z = 30;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0262".ToLowerInvariant()))
+                    {
+                        z = 31;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0263".ToLowerInvariant()))
+                    {
+                        z = 32;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0264".ToLowerInvariant()))
+                    {
+                        z = 33;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0290".ToLowerInvariant()))
+                    {
+                        z = 34;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0291".ToLowerInvariant()))
+                    {
+                        z = 35;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0272".ToLowerInvariant()))
+                    {
+                        z = 36;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0273".ToLowerInvariant()))
+                    {
+                        z = 37;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0275".ToLowerInvariant()))
+                    {
+                        z = 38;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0276".ToLowerInvariant()))
+                    {
+                        z = 40;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0277".ToLowerInvariant()))
+                    {
+                        z = 41;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0278".ToLowerInvariant()))
+                    {
+                        z = 42;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0279".ToLowerInvariant()))
+                    {
+                        z = 43;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027a".ToLowerInvariant()))
+                    {
+                        z = 44;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027b".ToLowerInvariant()))
+                    {
+                        z = 45;
+                    }
+
+                    // These checks repeat IDs that were already tested above. Because they come
+                    // later, a 027a path ends with z = 97 and a 027b path ends with z = 98, not 44
+                    // or 45.
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027a".ToLowerInvariant()))
+                    {
+                        z = 97;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027b".ToLowerInvariant()))
+                    {
+                        z = 98;
+                    }
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027c".ToLowerInvariant()))
+                    {
+                        z = 99;
+                    }
+                }
+
+
+
+                // Writes a marker file for one specific model. File.Create returns an open stream
+                // that is never disposed, so the file handle stays held until the process exits.
+                if (z == 42)
+                {
+                    System.IO.File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_00");
+                }
+                if (z == 46)
+                {
+                    System.IO.File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_18");
+                }
+
+                // Nothing matched: the user is told the hardware is unsupported, and the process
+                // exits with code 0 before any driver is installed.
+                if (z == 0)
+                {
+                    MessageBox.Show("Your trackpad hardware is not fully supported yet.\n\nPlease contact support@trackpad-vendor.example");
+                    System.Environment.Exit(0);
+                    
+                }
+                else
+                {
+                    //Set parameters
+                    
+                    if (IntPtr.Size == 8)
+                    {
+                        set_z(z);
+                    }
+                    else
+                    {
+                        set_z32(z);
+                    }
+
+                    // Overwrites any existing copy in the system drivers folder. Any failure, such
+                    // as missing rights or the file being in use, is ignored, and setup carries on
+                    // with whatever file is already there.
+                    try
+                    {
+                        System.IO.File.Copy(@"C:\Program Files\TrackpadPlusPlus\trackpad_plus_plus_x64_ALLSCROLL.sys", @"C:\Windows\system32\drivers\trackpad_plus_plus_x64_ALLSCROLL.sys", true);
+                    }
+                    catch (Exception)
+                    {
+
+                    }
+
+
+                    //Install service
+                    if (IntPtr.Size == 8)
+                    {
+                        // The binary path is given relative to the Windows directory, as
+                        // "system32\drivers\...", not as an absolute path.
+                        InstallService("trackpad_plus_plus_x64_ALLSCROLL", "system32\\drivers\\trackpad_plus_plus_x64_ALLSCROLL.sys", "Alternate Force Touch Driver for Apple Trackpad");
+                    }
+                    
+
+                    string bHID = "";
+                    if (IntPtr.Size == 8)
+                    {
+                        // The filter is added only when the native hardware-ID search reports a
+                        // match, starting the search at index 0.
+                        if (FindHardwareID(bHID, 0))
+                        {
+                            AddLowerFilter("trackpad_plus_plus_x64_ALLSCROLL");
+                        }
+                    }
+                    else
+                    {
+                        if (FindHardwareID32(bHID, 0))
+                        {
+                            // In a 32-bit process the filter is registered under a different name
+                            // from the 64-bit service.
+                            AddLowerFilter32("mt_trackpad");
+                        }
+                    }
+                    // The exit follows Close, so the constructor never returns to Application.Run
+                    // with a live window.
+                    Close();
+                    System.Environment.Exit(0);
+                }
+            }
+            catch (Exception )
+            {
+                // Any exception, including a DLL that fails to load, ends the process silently
+                // with code 0, so the installer sees no error.
+                Close();
+                System.Environment.Exit(0);
+            }
+        }
+
+        /// <summary>
+        /// Standard designer cleanup of the components container.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// The form is fully transparent (opacity 0) and small, so it stays invisible for the short
+        /// time it exists.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // Form1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(350, 47);
+            this.Name = "Form1";
+            this.Opacity = 0D;
+            this.Text = "PostInstall9 for Trackpad++";
+            this.ResumeLayout(false);
+
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace postinstall2
+{
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    using Microsoft.Win32;
+
+    using Hid.Win32;
+
+    public partial class Form1 : Form
+    {
+        private IContainer components = null;
+
+        /// <summary>
+        /// This disposes designer components only when called from Dispose(), not from the
+        /// finalizer.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Zero opacity keeps this window invisible while the constructor does its work.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            base.SuspendLayout();
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(350, 0x2f);
+            this.Name = "Form1";
+            base.Opacity = 0.0;
+            this.Text = "PostInstall2 for Trackpad++";
+            base.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,369 @@
+namespace postinstall2
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Globalization;
+    using System.IO;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Threading;
+    using System.Windows.Forms;
+
+    public class Form1 : Form
+    {
+        private IContainer components;
+
+        [DllImport("driverman3.dll", EntryPoint="StartCSetupDIMgr")]
+        public static extern void StartCSetupDIMgr(int bPresentOnly);
+        [DllImport("driverman32.dll", EntryPoint="StartCSetupDIMgr32")]
+        public static extern void StartCSetupDIMgr32(int bPresentOnly);
+        [DllImport("driverman3.dll", EntryPoint="StopCSetupDIMgr")]
+        public static extern void StopCSetupDIMgr();
+        [DllImport("driverman32.dll", EntryPoint="StopCSetupDIMgr32")]
+        public static extern void StopCSetupDIMgr32();
+        [DllImport("driverman3.dll", EntryPoint="Enum")]
+        public static extern bool Enum();
+        [DllImport("driverman32.dll", EntryPoint="Enum32")]
+        public static extern bool Enum32();
+        [DllImport("driverman3.dll", EntryPoint="IsLowerFilterPresent")]
+        public static extern bool IsLowerFilterPresent([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+        [DllImport("driverman32.dll", EntryPoint="IsLowerFilterPresent32")]
+        public static extern bool IsLowerFilterPresent32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+        [DllImport("driverman3.dll", EntryPoint="FindHardwareID")]
+        public static extern bool FindHardwareID([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+        [DllImport("driverman32.dll", EntryPoint="FindHardwareID32")]
+        public static extern bool FindHardwareID32([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+        [DllImport("driverman3.dll", CharSet=CharSet.Ansi, EntryPoint="AddLowerFilter")]
+        [return: MarshalAs(UnmanagedType.LPTStr)]
+        public static extern string AddLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+        [DllImport("driverman32.dll", CharSet=CharSet.Ansi, EntryPoint="AddLowerFilter32")]
+        [return: MarshalAs(UnmanagedType.LPTStr)]
+        public static extern string AddLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+        [DllImport("driverman3.dll", EntryPoint="RemoveLowerFilter")]
+        public static extern bool RemoveLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+        [DllImport("driverman32.dll", EntryPoint="RemoveLowerFilter32")]
+        public static extern bool RemoveLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+        [DllImport("driverman3.dll", EntryPoint="InstallService")]
+        public static extern bool InstallService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+        [DllImport("driverman32.dll", EntryPoint="InstallService32")]
+        public static extern bool InstallService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+        [DllImport("driverman3.dll", EntryPoint="RemoveService")]
+        public static extern bool RemoveService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+        [DllImport("driverman32.dll", EntryPoint="RemoveService32")]
+        public static extern bool RemoveService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+        [DllImport("driverman3.dll", EntryPoint="_StartService")]
+        public static extern bool _StartService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+        [DllImport("driverman32.dll", EntryPoint="_StartService32")]
+        public static extern bool _StartService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+        [DllImport("driverman3.dll", EntryPoint="_StopService")]
+        public static extern bool _StopService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+        [DllImport("driverman32.dll", EntryPoint="_StopService32")]
+        public static extern bool _StopService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+        [DllImport("driverman3.dll", EntryPoint="set_z")]
+        public static extern void set_z(int z);
+        [DllImport("driverman32.dll", EntryPoint="set_z32")]
+        public static extern void set_z32(int z);
+
+        public Form1()
+        {
+            // en-US is forced on the thread for formatting and resources before the form is built.
+            CultureInfo info = new CultureInfo("en-US");
+            Thread.CurrentThread.CurrentCulture = info;
+            Thread.CurrentThread.CurrentUICulture = info;
+            this.InitializeComponent();
+            try
+            {
+                // IntPtr.Size is 8 only in a 64-bit process, so each native call goes to
+                // driverman3.dll there and to the "32" entry points of driverman32.dll otherwise.
+                // Every later native call repeats this same check, and mixing the two libraries
+                // within one run would talk to a manager that was never started.
+                if (IntPtr.Size == 8)
+                {
+                    StartCSetupDIMgr(0);
+                }
+                else
+                {
+                    StartCSetupDIMgr32(0);
+                }
+                int z = 0;
+                // Sorting the device paths fixes the scan order, and because every match below
+                // overwrites z, the last matching path in sorted order decides the model. With two
+                // supported trackpads attached, for example Pid_0223 and Pid_0262, z ends as
+                // whichever path sorts later, not the larger code.
+                string[] devicePaths = Hid.Win32.Win32Hid.DevicePaths;
+                Array.Sort<string>(devicePaths);
+                foreach (string str2 in devicePaths)
+                {
+                    // Both sides are lowercased, so the mixed case in the literals (023F, 024c,
+                    // 025A) does not matter. Each test is a substring match on
+                    // "vid_05ac&pid_xxxx", so a path only needs to contain that fragment anywhere.
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0223".ToLowerInvariant()))
+                    {
+                        z = 1;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0224".ToLowerInvariant()))
+                    {
+                        z = 2;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0225".ToLowerInvariant()))
+                    {
+                        z = 3;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0230".ToLowerInvariant()))
+                    {
+                        z = 4;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0231".ToLowerInvariant()))
+                    {
+                        z = 5;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0232".ToLowerInvariant()))
+                    {
+                        z = 6;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0236".ToLowerInvariant()))
+                    {
+                        z = 7;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0237".ToLowerInvariant()))
+                    {
+                        z = 8;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0238".ToLowerInvariant()))
+                    {
+                        z = 9;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_023F".ToLowerInvariant()))
+                    {
+                        z = 10;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0240".ToLowerInvariant()))
+                    {
+                        z = 11;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0241".ToLowerInvariant()))
+                    {
+                        z = 12;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0242".ToLowerInvariant()))
+                    {
+                        z = 13;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0243".ToLowerInvariant()))
+                    {
+                        z = 14;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0244".ToLowerInvariant()))
+                    {
+                        z = 15;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0245".ToLowerInvariant()))
+                    {
+                        // The codes run 1 through 0x2b (43) in table order, not in product-id
+                        // order: Pid_0290 and 0291 take 0x22 and 0x23 before Pid_0272 gets 0x24.
+                        // Hex and decimal literals are mixed, for example 20 is 0x14 and 30 is
+                        // 0x1e. The native side receives only this number, so reordering entries
+                        // or inserting one in the middle changes the code sent for every device
+                        // after it.
+                        z = 0x10;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0246".ToLowerInvariant()))
+                    {
+                        z = 0x11;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0247".ToLowerInvariant()))
+                    {
+                        z = 0x12;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0249".ToLowerInvariant()))
+                    {
+                        z = 0x13;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024A".ToLowerInvariant()))
+                    {
+                        z = 20;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024B".ToLowerInvariant()))
+                    {
+                        z = 0x15;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024c".ToLowerInvariant()))
+                    {
+                        z = 0x16;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024d".ToLowerInvariant()))
+                    {
+                        z = 0x17;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024e".ToLowerInvariant()))
+                    {
+                        z = 0x18;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0252".ToLowerInvariant()))
+                    {
+                        z = 0x19;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0253".ToLowerInvariant()))
+                    {
+                        z = 0x1a;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0254".ToLowerInvariant()))
+                    {
+                        z = 0x1b;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0259".ToLowerInvariant()))
+                    {
+                        z = 0x1c;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_025A".ToLowerInvariant()))
+                    {
+                        z = 0x1d;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_025B".ToLowerInvariant()))
+                    {
+                        z = 30;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0262".ToLowerInvariant()))
+                    {
+                        z = 0x1f;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0263".ToLowerInvariant()))
+                    {
+                        z = 0x20;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0264".ToLowerInvariant()))
+                    {
+                        z = 0x21;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0290".ToLowerInvariant()))
+                    {
+                        z = 0x22;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0291".ToLowerInvariant()))
+                    {
+                        z = 0x23;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0272".ToLowerInvariant()))
+                    {
+                        z = 0x24;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0273".ToLowerInvariant()))
+                    {
+                        z = 0x25;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0275".ToLowerInvariant()))
+                    {
+                        z = 0x26;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0276".ToLowerInvariant()))
+                    {
+                        z = 40;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0277".ToLowerInvariant()))
+                    {
+                        z = 0x29;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0278".ToLowerInvariant()))
+                    {
+                        z = 0x2a;
+                    }
+                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0279".ToLowerInvariant()))
+                    {
+                        z = 0x2b;
+                    }
+                }
+                // z == 0x2a is the code for Pid_0278. For that device an empty marker file is
+                // created in the install folder. File.Create returns an open stream that is never
+                // disposed here, so the handle stays open until the process exits.
+                if (z == 0x2a)
+                {
+                    File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_00");
+                }
+                // Zero means no path matched any listed product id. The user is told the hardware
+                // is unsupported and the process exits before any driver file is copied or
+                // registered.
+                if (z == 0)
+                {
+                    MessageBox.Show("Your trackpad hardware is not fully supported yet.\n\nPlease contact support@vendor.example");
+                    Environment.Exit(0);
+                }
+                else if (IntPtr.Size == 8)
+                {
+                    // set_z runs before the service is installed and the filter is attached, so
+                    // the native helper already knows the model when those calls are made.
+                    set_z(z);
+                }
+                else
+                {
+                    set_z32(z);
+                }
+                // The overwrite flag is true, so an existing ft_trackpad.sys is replaced. If the
+                // source file is missing, File.Copy throws and the catch below ends the process
+                // without registering anything.
+                File.Copy(@"C:\Program Files\TrackpadPlusPlus\ft_trackpad.sys", @"C:\Windows\system32\drivers\ft_trackpad.sys", true);
+                if (IntPtr.Size == 8)
+                {
+                    // The service is registered only in a 64-bit process; there is no 32-bit
+                    // branch for InstallService32. The path is relative to the Windows directory,
+                    // matching the file copied just above.
+                    InstallService("FT_TRACKPAD", @"system32\drivers\ft_trackpad.sys", "Alternate Force Touch Driver for Apple Trackpad");
+                }
+                // An empty hardware id is passed with start index 0. What FindHardwareID matches
+                // with it is decided inside the native library, and AddLowerFilter runs only when
+                // it returns true. The filter name "ft_trackpad" is not the same string as the
+                // service name "FT_TRACKPAD" used above.
+                string sHardwareID = "";
+                if (IntPtr.Size == 8)
+                {
+                    if (FindHardwareID(sHardwareID, 0))
+                    {
+                        AddLowerFilter("ft_trackpad");
+                    }
+                }
+                else if (FindHardwareID32(sHardwareID, 0))
+                {
+                    AddLowerFilter32("ft_trackpad");
+                }
+                // The form is closed and the process exits straight from the constructor, so the
+                // window is never shown. Every native return value above is ignored.
+                base.Close();
+                Environment.Exit(0);
+            }
+            catch (Exception)
+            {
+                base.Close();
+                Environment.Exit(0);
+            }
+        }
+
+        /// <summary>
+        /// This releases the designer container when it was created. InitializeComponent never
+        /// assigns components, so it stays null and only the base class is disposed.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Opacity 0 keeps the form invisible even if it were ever shown, so this helper never
+        /// displays a window of its own.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            base.SuspendLayout();
+            this.AutoScaleDimensions = new SizeF(6.0f, 13.0f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(350, 0x2f);
+            this.Name = "Form1";
+            this.Opacity = 0.0;
+            this.Text = "PostInstall2 for Trackpad++";
+            base.ResumeLayout(false);
+        }
+    }
+}

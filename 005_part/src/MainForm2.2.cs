@@ -1,0 +1,1408 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Utility.ModifyRegistry;
+using Microsoft.Win32;
+
+public sealed partial class MainForm2 : Form
+{
+    /// <summary>
+    /// Enabling the master switch unlocks the pointer, precision and scroll controls, and disabling
+    /// it locks them again. Save is offered in both cases because the state changed.
+    /// </summary>
+    private void ToggleAdvancedControls(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        if (Chk_Enable.Checked == true)
+        {
+            Chk_Secondary.Enabled = true;
+            Chk_AdvancedPointer.Enabled = true;
+            Chk_AdvancedCancel.Enabled = true;
+            Chk_AdvancedPrecision.Enabled = true;
+            Chk_Scale.Enabled = true;
+            Chk_DynamicPointer.Enabled = true;
+            Chk_Default.Enabled = true;
+            Chk_Precision.Enabled = true;
+            // The cancel option follows the master switch, so it is checked when the switch is
+            // turned on and cleared when it is turned off.
+            Chk_AdvancedCancel.Checked = true;
+            PCS_Boost.Enabled = true;
+            PCS_Pointer.Enabled = true;
+            PCS_Precision.Enabled = true;
+            PCS_ScrollSpeed.Enabled = true;
+            Chk_AutoStart.Enabled = true;
+            // The dynamic slider is unlocked only when auto start is already checked. The auto
+            // start handler keeps the two in step after this.
+            if (Chk_AutoStart.Checked == true)
+            {
+                PCS_Dynamic.Enabled = true;
+            }
+            // ModeSwitch follows the master switch here. The keyboard hook and several other
+            // handlers also write it, so its value is whichever of them ran last.
+            ModeSwitch = true;
+        }
+        else
+        {
+            Chk_AdvancedPointer.Enabled = false;
+            Chk_Secondary.Enabled = false;
+            Chk_AdvancedCancel.Enabled = false;
+            Chk_AdvancedPrecision.Enabled = false;
+            Chk_Scale.Enabled = false;
+            Chk_DynamicPointer.Enabled = false;
+            Chk_Default.Enabled = false;
+            Chk_Precision.Enabled = false;
+            Chk_AdvancedCancel.Checked = false;
+            PCS_Boost.Enabled = false;
+            PCS_Pointer.Enabled = false;
+            PCS_Precision.Enabled = false;
+            PCS_ScrollSpeed.Enabled = false;
+            Chk_AutoStart.Enabled = false;
+            // When switching off, the dynamic slider is always disabled, whatever the state of
+            // auto start.
+            PCS_Dynamic.Enabled = false;
+            ModeSwitch = false;
+        }
+    }
+
+    private void OnOptionOneChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnOptionTwoChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnOptionThreeChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnOptionFourChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    //Checks for customization of DPI
+    private void CheckDisplayScaling(object sender, EventArgs e)
+    {
+        // The DpiX of a Graphics from this form is the display's horizontal DPI, and 96 is 100%
+        // scaling.
+        using (var graphics = this.CreateGraphics())
+        {
+            // With any other scaling, the main window is hidden and only the warning form is
+            // shown, so the grow animation never starts.
+            if (graphics.DpiX != 96)
+            {
+                this.Hide();
+                DpiWarningForm ntfy = new DpiWarningForm();
+                ntfy.Show();
+            }
+            else
+            {
+                // At 96 DPI the window grows step by step through GrowWindowHeight. The refresh
+                // button stays disabled until the height change is done.
+                Timer_up.Enabled = true;
+                Timer_up.Start();
+                RefreshPreview.Enabled = false;
+            }
+
+        }
+    }
+
+    private void ShowInfoDialog(object sender, EventArgs e)
+    {
+        // TopMost is dropped so the modal dialog is not covered by this window.
+        TopMost = false;
+        DpiCheckForm al = new DpiCheckForm();
+        al.ShowDialog(this);
+    }
+
+    //minimize
+    private void HideToTrayOnClose(object sender, EventArgs e)
+    {
+        // Closing only hides the window to the tray. FormOpen = false marks that it is hidden,
+        // which OnFormClosingCleanup and the deactivate handler rely on.
+        this.Hide();
+        FormOpen = false;
+    }
+
+    /// <summary>
+    /// Only the first process whose name starts with the given prefix is killed, and the method
+    /// returns after that one. It returns false when no name matches.
+    /// </summary>
+    public static bool KillProcessesByName(string name)
+    {
+        foreach (Process proc in Process.GetProcesses())
+        {
+            if (proc.ProcessName.StartsWith(name))
+            {
+                proc.Kill();
+                return true;
+            }
+        }
+        return false;
+    }
+
+    //Close
+    private void RestoreSettingsAndExit(object sender, EventArgs e)
+    {
+        // Full exit. The order is: hide, stop the helper service, restore the saved mouse
+        // settings, clear the boost state, then end the process.
+        this.Hide();
+        FormOpen = false;
+        KillProcessesByName("TrackPadBlockerService");
+
+        SystemParametersInfo(30, 0x0004, 0, 0);
+        SystemParametersInfo(29, 0x0004, 0, 0);
+
+        // The mouse values saved under the AccuPoint key in HKCU are read back and converted with
+        // Convert.ToUInt32. A value that does not parse makes the conversion throw before any
+        // setting is restored.
+        ModifyRegistry myRgistry1 = new ModifyRegistry();
+        myRgistry1.BaseRegistryKey = Registry.CurrentUser;
+        myRgistry1.SubKey = @"SOFTWARE\AccuPoint";
+        SetCursorMultiplier(Convert.ToUInt32(myRgistry1.Read("CursorMutiplier")));
+        // SPI_SETMOUSE takes three values: two thresholds and an acceleration level. They are
+        // built in that order from the stored values.
+        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
+        uint y = Convert.ToUInt32(myRgistry1.Read("MousePrecisionPoint"));
+
+        // The pointer speed (SPI_SETMOUSESPEED, 113) and the thresholds (SPI_SETMOUSE, 4) are
+        // written back only when CB_6 is checked. The closing path in OnFormClosingCleanup
+        // restores them without this condition.
+        if (CB_6.Checked == true)
+        {
+            SystemParametersInfo(113, 0, y, 0);
+            SystemParametersInfo(4, 0, x, 0);
+        }
+
+        Registry.LocalMachine.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("MaximumTouchRate", "REG_DWORD", RegistryValueKind.String);
+
+        // Setting bST to 0 makes both branches of KeyboardHookCallback skip, so key presses no
+        // longer pause features during shutdown.
+        bST = 0;
+
+        if (Is_64Bit == true)
+        {
+            ExitBoost(601);
+        }
+        else if (Is_64Bit == false)
+        {
+            ExitBoost(601);
+        }
+
+        if (Is_64Bit == true)
+        { ExitBoost(700); } else if (Is_64Bit == false) { ExitBoost(700); }
+
+        if (Is_64Bit == true)
+        {
+            ExitBoost(ProcessID);
+        }
+        else if (Is_64Bit == false)
+        {
+            ExitBoost(ProcessID);
+        }
+
+        // The tray icon is disposed before Environment.Exit so that its icon does not stay in the
+        // notification area after the process ends.
+        TrayIcon.Dispose();
+        Environment.Exit(0);
+    }
+
+    /// <summary>
+    /// When the secondary option is turned off, precision is reset to 2 and then locked, so a
+    /// locked slider always shows that value.
+    /// </summary>
+    private void OnSecondaryOptionChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        if (Chk_Secondary.Checked == true)
+            PCS_Precision.Enabled = true;
+        else
+        {
+            PCS_Precision.Value = 2;
+            PCS_Precision.Enabled = false;
+        }
+    }
+
+    /// <summary>
+    /// All feature controls are unlocked first, whatever the key entered. Only the key check below
+    /// decides whether the program saves the key and exits.
+    /// </summary>
+    private void ValidateLicenseKey(object sender, EventArgs e)
+    {
+        Timer_Down.Enabled = true;
+        Timer_Down.Start();
+        SaveSettings.Enabled = true;
+        RefreshPreview.Enabled = true;
+        Btn_Reset.Enabled = true;
+        Btn_Refresh.Enabled = true;
+        PCS_Boost.Enabled = true;
+        PCS_Pointer.Enabled = true;
+        PCS_Precision.Enabled = true;
+        PCS_ScrollSpeed.Enabled = true;
+        Chk_ScrollMode.Enabled = true;
+        Trk_ScrollMin.Enabled = true;
+        Trk_ScrollMax.Enabled = true;
+        Trk_ScrollSpeed.Enabled = true;
+        Chk_KeyboardBlock.Enabled = true;
+        Chk_Scale.Enabled = true;
+        Chk_DynamicPointer.Enabled = true;
+        Chk_IntervalPreset.Enabled = true;
+        Chk_Default.Enabled = true;
+        Chk_AutoStart.Enabled = true;
+        if (Chk_AutoStart.Checked == true)
+        { PCS_Dynamic.Enabled = true; }
+        Chk_Precision.Enabled = true;
+        Chk_Enable.Enabled = true;
+        Chk_Secondary.Enabled = true;
+        Chk_AdvancedPointer.Enabled = true;
+        Chk_AdvancedCancel.Enabled = true;
+        Chk_AdvancedPrecision.Enabled = true;
+        Chk_Precision.Enabled = true;
+
+        // The placeholder text and an empty box both count as "no key", and no parsing is done for
+        // them.
+        if (LicenceKey.Text != "Enter Licence Key" && LicenceKey.Text != String.Empty)
+        {
+            ModifyRegistry myRegistry = new ModifyRegistry();
+            myRegistry.BaseRegistryKey = Registry.LocalMachine;
+            myRegistry.SubKey = @"SOFTWARE\Pp";
+            int wkey = 0;
+            int str1 = 0;
+            int str2 = 0;
+            int str3 = 0;
+
+            // The key is read as four groups of 4 hex digits at offsets 0, 5, 10 and 15, so the
+            // separators at positions 4, 9 and 14 are skipped. For example, "00A1" parses to 161.
+            try
+            {
+                wkey = Convert.ToInt32(LicenceKey.Text.Substring(0, 4), 16);
+                str1 = Convert.ToInt32(LicenceKey.Text.Substring(5, 4), 16);
+                str2 = Convert.ToInt32(LicenceKey.Text.Substring(10, 4), 16);
+                str3 = Convert.ToInt32(LicenceKey.Text.Substring(15, 4), 16);
+            }
+            catch (ArgumentOutOfRangeException ee)
+            {
+                ee.ToString();
+            }
+            catch (FormatException ey)
+            {
+                ey.ToString();
+            }
+
+            // Each group is derived from the earlier ones modulo 65535: str1 from wkey, str2 from
+            // wkey*str1, and str3 from wkey+str2. The product wkey*str1 is at most 65535*65534,
+            // which exceeds int.MaxValue, so it can overflow before the modulo is taken.
+            if ((str1 == (((wkey + 49068) % 65535)) && str2 == ((wkey * str1) % 65535) && str3 == (((wkey + str2 + 60090) % 65535))))
+            {
+                Hide();
+                MessageBox.Show("Your Licence key is Valid. Thanks for Registering!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                // The four parsed groups are stored as decimal strings under HKCU. The program
+                // then exits, so the next start sees the stored values.
+                Registry.CurrentUser.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("GripPow", wkey.ToString(), RegistryValueKind.String);
+                Registry.CurrentUser.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("ReadStr", str1.ToString(), RegistryValueKind.String);
+                Registry.CurrentUser.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("HandlePower", str2.ToString(), RegistryValueKind.String);
+                Registry.CurrentUser.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("TimeSpan", str3.ToString(), RegistryValueKind.String);
+                TrayIcon.Dispose();
+                Close();
+                Environment.Exit(0);
+            }
+            else
+            {
+                // win3 counts failed attempts. Past 500 failures the window is closed instead of
+                // showing the invalid-key prompt.
+                if (win3 > 500)
+                {
+                    MessageBox.Show("You Have Tried more than Recommended. Please Contact Me!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Close();
+                }
+                else
+                {
+                    // The invalid-key message and the reset to the placeholder appear only while
+                    // Reg is false.
+                    if (Reg == false)
+                    {
+                        MessageBox.Show("Invalid Key!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        LicenceKey.Text = "Enter Licence Key";
+                        LicenceKey.BackColor = Color.AliceBlue;
+                    }
+                }
+                win3++;
+            }
+        }
+        else
+        {
+            // An empty box gets the placeholder back with normal casing. Other text that fails to
+            // match is handled in the branch above.
+            if (LicenceKey.Text == String.Empty)
+            {
+                LicenceKey.CharacterCasing = CharacterCasing.Normal;
+                LicenceKey.Text = "Enter Licence Key";
+                LicenceKey.BackColor = Color.AliceBlue;
+            }
+        }
+
+        // While unregistered, the box always ends showing the placeholder, even after a
+        // valid-looking but failed key.
+        if (Reg == false)
+        {
+            LicenceKey.Text = "Enter Licence Key";
+        }
+    }
+
+    /// <summary>
+    /// This repeats the unlock list from ValidateLicenseKey without checking any key, and resets
+    /// the box to the placeholder first.
+    /// </summary>
+    private void ResetControlStates(object sender, EventArgs e)
+    {
+        LicenceKey.Text = "Enter Licence Key";
+
+        Timer_Down.Enabled = true;
+        Timer_Down.Start();
+        SaveSettings.Enabled = true;
+        RefreshPreview.Enabled = true;
+        Btn_Reset.Enabled = true;
+        Btn_Refresh.Enabled = true;
+        PCS_Boost.Enabled = true;
+        PCS_Pointer.Enabled = true;
+        PCS_Precision.Enabled = true;
+        PCS_ScrollSpeed.Enabled = true;
+        Chk_ScrollMode.Enabled = true;
+        Trk_ScrollMin.Enabled = true;
+        Trk_ScrollMax.Enabled = true;
+        Trk_ScrollSpeed.Enabled = true;
+        Chk_KeyboardBlock.Enabled = true;
+        Chk_Scale.Enabled = true;
+        Chk_IntervalPreset.Enabled = true;
+        Chk_DynamicPointer.Enabled = true;
+        Chk_Default.Enabled = true;
+        Chk_AutoStart.Enabled = true;
+        if (Chk_AutoStart.Checked == true)
+        { PCS_Dynamic.Enabled = true; }
+        Chk_Precision.Enabled = true;
+        Chk_Enable.Enabled = true;
+        Chk_Secondary.Enabled = true;
+        Chk_AdvancedPointer.Enabled = true;
+        Chk_AdvancedCancel.Enabled = true;
+        Chk_AdvancedPrecision.Enabled = true;
+        Chk_Precision.Enabled = true;
+    }
+
+    private void HandleEmptyEventA(object sender, EventArgs e)
+    {
+
+    }
+
+    private void HandleEmptyEventB(object sender, EventArgs e)
+    {
+
+    }
+
+    private void HandleEmptyEventC(object sender, EventArgs e)
+    {
+
+    }
+
+    private void RestoreFromTray(object sender, EventArgs e)
+    {
+        // Hiding before Show forces the window to reappear and take activation even if it was
+        // already visible.
+        this.Hide();
+        base.Show();
+        this.Activate();
+        this.WindowState = FormWindowState.Normal;
+        FormOpen = true;
+    }
+
+    /// <summary>
+    /// If the window loses focus while marked as hidden, it is hidden again. Opacity is always
+    /// restored to full.
+    /// </summary>
+    private void ResetOpacityOnDeactivate(object sender, EventArgs e)
+    {
+        if (FormOpen == false)
+        {
+            this.Hide();
+        }
+        this.Opacity = 1;
+    }
+
+    private void ShowFromTrayIcon(object sender, EventArgs e)
+    {
+        base.Show();
+        this.Activate();
+        this.WindowState = FormWindowState.Normal;
+        FormOpen = true;
+    }
+
+    /// <summary>
+    /// Each timer tick adds 2 px until the height passes 696, then it settles at 698 and stops the
+    /// timer.
+    /// </summary>
+    private void GrowWindowHeight(object sender, EventArgs e)
+    {
+        if (this.Height < 696)
+        {
+            this.Height = this.Height + 2;
+        }
+        else
+        {
+            this.Height = 698;
+            Timer_up.Stop();
+        }
+    }
+
+    /// <summary>
+    /// Each tick removes 2 px until the height reaches 662 or less, then it settles at 661 and
+    /// stops the timer.
+    /// </summary>
+    private void ShrinkWindowHeight(object sender, EventArgs e)
+    {
+        if (this.Height > 662)
+        {
+            this.Height = this.Height - 2;
+        }
+        else
+        {
+            this.Height = 661;
+            Timer_Down.Stop();
+        }
+    }
+
+    private void OnFormClosingCleanup(object sender, FormClosingEventArgs e)
+    {
+        // The first close request while the window is open is turned into hide-to-tray. Only a
+        // close while FormOpen is false runs the cleanup below.
+        if (FormOpen == true)
+        {
+            //prevent form closing
+            e.Cancel = true;
+            //hide window
+            this.Hide();
+            FormOpen = false;
+            return;
+        }
+
+        if (IntPtr.Size == 4) { ExitBoost(ProcessID); } else { ExitBoost(ProcessID); }
+
+        // This runs the same restore as RestoreSettingsAndExit, except that the mouse speed and
+        // thresholds are always written back here.
+        SystemParametersInfo(30, 0x0004, 0, 0);
+        SystemParametersInfo(29, 0x0004, 0, 0);
+
+        ModifyRegistry myRgistry1 = new ModifyRegistry();
+        myRgistry1.BaseRegistryKey = Registry.CurrentUser;
+        myRgistry1.SubKey = @"SOFTWARE\AccuPoint";
+        SetCursorMultiplier(Convert.ToUInt32(myRgistry1.Read("CursorMutiplier")));
+        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
+        uint y = Convert.ToUInt32(myRgistry1.Read("MousePrecisionPoint"));
+
+        SystemParametersInfo(113, 0, y, 0);
+        SystemParametersInfo(4, 0, x, 0);
+
+        Registry.LocalMachine.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("MaximumTouchRate", "REG_DWORD", RegistryValueKind.String);
+        // Both hooks are removed last, once settings are restored, so no hook callback runs
+        // against a closing form.
+        ShutdownHelper.Unhook();
+        ShutdownHelper.UnhookSecondary();
+    }
+
+    /// <summary>
+    /// The placeholder is cleared on the first key or click, so the typed text is not appended to
+    /// it.
+    /// </summary>
+    private void ClearDefaultTextOnKeyDown(object sender, KeyEventArgs e)
+    {
+        if (LicenceKey.Text == "Enter Licence Key")
+        {
+            LicenceKey.Text = String.Empty;
+        }
+    }
+
+    private void ClearDefaultTextOnMouseDown(object sender, MouseEventArgs e)
+    {
+        if (LicenceKey.Text == "Enter Licence Key")
+        {
+            LicenceKey.Text = String.Empty;
+        }
+    }
+
+    private void OnPanelOneChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void ShowTipMessageOne(object sender, EventArgs e)
+    {
+        MessageBox.Show("This feature is yet to be launched. The TrackPad Control Panel can be minimized to tray and is operational from anywhere.", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void ShowTipMessageTwo(object sender, EventArgs e)
+    {
+        MessageBox.Show("This feature is yet to be launched. The TrackPad Control Panel can be minimized to tray and is operational from anywhere.", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void ShowTipMessageThree(object sender, EventArgs e)
+    {
+        MessageBox.Show("This feature is yet to be launched. The TrackPad Control Panel can be minimized to tray and is operational from anywhere.", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void HandleEmptyEventD(object sender, EventArgs e)
+    {
+
+    }
+
+    /// <summary>
+    /// Despite the name, this installs the low-level keyboard hook (WH_KEYBOARD_LL, 13) using the
+    /// current module's handle, and returns the hook handle. The delegate passed in must stay
+    /// referenced for as long as the hook is installed.
+    /// </summary>
+    private IntPtr GetModuleBaseAddress(HookTarget proc)
+    {
+        using (Process curProcess = Process.GetCurrentProcess())
+        {
+            using (ProcessModule curModule = curProcess.MainModule)
+            {
+                return SetWindowsHookEx(13, proc, GetModuleHandle(curModule.ModuleName), 0);
+            }
+        }
+    }
+
+    private IntPtr KeyboardHookCallback(int nCode, IntPtr wParam, IntPtr lParam)
+    {
+        // This acts only on key-down (WM_KEYDOWN, 0x0100) with nCode >= 0. bST selects which
+        // action is taken, 1 or 2, and any other value is ignored.
+        if ((bST == 1) && (nCode >= 0) && wParam == (IntPtr)0x0100)
+        {
+            // For a low-level keyboard hook, the first int at lParam is the virtual-key code.
+            int vkCode = Marshal.ReadInt32(lParam);
+            //Caps Lock, Shift, Ctrl and Windows keys cause no state change
+            if (vkCode != 20 && vkCode != 160 && vkCode != 161 && vkCode != 162 && vkCode != 163 && vkCode != 91 && vkCode != 92)
+            {
+                // A typing key pauses the feature and restarts mySwitcher at 700 ms. Each further
+                // key press pushes the restart back by another 700 ms.
+                ModeSwitch = false;
+                mySwitcher.Change(700, 700);
+                if (Is_64Bit == true)
+                { ExitBoost(500); }
+                else if (Is_64Bit == false)
+                { ExitBoost(500); }
+            }
+        }
+
+        // Same as bST 1, but it passes 600 instead of 500.
+        if ((bST == 2) && (nCode >= 0) && wParam == (IntPtr)0x0100)
+        {
+            int vkCode = Marshal.ReadInt32(lParam);
+            if (vkCode != 20 && vkCode != 160 && vkCode != 161 && vkCode != 162 && vkCode != 163 && vkCode != 91 && vkCode != 92)
+            {
+                ModeSwitch = false;
+                mySwitcher.Change(700, 700);
+                if (Is_64Bit == true)
+                { ExitBoost(600); }
+                else if (Is_64Bit == false)
+                { ExitBoost(600); }
+            }
+        }
+
+        // The event is always passed on, so other hooks and applications still receive every key.
+        return CallNextHookEx(hook, nCode, wParam, lParam);
+    }
+
+    private void OnPanelTwoChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelThreeChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelFourChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelFiveChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelSixChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelSevenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelEightChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void HandleEmptyEventE(object sender, EventArgs e)
+    {
+
+    }
+
+    private void OnPanelNineChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    /// <summary>
+    /// IntPtr.Size tells a 32-bit process (4) from a 64-bit one, and the matching MovePointer
+    /// variant is called.
+    /// </summary>
+    private void ApplyHookSettings(object sender, EventArgs e)
+    {
+        if (IntPtr.Size == 4)
+        {
+            MovePointer(RValue, DValue, CValue, true, false, GValue, VValue, false);
+        }
+        else
+        {
+            MovePointer64(RValue, DValue, CValue, true, false, GValue, VValue, false);
+        }
+    }
+
+    private void OnScaleOptionChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        // Scaling sets the precision factor to 1.5, so a movement of 10 becomes 15. Unchecked
+        // gives 1, which leaves movement unchanged.
+        if (Chk_Scale.Checked == true)
+        {
+            precisionFactor = 1.5;
+        }
+        else
+        {
+            precisionFactor = 1;
+        }
+    }
+
+    private void HandleEmptyEventF(object sender, EventArgs e)
+    {
+
+    }
+
+    private void OnPanelTenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnShutdownOptionChanged(object sender, EventArgs e)
+    {
+        // The window is hidden before the prompt. Answering No unticks the box, which fires this
+        // handler again through its else branch.
+        Hide();
+        if (Chk_Shutdown.Checked == true)
+        {
+            if (MessageBox.Show("Are you sure you would like to use alternate DPI?", StringDecoder.Decode(363751373), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+            {
+                Chk_ShutdownDelay.Enabled = true;
+                ModeSwitch = false;
+            }
+            else
+            {
+                Chk_Shutdown.Checked = false;
+            }
+        }
+        else
+        {
+            // Turning the option off disables the delay option and sets ModeSwitch back to true.
+            Chk_ShutdownDelay.Enabled = false;
+            ModeSwitch = true;
+        }
+    }
+
+    /// <summary>
+    /// Only checking this option triggers the action. Unchecking does nothing.
+    /// </summary>
+    private void OnTimedActionChanged(object sender, EventArgs e)
+    {
+        if (Chk_TimedAction.Checked == true)
+        {
+            if (Is_64Bit == true)
+            {
+                ExitBoost(600);
+            }
+            else if (Is_64Bit == false)
+            {
+                ExitBoost(600);
+            }
+        }
+    }
+
+    private void ShowContextMenuAtCursor(object sender, EventArgs e)
+    {
+        GCP_Popup.Show(Cursor.Position);
+    }
+
+    private void OnAutoStartChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        if (Chk_AutoStart.Checked == true)
+        {
+            ModeSwitch = true;
+            PCS_Dynamic.Enabled = true;
+        }
+        else
+        {
+            ModeSwitch = false;
+            PCS_Dynamic.Enabled = false;
+        }
+    }
+
+    private void HandleEmptyEventG(object sender, EventArgs e)
+    {
+
+    }
+
+    private void HandleEmptyEventH(object sender, EventArgs e)
+    {
+
+    }
+
+    private void OnOptionFiveChanged(object sender, EventArgs e)
+    {
+        if (Chk_isGraphicsOnTop.Checked == true)
+        {
+            IsGraphChart = true;
+        }
+        else
+        {
+            IsGraphChart = false;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnOptionSixChanged(object sender, EventArgs e)
+    {
+        if (Chk_MouseBasedScroll.Checked == true)
+        {
+            // Mouse-based scroll also forces IsGraphChart, so this can overwrite what the
+            // graphics-on-top option set.
+            advSldTremMouseMode = true;
+            IsGraphChart = true;
+        }
+        else
+        {
+            advSldTremMouseMode = false;
+            IsGraphChart = false;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    //Closes the popup window
+    private void HideContextMenu(object sender, EventArgs e)
+    {
+        GCP_Popup.Hide();
+    }
+
+    private void OnOptionSevenChanged(object sender, EventArgs e)
+    {
+        if (Chk_GraphAnimation.Checked == true)
+        {
+            AnimateGraph = true;
+        }
+        else
+        {
+            AnimateGraph = false;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void HandleEmptyEventI(object sender, EventArgs e)
+    {
+
+    }
+
+    private void HandleEmptyEventJ(object sender, EventArgs e)
+    {
+
+    }
+
+    private void OnOptionEightChanged(object sender, EventArgs e)
+    {
+        if (Chk_OptionEight.Checked == true)
+        {
+            OptionEight = true;
+        }
+        else
+        {
+            OptionEight = false;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnOptionNineChanged(object sender, EventArgs e)
+    {
+        if (Chk_OptionNine.Checked == true)
+        {
+            OptionNine = true;
+        }
+        else
+        {
+            OptionNine = false;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void HandleEmptyEventK(object sender, EventArgs e)
+    {
+
+    }
+
+    private void OnOptionTenChanged(object sender, EventArgs e)
+    {
+        if (Chk_OptionTen.Checked == true)
+        {
+            OptionTen = true;
+        }
+        else
+        {
+            OptionTen = false;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnOptionElevenChanged(object sender, EventArgs e)
+    {
+        if (Chk_OptionEleven.Checked == true)
+        {
+            OptionEleven = true;
+        }
+        else
+        {
+            OptionEleven = false;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnOptionTwelveChanged(object sender, EventArgs e)
+    {
+        if (Chk_OptionTwelve.Checked == true)
+        {
+            OptionTwelve = true;
+        }
+        else
+        {
+            OptionTwelve = false;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelElevenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void EnforceDefaultCheckbox(object sender, EventArgs e)
+    {
+        // When DefaultRequired is set, the default box cannot stay unchecked. Setting it back to
+        // true fires this handler again, and that second run does nothing.
+        if (Chk_Default.Checked == false && DefaultRequired == true)
+        {
+            MessageBox.Show(StringDecoder.Decode(363743692), StringDecoder.Decode(363743407), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            Chk_Default.Checked = true;
+        }
+    }
+
+    /// <summary>
+    /// Both presets keep the base at 5400 and change only the delay and the low/high pair.
+    /// </summary>
+    private void ApplyTimingPreset(object sender, EventArgs e)
+    {
+        if (Chk_TimingPreset.Checked == true)
+        {
+            OneStep = true;
+            timingBase = 5400;
+            timingDelay = 5000;
+            timingLow = 60551;
+            timingHigh = 60992;
+        }
+        else
+        {
+            OneStep = false;
+            timingBase = 5400;
+            timingDelay = 5250;
+            timingLow = 60701;
+            timingHigh = 60801;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void ApplyIntervalPreset(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        // The interval is 25 when the preset is checked and 400 otherwise.
+        if (Chk_IntervalPreset.Checked == true)
+        {
+            intervalValue = 25;
+        }
+        else
+        {
+            intervalValue = 400;
+        }
+    }
+
+    private void ShowHelpMessage(object sender, EventArgs e)
+    {
+        MessageBox.Show(StringDecoder.Decode(363743365));
+    }
+
+    private void ShowAboutMessage(object sender, EventArgs e)
+    {
+        MessageBox.Show(StringDecoder.Decode(363743365));
+    }
+
+    /// <summary>
+    /// The same five preset, item and button sets are disabled or enabled together, in step with
+    /// GroupDisabled.
+    /// </summary>
+    private void ToggleDisabledGroup(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        if (Chk_DisableGroup.Checked == true)
+        {
+            GroupDisabled = true;
+            Chk_Preset9.Enabled = false;
+            Cmb_Item9.Enabled = false;
+            GroupButton5.Enabled = false;
+            Chk_Preset1.Enabled = false;
+            Cmb_Item10.Enabled = false;
+            GroupButton1.Enabled = false;
+            Chk_Preset3.Enabled = false;
+            Cmb_Item8.Enabled = false;
+            GroupButton2.Enabled = false;
+            Chk_Preset5.Enabled = false;
+            Cmb_Item6.Enabled = false;
+            GroupButton4.Enabled = false;
+            Chk_Preset4.Enabled = false;
+            Cmb_Item7.Enabled = false;
+            GroupButton3.Enabled = false;
+        }
+        else
+        {
+            GroupDisabled = false;
+            Chk_Preset9.Enabled = true;
+            Cmb_Item9.Enabled = true;
+            GroupButton5.Enabled = true;
+            Chk_Preset1.Enabled = true;
+            Cmb_Item10.Enabled = true;
+            GroupButton1.Enabled = true;
+            Chk_Preset3.Enabled = true;
+            Cmb_Item8.Enabled = true;
+            GroupButton2.Enabled = true;
+            Chk_Preset5.Enabled = true;
+            Cmb_Item6.Enabled = true;
+            GroupButton4.Enabled = true;
+            Chk_Preset4.Enabled = true;
+            Cmb_Item7.Enabled = true;
+            GroupButton3.Enabled = true;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnOptionThirteenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        if (Expl.Checked == true)
+        {
+            Explore = true;
+        }
+        else
+        {
+            Explore = false;
+        }
+    }
+
+    private void ApplyKeyCodePreset(object sender, EventArgs e)
+    {
+        // Both values are always set as a pair with opposite signs, 11/-11 or 7/-7.
+        if (Chk_KeyCodePreset.Checked == true)
+        {
+            Pt_perX = 11;
+            Pt_perRevX = -11;
+        }
+        else
+        {
+            Pt_perX = 7;
+            Pt_perRevX = -7;
+        }
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelTwelveChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelThirteenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelFourteenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelFifteenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelSixteenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelSeventeenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelEighteenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelNineteenChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelTwentyChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OnPanelTwentyOneChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void OpenHomepage(object sender, EventArgs e)
+    {
+        TopMost = false;
+        var psi = new ProcessStartInfo("http://www.vendor-site.example");
+        Process.Start(psi);
+    }
+
+    private void RunSelectedItemOne(object sender, EventArgs e)
+    {
+        // SelectedItem is dereferenced directly, so this throws if nothing is selected. Only the
+        // entry equal to VaultPro[9] opens the dialog.
+        if (Cmb_Item1.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363750286) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void RunSelectedItemTwo(object sender, EventArgs e)
+    {
+        if (Cmb_Item2.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363749916) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void RunSelectedItemThree(object sender, EventArgs e)
+    {
+        if (Cmb_Item3.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363750049) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void RunSelectedItemFour(object sender, EventArgs e)
+    {
+        if (Cmb_Item4.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363749727) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void RunSelectedItemFive(object sender, EventArgs e)
+    {
+        if (Cmb_Item5.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363750089) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void RunSelectedItemSix(object sender, EventArgs e)
+    {
+        if (Cmb_Item6.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363749527) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void RunSelectedItemSeven(object sender, EventArgs e)
+    {
+        if (Cmb_Item7.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363751237) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void RunSelectedItemEight(object sender, EventArgs e)
+    {
+        if (Cmb_Item8.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363751231) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void RunSelectedItemNine(object sender, EventArgs e)
+    {
+        if (Cmb_Item9.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363749884) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void RunSelectedItemTen(object sender, EventArgs e)
+    {
+        if (Cmb_Item10.SelectedItem.ToString() == VaultPro[9].ToString())
+        {
+            new MainForm() { Text = StringDecoder.Decode(363749378) }.ShowDialog(this);
+            SaveSettings.Enabled = true;
+        }
+        else
+        {
+            MessageBox.Show("You have nothing to save!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void OpenSupportPage(object sender, EventArgs e)
+    {
+        TopMost = false;
+        Process.Start(new ProcessStartInfo(StringDecoder.Decode(363745224)));
+    }
+
+    private void OnPanelTwentyTwoChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    /// <summary>
+    /// Every preset button checks its box and shows the same message.
+    /// </summary>
+    private void SelectPresetOne(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset1.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void SelectPresetTwo(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset2.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void SelectPresetThree(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset3.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void SelectPresetFour(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset4.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void SelectPresetFive(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset5.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void SelectPresetSix(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset6.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void SelectPresetSeven(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset7.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void SelectPresetEight(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset8.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void SelectPresetNine(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset9.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void SelectPresetTen(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        Chk_Preset10.Checked = true;
+        MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    }
+
+    private void OnPanelTwentyThreeChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+    }
+
+    private void SelectDefaultOption(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        // The default option is checked only when DefaultOptionAvailable is set. Save is offered
+        // either way.
+        if (DefaultOptionAvailable == true)
+        {
+            Chk_DefaultOption.Checked = true;
+            MessageBox.Show(StringDecoder.Decode(363744943), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+    }
+
+    private void HandleEmptyEventL(object sender, EventArgs e)
+    {
+
+    }
+
+    /// <summary>
+    /// ModeOne and ModeTwo are kept mutually exclusive. Setting the other box fires its handler,
+    /// which sets this box to the state it already has, so the pair settles after one round.
+    /// </summary>
+    private void OnModeOneChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        if (Chk_ModeOne.Checked == true)
+        {
+            ModeOneActive = true;
+            Chk_ModeTwo.Checked = false;
+        }
+        else
+        {
+            ModeOneActive = false;
+            Chk_ModeTwo.Checked = true;
+        }
+    }
+
+    private void OnModeTwoChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        if (Chk_ModeTwo.Checked == true)
+        {
+            ModeOneActive = false;
+            Chk_ModeOne.Checked = false;
+            // The level option can be used only while ModeTwo is checked.
+            Chk_Level.Enabled = true;
+        }
+        else
+        {
+            ModeOneActive = true;
+            Chk_ModeOne.Checked = true;
+            Chk_Level.Enabled = false;
+        }
+    }
+
+    private void OnLevelChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        if (Chk_Level.Checked == true)
+        {
+            LevelActive = true;
+        }
+        else
+        {
+            LevelActive = false;
+        }
+    }
+
+    private void OnSubOptionToggled(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        // CB_6 gates the boost slider and the advanced pointer option, and also whether
+        // RestoreSettingsAndExit writes back the mouse speed and thresholds.
+        if (CB_6.Checked == true)
+        {
+            PCS_Boost.Enabled = true;
+            Chk_AdvancedPointer.Enabled = true;
+        }
+        else
+        {
+            PCS_Boost.Enabled = false;
+            Chk_AdvancedPointer.Enabled = false;
+        }
+    }
+}

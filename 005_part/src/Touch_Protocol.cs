@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Microsoft.Win32.SafeHandles;
+using Trackpad___Control_Module;
+
+public partial struct TrackpadRequest
+{
+    public uint RequestId;
+    public MT_TRACKPAD_REQUEST_TYPE RequestType;
+    public MT_TRACKPAD_REQUEST_PARAMS Parameters;
+    public MT_TRACKPAD_TIMESTAMP Timestamp;
+    public byte[] Payload;
+
+    /// <summary>
+    /// The first argument is stored as RequestId and is printed as the IOCTL code by ToString.
+    /// </summary>
+    public TrackpadRequest(uint mT_TRACKPAD_IOCTL_CODE, MT_TRACKPAD_REQUEST_TYPE dwRequestType, MT_TRACKPAD_REQUEST_PARAMS MTRequest, MT_TRACKPAD_TIMESTAMP MTTimestamp, byte[] ucResponseBuffer)
+    {
+        RequestId = mT_TRACKPAD_IOCTL_CODE;
+        RequestType = dwRequestType;
+        Parameters = MTRequest;
+        Timestamp = MTTimestamp;
+        Payload = ucResponseBuffer;
+    }
+
+    public override string ToString()
+    {
+        // Timestamp and payload are formatted through their own helpers, so the output depends on
+        // how they format.
+        return String.Format("IOCTL code: {0}, Request type: {1}, Timestamp: {2}, Response: {3}", RequestId, GetTypeName(), Timestamp.ToString(), Touch_Protocol_Debug_Hex());
+    }
+}
+
+/// <summary>
+/// Carries a batch of requests to event handlers; the list is passed by reference, so the handler
+/// and the sender share it.
+/// </summary>
+public sealed class TrackpadRequestsEventArgs : EventArgs
+{
+    public List<TrackpadRequest> Requests;
+    public TrackpadRequestsEventArgs(List<TrackpadRequest> mTSHARE_REQUEST_Packet)
+    {
+        Requests = mTSHARE_REQUEST_Packet;
+
+    }
+}
