@@ -11,86 +11,88 @@ namespace postinstall2
     /// Hidden post-install helper. All of its work runs in the constructor, and every path ends by
     /// exiting the process, so the form never stays open.
     /// </summary>
-    public class Form1 : Form
+    public partial class Form1 : Form
     {
-        private System.ComponentModel.IContainer components;
+        /// <summary>The native entry points of version 002, kept apart from the other versions' twins.</summary>
+        static class Driverman9
+        {
+            /// <summary>
+            /// Each native entry point is declared twice: driverman9.dll is used when IntPtr.Size is 8
+            /// (64-bit process), and driverman32.dll with the "32" suffix otherwise. Callers must pick
+            /// the matching variant, or the wrong DLL will fail to load.
+            /// </summary>
+            [DllImport("driverman9.dll", EntryPoint = "StartCSetupDIMgr")]
+            public static extern void StartCSetupDIMgr(int bPresentOnly);
+            [DllImport("driverman32.dll", EntryPoint = "StartCSetupDIMgr32")]
+            public static extern void StartCSetupDIMgr32(int bPresentOnly);
 
-        /// <summary>
-        /// Each native entry point is declared twice: driverman9.dll is used when IntPtr.Size is 8
-        /// (64-bit process), and driverman32.dll with the "32" suffix otherwise. Callers must pick
-        /// the matching variant, or the wrong DLL will fail to load.
-        /// </summary>
-        [DllImport("driverman9.dll", EntryPoint = "StartCSetupDIMgr")]
-        public static extern void StartCSetupDIMgr(int bPresentOnly);
-        [DllImport("driverman32.dll", EntryPoint = "StartCSetupDIMgr32")]
-        public static extern void StartCSetupDIMgr32(int bPresentOnly);
+            [DllImport("driverman9.dll", EntryPoint = "StopCSetupDIMgr")]
+            public static extern void StopCSetupDIMgr();
+            [DllImport("driverman32.dll", EntryPoint = "StopCSetupDIMgr32")]
+            public static extern void StopCSetupDIMgr32();
 
-        [DllImport("driverman9.dll", EntryPoint = "StopCSetupDIMgr")]
-        public static extern void StopCSetupDIMgr();
-        [DllImport("driverman32.dll", EntryPoint = "StopCSetupDIMgr32")]
-        public static extern void StopCSetupDIMgr32();
+            [DllImport("driverman9.dll", EntryPoint = "Enum")]
+            public static extern bool Enum();
+            [DllImport("driverman32.dll", EntryPoint = "Enum32")]
+            public static extern bool Enum32();
 
-        [DllImport("driverman9.dll", EntryPoint = "Enum")]
-        public static extern bool Enum();
-        [DllImport("driverman32.dll", EntryPoint = "Enum32")]
-        public static extern bool Enum32();
+            [DllImport("driverman9.dll", EntryPoint = "IsLowerFilterPresent")]
+            public static extern bool IsLowerFilterPresent([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman32.dll", EntryPoint = "IsLowerFilterPresent32")]
+            public static extern bool IsLowerFilterPresent32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
 
-        [DllImport("driverman9.dll", EntryPoint = "IsLowerFilterPresent")]
-        public static extern bool IsLowerFilterPresent([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport("driverman32.dll", EntryPoint = "IsLowerFilterPresent32")]
-        public static extern bool IsLowerFilterPresent32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman9.dll", EntryPoint = "FindHardwareID")]
+            public static extern bool FindHardwareID([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+            [DllImport("driverman32.dll", EntryPoint = "FindHardwareID32")]
+            public static extern bool FindHardwareID32([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
 
-        [DllImport("driverman9.dll", EntryPoint = "FindHardwareID")]
-        public static extern bool FindHardwareID([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
-        [DllImport("driverman32.dll", EntryPoint = "FindHardwareID32")]
-        public static extern bool FindHardwareID32([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+            /// <summary>
+            /// The returned string is marshalled from native memory, and CharSet.Ansi applies here. The
+            /// callers below ignore the result.
+            /// </summary>
+            [DllImport("driverman9.dll", EntryPoint = "AddLowerFilter", CharSet = CharSet.Ansi)]
+            [return: MarshalAs(UnmanagedType.LPTStr)]
+            public static extern string AddLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman32.dll", EntryPoint = "AddLowerFilter32", CharSet = CharSet.Ansi)]
+            [return: MarshalAs(UnmanagedType.LPTStr)]
+            public static extern string AddLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
 
-        /// <summary>
-        /// The returned string is marshalled from native memory, and CharSet.Ansi applies here. The
-        /// callers below ignore the result.
-        /// </summary>
-        [DllImport("driverman9.dll", EntryPoint = "AddLowerFilter", CharSet = CharSet.Ansi)]
-        [return: MarshalAs(UnmanagedType.LPTStr)]
-        public static extern string AddLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport("driverman32.dll", EntryPoint = "AddLowerFilter32", CharSet = CharSet.Ansi)]
-        [return: MarshalAs(UnmanagedType.LPTStr)]
-        public static extern string AddLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman9.dll", EntryPoint = "RemoveLowerFilter")]
+            public static extern bool RemoveLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman32.dll", EntryPoint = "RemoveLowerFilter32")]
+            public static extern bool RemoveLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
 
-        [DllImport("driverman9.dll", EntryPoint = "RemoveLowerFilter")]
-        public static extern bool RemoveLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport("driverman32.dll", EntryPoint = "RemoveLowerFilter32")]
-        public static extern bool RemoveLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman9.dll", EntryPoint = "InstallService")]
+            public static extern bool InstallService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+            [DllImport("driverman32.dll", EntryPoint = "InstallService32")]
+            public static extern bool InstallService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
 
-        [DllImport("driverman9.dll", EntryPoint = "InstallService")]
-        public static extern bool InstallService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
-        [DllImport("driverman32.dll", EntryPoint = "InstallService32")]
-        public static extern bool InstallService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+            [DllImport("driverman9.dll", EntryPoint = "RemoveService")]
+            public static extern bool RemoveService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+            [DllImport("driverman32.dll", EntryPoint = "RemoveService32")]
+            public static extern bool RemoveService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
 
-        [DllImport("driverman9.dll", EntryPoint = "RemoveService")]
-        public static extern bool RemoveService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
-        [DllImport("driverman32.dll", EntryPoint = "RemoveService32")]
-        public static extern bool RemoveService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+            [DllImport("driverman9.dll", EntryPoint = "_StartService")]
+            public static extern bool _StartService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            [DllImport("driverman32.dll", EntryPoint = "_StartService32")]
+            public static extern bool _StartService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
 
-        [DllImport("driverman9.dll", EntryPoint = "_StartService")]
-        public static extern bool _StartService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-        [DllImport("driverman32.dll", EntryPoint = "_StartService32")]
-        public static extern bool _StartService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            [DllImport("driverman9.dll", EntryPoint = "_StopService")]
+            public static extern bool _StopService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            [DllImport("driverman32.dll", EntryPoint = "_StopService32")]
+            public static extern bool _StopService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
 
-        [DllImport("driverman9.dll", EntryPoint = "_StopService")]
-        public static extern bool _StopService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-        [DllImport("driverman32.dll", EntryPoint = "_StopService32")]
-        public static extern bool _StopService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            /// <summary>
+            /// Passes the detected model number to the native library. It must be called before the
+            /// driver is copied and the filter is attached.
+            /// </summary>
+            [DllImport("driverman9.dll", EntryPoint = "set_z")]
+            public static extern void set_z(int z);
+            [DllImport("driverman32.dll", EntryPoint = "set_z32")]
+            public static extern void set_z32(int z);
+        }
 
-        /// <summary>
-        /// Passes the detected model number to the native library. It must be called before the
-        /// driver is copied and the filter is attached.
-        /// </summary>
-        [DllImport("driverman9.dll", EntryPoint = "set_z")]
-        public static extern void set_z(int z);
-        [DllImport("driverman32.dll", EntryPoint = "set_z32")]
-        public static extern void set_z32(int z);
-
-        public Form1()
+        private void Setup002()
         {
             // Fixes the thread culture to en-US, so any culture-sensitive formatting or comparison
             // behaves the same on every machine. The ToLowerInvariant calls below do not depend on
@@ -99,7 +101,7 @@ namespace postinstall2
             System.Threading.Thread.CurrentThread.CurrentCulture = customCulture;
             System.Threading.Thread.CurrentThread.CurrentUICulture = customCulture;
 
-            InitializeComponent();
+            InitializeComponent002();
 
             try
             {
@@ -110,11 +112,11 @@ namespace postinstall2
                 {
                     // Starts the native setup manager with bPresentOnly set to 0. It must run
                     // before any other native call in this constructor.
-                    StartCSetupDIMgr(0);
+                    Driverman9.StartCSetupDIMgr(0);
                 }
                 else
                 {
-                    StartCSetupDIMgr32(0);
+                    Driverman9.StartCSetupDIMgr32(0);
                 }
 
                 // A value of 0 means no listed device was found, and that leads to the
@@ -355,11 +357,11 @@ namespace postinstall2
                     
                     if (IntPtr.Size == 8)
                     {
-                        set_z(z);
+                        Driverman9.set_z(z);
                     }
                     else
                     {
-                        set_z32(z);
+                        Driverman9.set_z32(z);
                     }
 
                     // Overwrites any existing copy in the system drivers folder. Any failure, such
@@ -380,7 +382,7 @@ namespace postinstall2
                     {
                         // The binary path is given relative to the Windows directory, as
                         // "system32\drivers\...", not as an absolute path.
-                        InstallService("trackpad_plus_plus_x64_ALLSCROLL", "system32\\drivers\\trackpad_plus_plus_x64_ALLSCROLL.sys", "Alternate Force Touch Driver for Apple Trackpad");
+                        Driverman9.InstallService("trackpad_plus_plus_x64_ALLSCROLL", "system32\\drivers\\trackpad_plus_plus_x64_ALLSCROLL.sys", "Alternate Force Touch Driver for Apple Trackpad");
                     }
                     
 
@@ -389,18 +391,18 @@ namespace postinstall2
                     {
                         // The filter is added only when the native hardware-ID search reports a
                         // match, starting the search at index 0.
-                        if (FindHardwareID(bHID, 0))
+                        if (Driverman9.FindHardwareID(bHID, 0))
                         {
-                            AddLowerFilter("trackpad_plus_plus_x64_ALLSCROLL");
+                            Driverman9.AddLowerFilter("trackpad_plus_plus_x64_ALLSCROLL");
                         }
                     }
                     else
                     {
-                        if (FindHardwareID32(bHID, 0))
+                        if (Driverman9.FindHardwareID32(bHID, 0))
                         {
                             // In a 32-bit process the filter is registered under a different name
                             // from the 64-bit service.
-                            AddLowerFilter32("mt_trackpad");
+                            Driverman9.AddLowerFilter32("mt_trackpad");
                         }
                     }
                     // The exit follows Close, so the constructor never returns to Application.Run
@@ -419,22 +421,10 @@ namespace postinstall2
         }
 
         /// <summary>
-        /// Standard designer cleanup of the components container.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        /// <summary>
         /// The form is fully transparent (opacity 0) and small, so it stays invisible for the short
         /// time it exists.
         /// </summary>
-        private void InitializeComponent()
+        private void InitializeComponent002()
         {
             this.SuspendLayout();
             // 

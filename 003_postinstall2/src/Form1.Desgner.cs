@@ -10,25 +10,10 @@ namespace postinstall2
 
     public partial class Form1 : Form
     {
-        private IContainer components = null;
-
-        /// <summary>
-        /// This disposes designer components only when called from Dispose(), not from the
-        /// finalizer.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         /// <summary>
         /// Zero opacity keeps this window invisible while the constructor does its work.
         /// </summary>
-        private void InitializeComponent()
+        private void InitializeComponent003()
         {
             base.SuspendLayout();
             base.AutoScaleDimensions = new SizeF(6f, 13f);

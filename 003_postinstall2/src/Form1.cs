@@ -12,77 +12,81 @@ namespace postinstall2
 
     public partial class Form1 : Form
     {
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static void StartCSetupDIMgr(int bPresentOnly);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static void StartCSetupDIMgr32(int bPresentOnly);
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static void StopCSetupDIMgr();
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static void StopCSetupDIMgr32();
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static bool Enum();
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static bool Enum32();
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static bool IsLowerFilterPresent([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static bool IsLowerFilterPresent32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static bool FindHardwareID([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static bool FindHardwareID32([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        [return: MarshalAs(UnmanagedType.LPTStr)]
-        public extern static string AddLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        [return: MarshalAs(UnmanagedType.LPTStr)]
-        public extern static string AddLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static bool RemoveLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static bool RemoveLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static bool InstallService(
-            [MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName,
-            [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath,
-            [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static bool InstallService32(
-            [MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName,
-            [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath,
-            [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static bool RemoveService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static bool RemoveService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static bool _StartService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static bool _StartService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static bool _StopService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static bool _StopService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-
-        [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
-        public extern static void set_z(int z);
-        [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
-        public extern static void set_z32(int z);
-
-        public Form1()
+        /// <summary>The native entry points of version 003, kept apart from the other versions' twins.</summary>
+        static class Driverman
         {
-            InitializeComponent();
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static void StartCSetupDIMgr(int bPresentOnly);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static void StartCSetupDIMgr32(int bPresentOnly);
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static void StopCSetupDIMgr();
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static void StopCSetupDIMgr32();
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static bool Enum();
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static bool Enum32();
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static bool IsLowerFilterPresent([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static bool IsLowerFilterPresent32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static bool FindHardwareID([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static bool FindHardwareID32([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            [return: MarshalAs(UnmanagedType.LPTStr)]
+            public extern static string AddLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            [return: MarshalAs(UnmanagedType.LPTStr)]
+            public extern static string AddLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static bool RemoveLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static bool RemoveLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static bool InstallService(
+                [MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName,
+                [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath,
+                [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static bool InstallService32(
+                [MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName,
+                [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath,
+                [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static bool RemoveService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static bool RemoveService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static bool _StartService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static bool _StartService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static bool _StopService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static bool _StopService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+
+            [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]
+            public extern static void set_z(int z);
+            [DllImport(@"driverman32.dll", CharSet = CharSet.Ansi)]
+            public extern static void set_z32(int z);
+        }
+
+        private void Setup003()
+        {
+            InitializeComponent003();
             
             try {
             // Pointer size picks the driver build: a 32-bit process copies the tpp32 file and a
@@ -104,11 +108,11 @@ namespace postinstall2
             {
                 // This runs before the hardware lookup and filter attach further down. Passing 0
                 // as bPresentOnly is kept as it stands.
-                StartCSetupDIMgr(0);
+                Driverman.StartCSetupDIMgr(0);
             }
             else
             {
-                StartCSetupDIMgr32(0);
+                Driverman.StartCSetupDIMgr32(0);
             }
             
             // A value of 0 means no listed device was seen and aborts the install below. Values 1
@@ -261,11 +265,11 @@ namespace postinstall2
               // and the filter is attached.
               if (System.IntPtr.Size == 8)
               {
-                  set_z(idv);
+                  Driverman.set_z(idv);
               }
               else
               {
-                  set_z32(idv);
+                  Driverman.set_z32(idv);
               }
             }
             
@@ -274,11 +278,11 @@ namespace postinstall2
             // name.
             if (System.IntPtr.Size == 8)
             {
-                InstallService("MT_TRACKPAD", @"system32\drivers\mt_trackpad.sys", "Alternate Multitouch Driver for Apple Trackpad");
+                Driverman.InstallService("MT_TRACKPAD", @"system32\drivers\mt_trackpad.sys", "Alternate Multitouch Driver for Apple Trackpad");
             }
             else
             {
-                InstallService32("MT_TRACKPAD", @"system32\drivers\mt_trackpad.sys", "Alternate Multitouch Driver for Apple Trackpad");
+                Driverman.InstallService32("MT_TRACKPAD", @"system32\drivers\mt_trackpad.sys", "Alternate Multitouch Driver for Apple Trackpad");
             }
 
 			string driverjunk = "";
@@ -287,14 +291,14 @@ namespace postinstall2
             // AddLowerFilter returns is not used.
             if (System.IntPtr.Size == 8)
             {
-              if (FindHardwareID(driverjunk, 0)){
-                AddLowerFilter("mt_trackpad");
+              if (Driverman.FindHardwareID(driverjunk, 0)){
+                Driverman.AddLowerFilter("mt_trackpad");
               }
             }
 			else
 			{
-			  if (FindHardwareID32(driverjunk, 0)){
-				AddLowerFilter32("mt_trackpad");
+			  if (Driverman.FindHardwareID32(driverjunk, 0)){
+				Driverman.AddLowerFilter32("mt_trackpad");
 			  }
 			}
 			

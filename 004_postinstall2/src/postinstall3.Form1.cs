@@ -10,68 +10,70 @@ namespace postinstall2
     using System.Threading;
     using System.Windows.Forms;
 
-    public class Form1 : Form
+    public partial class Form1 : Form
     {
-        private IContainer components;
+        /// <summary>The native entry points of version 004, kept apart from the other versions' twins.</summary>
+        static class Driverman3
+        {
+            [DllImport("driverman3.dll", EntryPoint="StartCSetupDIMgr")]
+            public static extern void StartCSetupDIMgr(int bPresentOnly);
+            [DllImport("driverman32.dll", EntryPoint="StartCSetupDIMgr32")]
+            public static extern void StartCSetupDIMgr32(int bPresentOnly);
+            [DllImport("driverman3.dll", EntryPoint="StopCSetupDIMgr")]
+            public static extern void StopCSetupDIMgr();
+            [DllImport("driverman32.dll", EntryPoint="StopCSetupDIMgr32")]
+            public static extern void StopCSetupDIMgr32();
+            [DllImport("driverman3.dll", EntryPoint="Enum")]
+            public static extern bool Enum();
+            [DllImport("driverman32.dll", EntryPoint="Enum32")]
+            public static extern bool Enum32();
+            [DllImport("driverman3.dll", EntryPoint="IsLowerFilterPresent")]
+            public static extern bool IsLowerFilterPresent([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman32.dll", EntryPoint="IsLowerFilterPresent32")]
+            public static extern bool IsLowerFilterPresent32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman3.dll", EntryPoint="FindHardwareID")]
+            public static extern bool FindHardwareID([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+            [DllImport("driverman32.dll", EntryPoint="FindHardwareID32")]
+            public static extern bool FindHardwareID32([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
+            [DllImport("driverman3.dll", CharSet=CharSet.Ansi, EntryPoint="AddLowerFilter")]
+            [return: MarshalAs(UnmanagedType.LPTStr)]
+            public static extern string AddLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman32.dll", CharSet=CharSet.Ansi, EntryPoint="AddLowerFilter32")]
+            [return: MarshalAs(UnmanagedType.LPTStr)]
+            public static extern string AddLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman3.dll", EntryPoint="RemoveLowerFilter")]
+            public static extern bool RemoveLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman32.dll", EntryPoint="RemoveLowerFilter32")]
+            public static extern bool RemoveLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
+            [DllImport("driverman3.dll", EntryPoint="InstallService")]
+            public static extern bool InstallService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+            [DllImport("driverman32.dll", EntryPoint="InstallService32")]
+            public static extern bool InstallService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
+            [DllImport("driverman3.dll", EntryPoint="RemoveService")]
+            public static extern bool RemoveService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+            [DllImport("driverman32.dll", EntryPoint="RemoveService32")]
+            public static extern bool RemoveService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
+            [DllImport("driverman3.dll", EntryPoint="_StartService")]
+            public static extern bool _StartService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            [DllImport("driverman32.dll", EntryPoint="_StartService32")]
+            public static extern bool _StartService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            [DllImport("driverman3.dll", EntryPoint="_StopService")]
+            public static extern bool _StopService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            [DllImport("driverman32.dll", EntryPoint="_StopService32")]
+            public static extern bool _StopService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
+            [DllImport("driverman3.dll", EntryPoint="set_z")]
+            public static extern void set_z(int z);
+            [DllImport("driverman32.dll", EntryPoint="set_z32")]
+            public static extern void set_z32(int z);
+        }
 
-        [DllImport("driverman3.dll", EntryPoint="StartCSetupDIMgr")]
-        public static extern void StartCSetupDIMgr(int bPresentOnly);
-        [DllImport("driverman32.dll", EntryPoint="StartCSetupDIMgr32")]
-        public static extern void StartCSetupDIMgr32(int bPresentOnly);
-        [DllImport("driverman3.dll", EntryPoint="StopCSetupDIMgr")]
-        public static extern void StopCSetupDIMgr();
-        [DllImport("driverman32.dll", EntryPoint="StopCSetupDIMgr32")]
-        public static extern void StopCSetupDIMgr32();
-        [DllImport("driverman3.dll", EntryPoint="Enum")]
-        public static extern bool Enum();
-        [DllImport("driverman32.dll", EntryPoint="Enum32")]
-        public static extern bool Enum32();
-        [DllImport("driverman3.dll", EntryPoint="IsLowerFilterPresent")]
-        public static extern bool IsLowerFilterPresent([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport("driverman32.dll", EntryPoint="IsLowerFilterPresent32")]
-        public static extern bool IsLowerFilterPresent32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport("driverman3.dll", EntryPoint="FindHardwareID")]
-        public static extern bool FindHardwareID([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
-        [DllImport("driverman32.dll", EntryPoint="FindHardwareID32")]
-        public static extern bool FindHardwareID32([MarshalAs(UnmanagedType.LPTStr)] string sHardwareID, int nStartAt);
-        [DllImport("driverman3.dll", CharSet=CharSet.Ansi, EntryPoint="AddLowerFilter")]
-        [return: MarshalAs(UnmanagedType.LPTStr)]
-        public static extern string AddLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport("driverman32.dll", CharSet=CharSet.Ansi, EntryPoint="AddLowerFilter32")]
-        [return: MarshalAs(UnmanagedType.LPTStr)]
-        public static extern string AddLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport("driverman3.dll", EntryPoint="RemoveLowerFilter")]
-        public static extern bool RemoveLowerFilter([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport("driverman32.dll", EntryPoint="RemoveLowerFilter32")]
-        public static extern bool RemoveLowerFilter32([MarshalAs(UnmanagedType.LPTStr)] string sFilterName);
-        [DllImport("driverman3.dll", EntryPoint="InstallService")]
-        public static extern bool InstallService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
-        [DllImport("driverman32.dll", EntryPoint="InstallService32")]
-        public static extern bool InstallService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName, [MarshalAs(UnmanagedType.LPTStr)] string sFilterBinaryPath, [MarshalAs(UnmanagedType.LPTStr)] string sFilterDescription);
-        [DllImport("driverman3.dll", EntryPoint="RemoveService")]
-        public static extern bool RemoveService([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
-        [DllImport("driverman32.dll", EntryPoint="RemoveService32")]
-        public static extern bool RemoveService32([MarshalAs(UnmanagedType.LPTStr)] string sFilterServiceName);
-        [DllImport("driverman3.dll", EntryPoint="_StartService")]
-        public static extern bool _StartService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-        [DllImport("driverman32.dll", EntryPoint="_StartService32")]
-        public static extern bool _StartService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-        [DllImport("driverman3.dll", EntryPoint="_StopService")]
-        public static extern bool _StopService([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-        [DllImport("driverman32.dll", EntryPoint="_StopService32")]
-        public static extern bool _StopService32([MarshalAs(UnmanagedType.LPTStr)] string sServiceName);
-        [DllImport("driverman3.dll", EntryPoint="set_z")]
-        public static extern void set_z(int z);
-        [DllImport("driverman32.dll", EntryPoint="set_z32")]
-        public static extern void set_z32(int z);
-
-        public Form1()
+        private void Setup004()
         {
             // en-US is forced on the thread for formatting and resources before the form is built.
             CultureInfo info = new CultureInfo("en-US");
             Thread.CurrentThread.CurrentCulture = info;
             Thread.CurrentThread.CurrentUICulture = info;
-            this.InitializeComponent();
+            this.InitializeComponent004();
             try
             {
                 // IntPtr.Size is 8 only in a 64-bit process, so each native call goes to
@@ -80,11 +82,11 @@ namespace postinstall2
                 // within one run would talk to a manager that was never started.
                 if (IntPtr.Size == 8)
                 {
-                    StartCSetupDIMgr(0);
+                    Driverman3.StartCSetupDIMgr(0);
                 }
                 else
                 {
-                    StartCSetupDIMgr32(0);
+                    Driverman3.StartCSetupDIMgr32(0);
                 }
                 int z = 0;
                 // Sorting the device paths fixes the scan order, and because every match below
@@ -292,11 +294,11 @@ namespace postinstall2
                 {
                     // set_z runs before the service is installed and the filter is attached, so
                     // the native helper already knows the model when those calls are made.
-                    set_z(z);
+                    Driverman3.set_z(z);
                 }
                 else
                 {
-                    set_z32(z);
+                    Driverman3.set_z32(z);
                 }
                 // The overwrite flag is true, so an existing ft_trackpad.sys is replaced. If the
                 // source file is missing, File.Copy throws and the catch below ends the process
@@ -307,7 +309,7 @@ namespace postinstall2
                     // The service is registered only in a 64-bit process; there is no 32-bit
                     // branch for InstallService32. The path is relative to the Windows directory,
                     // matching the file copied just above.
-                    InstallService("FT_TRACKPAD", @"system32\drivers\ft_trackpad.sys", "Alternate Force Touch Driver for Apple Trackpad");
+                    Driverman3.InstallService("FT_TRACKPAD", @"system32\drivers\ft_trackpad.sys", "Alternate Force Touch Driver for Apple Trackpad");
                 }
                 // An empty hardware id is passed with start index 0. What FindHardwareID matches
                 // with it is decided inside the native library, and AddLowerFilter runs only when
@@ -316,14 +318,14 @@ namespace postinstall2
                 string sHardwareID = "";
                 if (IntPtr.Size == 8)
                 {
-                    if (FindHardwareID(sHardwareID, 0))
+                    if (Driverman3.FindHardwareID(sHardwareID, 0))
                     {
-                        AddLowerFilter("ft_trackpad");
+                        Driverman3.AddLowerFilter("ft_trackpad");
                     }
                 }
-                else if (FindHardwareID32(sHardwareID, 0))
+                else if (Driverman3.FindHardwareID32(sHardwareID, 0))
                 {
-                    AddLowerFilter32("ft_trackpad");
+                    Driverman3.AddLowerFilter32("ft_trackpad");
                 }
                 // The form is closed and the process exits straight from the constructor, so the
                 // window is never shown. Every native return value above is ignored.
@@ -338,23 +340,10 @@ namespace postinstall2
         }
 
         /// <summary>
-        /// This releases the designer container when it was created. InitializeComponent never
-        /// assigns components, so it stays null and only the base class is disposed.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        /// <summary>
         /// Opacity 0 keeps the form invisible even if it were ever shown, so this helper never
         /// displays a window of its own.
         /// </summary>
-        private void InitializeComponent()
+        private void InitializeComponent004()
         {
             base.SuspendLayout();
             this.AutoScaleDimensions = new SizeF(6.0f, 13.0f);
