@@ -204,8 +204,8 @@ public sealed partial class OptionsForm : Form
 
             // The default action bindings are stored by display name, not by index. They are read
             // back at 1037, where each name must match a combo box item.
-            Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660585), actionNames[11].ToString(), RegistryValueKind.String);
-            Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660605), actionNames[10].ToString(), RegistryValueKind.String);
+            Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660585), actionNames[1].ToString(), RegistryValueKind.String);
+            Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660605), actionNames[2].ToString(), RegistryValueKind.String);
             if (isCompactEdition || isExtendedEdition)
             {
                 if (isCompactEdition)
@@ -227,7 +227,7 @@ public sealed partial class OptionsForm : Form
             Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660785), actionNames[5].ToString(), RegistryValueKind.String);
             Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660741), actionNames[7].ToString(), RegistryValueKind.String);
             Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660745), actionNames[7].ToString(), RegistryValueKind.String);
-            Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660765), actionNames[12].ToString(), RegistryValueKind.String);
+            Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660765), actionNames[3].ToString(), RegistryValueKind.String);
 
             // Setup also clears these per-user DWORD values to 0, with one extra value for each of
             // the extended and compact editions.

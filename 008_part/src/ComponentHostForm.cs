@@ -1,20 +1,10 @@
 using Microsoft.Win32;
 using System.Windows.Forms;
-using ModifyRegistry;
+using Utility.ModifyRegistry;
 using WindowsInput;
 using WindowsInput.Native;
 
-public sealed partial class ComponentHostForm : Form
+// ComponentHostForm is OptionsForm (ji is components): its Dispose stands in OptionsForm.2.cs.
+public sealed partial class OptionsForm : Form
 {
-    protected override void Dispose(bool disposing)
-    {
-        // Only dispose managed members when disposing is true, never from the finalizer.
-        if (disposing && ji != null)
-        {
-            ji.Dispose();
-        }
-
-        // Always runs, even when ji is null.
-        base.Dispose(disposing);
-    }
 }

@@ -1,4 +1,4 @@
-public sealed partial class MainForm : System.Windows.Forms.Form
+public sealed partial class OptionsForm : System.Windows.Forms.Form
 {
 	/// <summary>
 	/// Int input limits results to roughly 1901 through 2038.

@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Steelseries_Trackpad
-{
     public sealed partial class OptionsForm : Form
     {
         /// <summary>
@@ -32,33 +30,33 @@ namespace Steelseries_Trackpad
             string tapPart    = StringTable.aad(275659306);
             string levelPart  = StringTable.aad(275659144);
             string scrollPart = StringTable.aad(275659144);
-            // A 4-byte pointer means a 32-bit process, so sn is used there and so otherwise. The
+            // A 4-byte pointer means a 32-bit process, so ConfigureFeatures32 is used there and ConfigureFeatures64 otherwise. The
             // same split is made again when the results are checked further down.
             if (IntPtr.Size == 4)
             {
-                this.sn(this.np.Checked, this.nv.Checked, this.nu.Checked, true, false, this.nt.Checked, this.rp.Checked, false);
+                ConfigureFeatures32(this.switchCheckBoxA.Checked, this.switchCheckBoxB.Checked, this.switchCheckBoxC.Checked, true, false, this.switchCheckBoxD.Checked, this.switchCheckBoxE.Checked, false);
             }
             else
             {
-                this.so(this.np.Checked, this.nv.Checked, this.nu.Checked, true, false, this.nt.Checked, this.rp.Checked, false);
+                ConfigureFeatures64(this.switchCheckBoxA.Checked, this.switchCheckBoxB.Checked, this.switchCheckBoxC.Checked, true, false, this.switchCheckBoxD.Checked, this.switchCheckBoxE.Checked, false);
             }
             // The checkbox states are cached right after they are sent, so these fields hold the
             // values that were last applied.
-            this.ij = this.np.Checked;
-            this.ik = this.nv.Checked;
-            this.il = this.nu.Checked;
-            this.im = this.nt.Checked;
-            this.io = this.rp.Checked;
+            this.switchStateA = this.switchCheckBoxA.Checked;
+            this.switchStateB = this.switchCheckBoxB.Checked;
+            this.switchStateC = this.switchCheckBoxC.Checked;
+            this.switchStateD = this.switchCheckBoxD.Checked;
+            this.switchStateE = this.switchCheckBoxE.Checked;
             // Disabled before any work starts. If a later step throws, the button stays disabled.
             this.applyButton.Enabled = false;
-            if (!this.nd.Checked)
+            if (!this.tapToggleCheckBox.Checked)
             {
                 tapPart = StringTable.aad(275659144);
             }
-            // When pa is checked the helper process is stopped; otherwise a new instance is
-            // started hidden. Process.Start throws if the file under lk is absent, and that stops
+            // When helperCheckBox is checked the helper process is stopped; otherwise a new instance is
+            // started hidden. Process.Start throws if the file under installDirectory is absent, and that stops
             // the rest of the apply.
-            if (this.pa.Checked)
+            if (this.helperCheckBox.Checked)
             {
                 this.KillProcessByName(StringTable.aad(275659215));
             }
@@ -68,7 +66,7 @@ namespace Steelseries_Trackpad
                 {
                     StartInfo =
                     {
-                        FileName    = this.lk + StringTable.aad(275653665), WindowStyle = ProcessWindowStyle.Hidden
+                        FileName    = this.installDirectory + StringTable.aad(275653665), WindowStyle = ProcessWindowStyle.Hidden
                     }
                 }.Start();
             }
@@ -146,8 +144,8 @@ namespace Steelseries_Trackpad
                 // levelToggleBox is checked; otherwise only levelPart changes.
                 if (this.levelToggleBox.Checked)
                 {
-                    this.sn(this.kz, 0U, size, 0U);
-                    this.sn(this.la, 0U, array, 0U);
+                    SystemParametersInfo(this.pointerSpeedAction, 0U, size, 0U);
+                    SystemParametersInfo(this.pointerParamsAction, 0U, array, 0U);
                 }
                 levelPart = StringTable.aad(275659306);
             }
@@ -164,8 +162,8 @@ namespace Steelseries_Trackpad
                 }
                 if (this.levelToggleBox.Checked)
                 {
-                    this.sn(this.kz, 0U, size2, 0U);
-                    this.sn(this.la, 0U, array2, 0U);
+                    SystemParametersInfo(this.pointerSpeedAction, 0U, size2, 0U);
+                    SystemParametersInfo(this.pointerParamsAction, 0U, array2, 0U);
                 }
                 levelPart = StringTable.aad(275659483);
             }
@@ -182,44 +180,44 @@ namespace Steelseries_Trackpad
                 }
                 if (this.levelToggleBox.Checked)
                 {
-                    this.sn(this.kz, 0U, size3, 0U);
-                    this.sn(this.la, 0U, array3, 0U);
+                    SystemParametersInfo(this.pointerSpeedAction, 0U, size3, 0U);
+                    SystemParametersInfo(this.pointerParamsAction, 0U, array3, 0U);
                 }
                 levelPart = StringTable.aad(275659427);
             }
             // The scroll position maps inversely to the value sent: 1 sends 400, 2 sends 300 and 3
-            // sends 200. The mu branch below repeats this mapping, so any change must be made in
+            // sends 200. The gesturesCheckBox branch below repeats this mapping, so any change must be made in
             // both places.
-            if (this.mf.Value == 2U)
+            if (this.scrollTrackBar.Value == 2U)
             {
-                this.sn(300U);
+                ApplyScrollRate(300U);
                 scrollPart = StringTable.aad(275659427);
             }
-            if (this.mf.Value == 1U)
+            if (this.scrollTrackBar.Value == 1U)
             {
-                this.sn(400U);
+                ApplyScrollRate(400U);
                 scrollPart = StringTable.aad(275659306);
             }
-            if (this.mf.Value == 3U)
+            if (this.scrollTrackBar.Value == 3U)
             {
-                this.sn(200U);
+                ApplyScrollRate(200U);
                 scrollPart = StringTable.aad(275659483);
             }
             // Positions outside 1 to 3 leave speedPart at its default, and then none of the speed
             // comparisons further down match.
-            if (this.mj.Value == 2U)
+            if (this.sensitivityTrackBar.Value == 2U)
             {
                 speedPart = StringTable.aad(275659435);
             }
-            if (this.mj.Value == 1U)
+            if (this.sensitivityTrackBar.Value == 1U)
             {
                 speedPart = StringTable.aad(275659443);
             }
-            if (this.mj.Value == 3U)
+            if (this.sensitivityTrackBar.Value == 3U)
             {
                 speedPart = StringTable.aad(275659451);
             }
-            if (this.nl.Checked)
+            if (this.edgeCheckBox.Checked)
             {
                 edgePart = StringTable.aad(275659483);
             }
@@ -227,13 +225,13 @@ namespace Steelseries_Trackpad
             {
                 edgePart = StringTable.aad(275659144);
             }
-            // When mu is checked, the level and scroll values are sent a second time after le and
-            // ld are set to 2, so the touchpad ends up with the preset values. This branch uses
+            // When gesturesCheckBox is checked, the level and scroll values are sent a second time after resetActionFirst and
+            // resetActionSecond are set to 2, so the touchpad ends up with the preset values. This branch uses
             // mediumSecondary for the medium level.
-            if (this.mu.Checked)
+            if (this.gesturesCheckBox.Checked)
             {
-                this.sn(this.le, 2U, 0U, 0U);
-                this.sn(this.ld, 2U, 0U, 0U);
+                SystemParametersInfo(this.resetActionFirst, 2U, 0U, 0U);
+                SystemParametersInfo(this.resetActionSecond, 2U, 0U, 0U);
                 if (this.levelTrackBar.Value == 1U)
                 {
                     uint[] array4 = new uint[]
@@ -247,8 +245,8 @@ namespace Steelseries_Trackpad
                     }
                     if (this.levelToggleBox.Checked)
                     {
-                        this.sn(this.kz, 0U, size4, 0U);
-                        this.sn(this.la, 0U, array4, 0U);
+                        SystemParametersInfo(this.pointerSpeedAction, 0U, size4, 0U);
+                        SystemParametersInfo(this.pointerParamsAction, 0U, array4, 0U);
                     }
                     levelPart = StringTable.aad(275659306);
                 }
@@ -265,8 +263,8 @@ namespace Steelseries_Trackpad
                     }
                     if (this.levelToggleBox.Checked)
                     {
-                        this.sn(this.kz, 0U, size5, 0U);
-                        this.sn(this.la, 0U, array5, 0U);
+                        SystemParametersInfo(this.pointerSpeedAction, 0U, size5, 0U);
+                        SystemParametersInfo(this.pointerParamsAction, 0U, array5, 0U);
                     }
                     levelPart = StringTable.aad(275659483);
                 }
@@ -283,22 +281,22 @@ namespace Steelseries_Trackpad
                     }
                     if (this.levelToggleBox.Checked)
                     {
-                        this.sn(this.kz, 0U, size6, 0U);
-                        this.sn(this.la, 0U, array6, 0U);
+                        SystemParametersInfo(this.pointerSpeedAction, 0U, size6, 0U);
+                        SystemParametersInfo(this.pointerParamsAction, 0U, array6, 0U);
                     }
                     levelPart = StringTable.aad(275659427);
                 }
-                if (this.mf.Value == 2U)
+                if (this.scrollTrackBar.Value == 2U)
                 {
-                    this.sn(300U);
+                    ApplyScrollRate(300U);
                 }
-                if (this.mf.Value == 1U)
+                if (this.scrollTrackBar.Value == 1U)
                 {
-                    this.sn(400U);
+                    ApplyScrollRate(400U);
                 }
-                if (this.mf.Value == 3U)
+                if (this.scrollTrackBar.Value == 3U)
                 {
-                    this.sn(200U);
+                    ApplyScrollRate(200U);
                 }
                 modePart = StringTable.aad(275659306);
                 // CreateSubKey opens the key, or creates it if it does not exist. Writing under
@@ -308,16 +306,16 @@ namespace Steelseries_Trackpad
             }
             else
             {
-                // When mu is not checked, the values come from the current user's key instead of
+                // When gesturesCheckBox is not checked, the values come from the current user's key instead of
                 // the presets. Any value there that is missing or not numeric makes
                 // Convert.ToUInt32 throw. The same name is read for both of the first two
                 // elements.
-                this.sn(this.le, 4U, 0U, 0U);
-                this.sn(this.ld, 4U, 0U, 0U);
+                SystemParametersInfo(this.resetActionFirst, 4U, 0U, 0U);
+                SystemParametersInfo(this.resetActionSecond, 4U, 0U, 0U);
                 Utility.ModifyRegistry.ModifyRegistry utility = new Utility.ModifyRegistry.ModifyRegistry();
                 utility.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
                 utility.SubKey          = StringTable.aad(275659395);
-                this.sn(Convert.ToUInt32(utility.Read(StringTable.aad(275659621))));
+                ApplyScrollRate(Convert.ToUInt32(utility.Read(StringTable.aad(275659621))));
                 uint[] data = new uint[]
                 {
                     Convert.ToUInt32(utility.Read(StringTable.aad(275659644))), Convert.ToUInt32(utility.Read(StringTable.aad(275659644))), Convert.ToUInt32(utility.Read(StringTable.aad(275659594)))
@@ -325,29 +323,29 @@ namespace Steelseries_Trackpad
                 uint size7 = Convert.ToUInt32(utility.Read(StringTable.aad(275659611)));
                 if (this.levelToggleBox.Checked)
                 {
-                    this.sn(this.kz, 0U, size7, 0U);
-                    this.sn(this.la, 0U, data, 0U);
+                    SystemParametersInfo(this.pointerSpeedAction, 0U, size7, 0U);
+                    SystemParametersInfo(this.pointerParamsAction, 0U, data, 0U);
                 }
                 modePart = StringTable.aad(275659144);
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275652698), (object)StringTable.aad(275659144), Microsoft.Win32.RegistryValueKind.String);
-                // Both arms of each ln test make the same call, so abg(601) and then abg(700)
+                // Both arms of each driverActive test make the same call, so SendDriverCommand(601) and then SendDriverCommand(700)
                 // always run here.
-                this.lt = 0;
-                if (!this.ln)
+                this.modeIndex = 0;
+                if (!this.driverActive)
                 {
-                    this.abg(601);
+                    this.SendDriverCommand(601);
                 }
                 else
                 {
-                    this.abg(601);
+                    this.SendDriverCommand(601);
                 }
-                if (!this.ln)
+                if (!this.driverActive)
                 {
-                    this.abg(700);
+                    this.SendDriverCommand(700);
                 }
                 else
                 {
-                    this.abg(700);
+                    this.SendDriverCommand(700);
                 }
             }
             // The six parts are joined with the same separator in the order mode, speed, edge,
@@ -373,149 +371,149 @@ namespace Steelseries_Trackpad
             // a message, and the remaining settings are still applied.
             if (IntPtr.Size == 4)
             {
-                if (!this.sn())
+                if (!InitializeDriver32())
                 {
                     MessageBox.Show(StringTable.aad(275659534));
                 }
                 if (modePart == StringTable.aad(275659144))
                 {
-                    this.abg(this.lu);
+                    this.SendDriverCommand(this.gestureOffCode);
                 }
                 else
                 {
-                    this.abg(this.lv);
+                    this.SendDriverCommand(this.gestureOnCode);
                 }
-                // Each speed choice pairs a dw value with an abg code (5 with 205, 6 with 206, 4
+                // Each speed choice pairs a tapZoneMode value with a SendDriverCommand code (5 with 205, 6 with 206, 4
                 // with 204). The two must change together.
                 if (speedPart == StringTable.aad(275659435))
                 {
-                    this.dw = 5;
-                    this.abg(205);
+                    this.tapZoneMode = 5;
+                    this.SendDriverCommand(205);
                 }
                 if (speedPart == StringTable.aad(275659443))
                 {
-                    this.dw = 6;
-                    this.abg(206);
+                    this.tapZoneMode = 6;
+                    this.SendDriverCommand(206);
                 }
                 if (speedPart == StringTable.aad(275659451))
                 {
-                    this.dw = 4;
-                    this.abg(204);
+                    this.tapZoneMode = 4;
+                    this.SendDriverCommand(204);
                 }
                 // The edge comparisons are independent ifs. At most one of them matches, because
                 // edgePart holds a single value.
                 if (edgePart == StringTable.aad(275659144))
                 {
-                    this.abg(300);
+                    this.SendDriverCommand(300);
                 }
                 if (edgePart == StringTable.aad(275659483))
                 {
-                    this.abg(303);
+                    this.SendDriverCommand(303);
                 }
                 if (edgePart == StringTable.aad(275659443))
                 {
-                    this.abg(306);
+                    this.SendDriverCommand(306);
                 }
-                // With nd unchecked, two codes are sent in place of one, and tapPart was already
+                // With tapToggleCheckBox unchecked, two codes are sent in place of one, and tapPart was already
                 // switched to its unchecked value earlier.
-                if (this.nd.Checked)
+                if (this.tapToggleCheckBox.Checked)
                 {
-                    this.abg(401);
+                    this.SendDriverCommand(401);
                 }
                 else
                 {
-                    this.abg(201);
-                    this.abg(400);
+                    this.SendDriverCommand(201);
+                    this.SendDriverCommand(400);
                 }
-                if (this.nx.Checked)
+                if (this.boostCheckBox.Checked)
                 {
-                    this.js = 1.5;
-                }
-                else
-                {
-                    this.js = 1.0;
-                }
-                // dx holds the sign, -1 or 1, that goes with abg code 801 or 800.
-                if (this.ny.Checked)
-                {
-                    this.dx = -1;
-                    this.abg(801);
+                    this.speedFactor = 1.5;
                 }
                 else
                 {
-                    this.dx = 1;
-                    this.abg(800);
+                    this.speedFactor = 1.0;
+                }
+                // scrollDirection holds the sign, -1 or 1, that goes with SendDriverCommand code 801 or 800.
+                if (this.reverseScrollCheckBox.Checked)
+                {
+                    this.scrollDirection = -1;
+                    this.SendDriverCommand(801);
+                }
+                else
+                {
+                    this.scrollDirection = 1;
+                    this.SendDriverCommand(800);
                 }
             }
             else
             {
                 // This mirrors the 32-bit block above step for step. Edits to either block must be
                 // copied to the other.
-                if (!this.so())
+                if (!InitializeDriver64())
                 {
                     MessageBox.Show(StringTable.aad(275659985));
                 }
                 if (modePart == StringTable.aad(275659144))
                 {
-                    this.abg(this.lu);
+                    this.SendDriverCommand(this.gestureOffCode);
                 }
                 else
                 {
-                    this.abg(this.lv);
+                    this.SendDriverCommand(this.gestureOnCode);
                 }
                 if (speedPart == StringTable.aad(275659435))
                 {
-                    this.dw = 5;
-                    this.abg(205);
+                    this.tapZoneMode = 5;
+                    this.SendDriverCommand(205);
                 }
                 if (speedPart == StringTable.aad(275659443))
                 {
-                    this.dw = 6;
-                    this.abg(206);
+                    this.tapZoneMode = 6;
+                    this.SendDriverCommand(206);
                 }
                 if (speedPart == StringTable.aad(275659451))
                 {
-                    this.dw = 4;
-                    this.abg(204);
+                    this.tapZoneMode = 4;
+                    this.SendDriverCommand(204);
                 }
                 if (edgePart == StringTable.aad(275659144))
                 {
-                    this.abg(300);
+                    this.SendDriverCommand(300);
                 }
                 if (edgePart == StringTable.aad(275659483))
                 {
-                    this.abg(303);
+                    this.SendDriverCommand(303);
                 }
                 if (edgePart == StringTable.aad(275659443))
                 {
-                    this.abg(306);
+                    this.SendDriverCommand(306);
                 }
-                if (this.nd.Checked)
+                if (this.tapToggleCheckBox.Checked)
                 {
-                    this.abg(401);
-                }
-                else
-                {
-                    this.abg(201);
-                    this.abg(400);
-                }
-                if (this.nx.Checked)
-                {
-                    this.js = 1.5;
+                    this.SendDriverCommand(401);
                 }
                 else
                 {
-                    this.js = 1.0;
+                    this.SendDriverCommand(201);
+                    this.SendDriverCommand(400);
                 }
-                if (this.ny.Checked)
+                if (this.boostCheckBox.Checked)
                 {
-                    this.dx = -1;
-                    this.abg(801);
+                    this.speedFactor = 1.5;
                 }
                 else
                 {
-                    this.dx = 1;
-                    this.abg(800);
+                    this.speedFactor = 1.0;
+                }
+                if (this.reverseScrollCheckBox.Checked)
+                {
+                    this.scrollDirection = -1;
+                    this.SendDriverCommand(801);
+                }
+                else
+                {
+                    this.scrollDirection = 1;
+                    this.SendDriverCommand(800);
                 }
             }
             if (this.levelOptionBox.Checked)
@@ -526,98 +524,98 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660264), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            // nn.Text is compared against two fixed entries. When nm is checked and the text
-            // matches neither, no value is written and lt keeps whatever value it had before.
-            if (this.nm.Checked && this.nn.Text == StringTable.aad(275660224))
+            // modeComboBox.Text is compared against two fixed entries. When modeCheckBox is checked and the text
+            // matches neither, no value is written and modeIndex keeps whatever value it had before.
+            if (this.modeCheckBox.Checked && this.modeComboBox.Text == StringTable.aad(275660224))
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660249), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
-                this.lt = 1;
-                if (!this.ln)
+                this.modeIndex = 1;
+                if (!this.driverActive)
                 {
-                    this.abg(601);
+                    this.SendDriverCommand(601);
                 }
                 else
                 {
-                    this.abg(601);
+                    this.SendDriverCommand(601);
                 }
             }
-            if (this.nm.Checked && this.nn.Text == StringTable.aad(275660207))
+            if (this.modeCheckBox.Checked && this.modeComboBox.Text == StringTable.aad(275660207))
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660249), (object)StringTable.aad(275660164), Microsoft.Win32.RegistryValueKind.String);
-                this.lt = 2;
+                this.modeIndex = 2;
             }
-            if (!this.nm.Checked)
+            if (!this.modeCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660249), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
-                this.lt = 0;
-                if (!this.ln)
+                this.modeIndex = 0;
+                if (!this.driverActive)
                 {
-                    this.abg(601);
+                    this.SendDriverCommand(601);
                 }
                 else
                 {
-                    this.abg(601);
+                    this.SendDriverCommand(601);
                 }
             }
             // Each option is written in both its checked and unchecked state, so the stored value
             // always reflects the current apply and is never left over from an earlier one.
-            if (this.np.Checked)
+            if (this.switchCheckBoxA.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660174), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.np.Checked)
+            if (!this.switchCheckBoxA.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660174), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.nv.Checked)
+            if (this.switchCheckBoxB.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660176), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.nv.Checked)
+            if (!this.switchCheckBoxB.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660176), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.nu.Checked)
+            if (this.switchCheckBoxC.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660184), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.nu.Checked)
+            if (!this.switchCheckBoxC.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660184), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.nt.Checked)
+            if (this.switchCheckBoxD.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660385), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.nt.Checked)
+            if (!this.switchCheckBoxD.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660385), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.rp.Checked)
+            if (this.switchCheckBoxE.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660394), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.rp.Checked)
+            if (!this.switchCheckBoxE.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660394), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.nx.Checked)
+            if (this.boostCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660403), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.nx.Checked)
+            if (!this.boostCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660403), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.pf.Checked)
+            if (this.featureCheckBoxA.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660359), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.pf.Checked)
+            if (!this.featureCheckBoxA.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660359), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.ny.Checked)
+            if (this.reverseScrollCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660363), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -638,34 +636,34 @@ namespace Steelseries_Trackpad
                     Convert.ToUInt32(utility.Read(StringTable.aad(275659644))), Convert.ToUInt32(utility.Read(StringTable.aad(275659644))), Convert.ToUInt32(utility.Read(StringTable.aad(275659594)))
                 };
                 uint size8 = Convert.ToUInt32(utility.Read(StringTable.aad(275659611)));
-                this.sn(this.kz, 0U, size8, 0U);
-                this.sn(this.la, 0U, data2, 0U);
+                SystemParametersInfo(this.pointerSpeedAction, 0U, size8, 0U);
+                SystemParametersInfo(this.pointerParamsAction, 0U, data2, 0U);
             }
-            // The unchecked state of ny is written here, after the levelToggleBox block, and the
+            // The unchecked state of reverseScrollCheckBox is written here, after the levelToggleBox block, and the
             // checked state further up. Both cases are still covered.
-            if (!this.ny.Checked)
+            if (!this.reverseScrollCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660363), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.pa.Checked)
+            if (this.helperCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660335), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.pa.Checked)
+            if (!this.helperCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660335), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.oc.Checked)
+            if (this.featureCheckBoxB.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660346), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.oc.Checked)
+            if (!this.featureCheckBoxB.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660346), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            // The gesture flags from jf through kn are each saved in one of two states, in the
+            // The gesture flags from featureCEnabled through gestureIEnabled are each saved in one of two states, in the
             // same way as the checkboxes.
-            if (this.jf)
+            if (this.featureCEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660296), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -673,7 +671,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660296), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.jg)
+            if (this.featureDEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660306), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -681,7 +679,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660306), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.jh)
+            if (this.gestureAEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660516), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -689,7 +687,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660516), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.jj)
+            if (this.gestureBEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660533), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -697,7 +695,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660533), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.jk)
+            if (this.gestureCEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660486), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -705,7 +703,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660486), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.jn)
+            if (this.gestureDEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660503), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -713,7 +711,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660503), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.jo)
+            if (this.gestureEEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660450), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -721,7 +719,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660450), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.jp)
+            if (this.largePadEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660477), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -729,7 +727,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660477), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.jm)
+            if (this.gestureFEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660417), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -737,7 +735,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660417), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.jl)
+            if (this.gestureGEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660434), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -745,7 +743,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660434), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.ji)
+            if (this.gestureHEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660643), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -753,7 +751,7 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660643), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.kn)
+            if (this.gestureIEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660668), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -761,20 +759,20 @@ namespace Steelseries_Trackpad
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660668), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            // ho and hp are always kept as opposites: 9 and -9 when rn is checked, 7 and -7
+            // swipeStepUp and swipeStepDown are always kept as opposites: 9 and -9 when fastSwipeCheckBox is checked, 7 and -7
             // otherwise.
-            if (this.rn.Checked)
+            if (this.fastSwipeCheckBox.Checked)
             {
-                this.ho = 9;
-                this.hp = -9;
-                this.hq = true;
+                this.swipeStepUp = 9;
+                this.swipeStepDown = -9;
+                this.fastSwipe = true;
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660608), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                this.ho = 7;
-                this.hp = -7;
-                this.hq = false;
+                this.swipeStepUp = 7;
+                this.swipeStepDown = -7;
+                this.fastSwipe = false;
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660608), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.advancedCheckBox.Checked)
@@ -801,121 +799,121 @@ namespace Steelseries_Trackpad
                 this.seSelected = false;
             }
             // SelectedItem is null when nothing is selected, and the ToString call then throws. An
-            // item text that is not a key in hm throws KeyNotFoundException. Both stop the apply
+            // item text that is not a key in actionMap throws KeyNotFoundException. Both stop the apply
             // before the registry writes that follow.
-            this.hc = this.hm[this.pm.SelectedItem.ToString()];
-            this.hd = this.hm[this.pk.SelectedItem.ToString()];
-            this.he = this.hm[this.pr.SelectedItem.ToString()];
-            this.hf = this.hm[this.pi.SelectedItem.ToString()];
-            this.hg = this.hm[this.pp.SelectedItem.ToString()];
-            this.hh = this.hm[this.qe.SelectedItem.ToString()];
-            this.hi = this.hm[this.qc.SelectedItem.ToString()];
-            this.hj = this.hm[this.py.SelectedItem.ToString()];
-            this.hk = this.hm[this.qa.SelectedItem.ToString()];
-            this.hl = this.hm[this.pw.SelectedItem.ToString()];
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660585), (object)this.pm.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660605), (object)this.pk.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660545), (object)this.pr.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660565), (object)this.pi.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660569), (object)this.pp.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660781), (object)this.qe.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660785), (object)this.qc.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660741), (object)this.py.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660745), (object)this.qa.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660765), (object)this.pw.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            this.actionHandler1 = this.actionMap[this.actionComboBox1.SelectedItem.ToString()];
+            this.actionHandler2 = this.actionMap[this.actionComboBox2.SelectedItem.ToString()];
+            this.actionHandler3 = this.actionMap[this.actionComboBox3.SelectedItem.ToString()];
+            this.actionHandler4 = this.actionMap[this.actionComboBox4.SelectedItem.ToString()];
+            this.actionHandler5 = this.actionMap[this.actionComboBox5.SelectedItem.ToString()];
+            this.actionHandler6 = this.actionMap[this.actionComboBox6.SelectedItem.ToString()];
+            this.actionHandler7 = this.actionMap[this.actionComboBox7.SelectedItem.ToString()];
+            this.actionHandler8 = this.actionMap[this.actionComboBox8.SelectedItem.ToString()];
+            this.actionHandler9 = this.actionMap[this.actionComboBox9.SelectedItem.ToString()];
+            this.actionHandler10 = this.actionMap[this.actionComboBox10.SelectedItem.ToString()];
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660585), (object)this.actionComboBox1.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660605), (object)this.actionComboBox2.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660545), (object)this.actionComboBox3.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660565), (object)this.actionComboBox4.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660569), (object)this.actionComboBox5.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660781), (object)this.actionComboBox6.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660785), (object)this.actionComboBox7.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660741), (object)this.actionComboBox8.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660745), (object)this.actionComboBox9.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660765), (object)this.actionComboBox10.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
             // The == on SelectedItem compares object references, so this matches only the exact
-            // item stored at gz[9], not another item with equal text. gz must hold at least ten
+            // item stored at actionNames[9], not another item with equal text. actionNames must hold at least ten
             // items.
-            if (this.pm.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275654810)))
+            if (this.actionComboBox1.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275654810)))
             {
                 // Only the first two lines of the file are used. ReadLine returns null when the
                 // file has fewer lines, and a null is then stored. An exception between opening
                 // and Close leaves the file open.
-                System.IO.TextReader textReader = new System.IO.StreamReader(this.lk + StringTable.aad(275654810));
-                this.fz = textReader.ReadLine();
-                this.ga = textReader.ReadLine();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275654810));
+                this.customCommand1 = textReader.ReadLine();
+                this.customParameters1 = textReader.ReadLine();
                 textReader.Close();
             }
-            if (this.pk.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275654933)))
+            if (this.actionComboBox2.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275654933)))
             {
-                System.IO.TextReader textReader2 = new System.IO.StreamReader(this.lk + StringTable.aad(275654933));
-                this.gb = textReader2.ReadLine();
-                this.gc = textReader2.ReadLine();
+                System.IO.TextReader textReader2 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275654933));
+                this.customCommand2 = textReader2.ReadLine();
+                this.customParameters2 = textReader2.ReadLine();
                 textReader2.Close();
             }
-            if (this.pr.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275655101)))
+            if (this.actionComboBox3.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655101)))
             {
-                System.IO.TextReader textReader3 = new System.IO.StreamReader(this.lk + StringTable.aad(275655101));
-                this.gd = textReader3.ReadLine();
-                this.ge = textReader3.ReadLine();
+                System.IO.TextReader textReader3 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655101));
+                this.customCommand3 = textReader3.ReadLine();
+                this.customParameters3 = textReader3.ReadLine();
                 textReader3.Close();
             }
-            if (this.pi.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275655207)))
+            if (this.actionComboBox4.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655207)))
             {
-                System.IO.TextReader textReader4 = new System.IO.StreamReader(this.lk + StringTable.aad(275655207));
-                this.gf = textReader4.ReadLine();
-                this.gg = textReader4.ReadLine();
+                System.IO.TextReader textReader4 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655207));
+                this.customCommand4 = textReader4.ReadLine();
+                this.customParameters4 = textReader4.ReadLine();
                 textReader4.Close();
             }
-            if (this.pp.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275655362)))
+            if (this.actionComboBox5.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655362)))
             {
-                System.IO.TextReader textReader5 = new System.IO.StreamReader(this.lk + StringTable.aad(275655362));
-                this.gh = textReader5.ReadLine();
-                this.gi = textReader5.ReadLine();
+                System.IO.TextReader textReader5 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655362));
+                this.customCommand5 = textReader5.ReadLine();
+                this.customParameters5 = textReader5.ReadLine();
                 textReader5.Close();
             }
-            if (this.qe.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275655540)))
+            if (this.actionComboBox6.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655540)))
             {
-                System.IO.TextReader textReader6 = new System.IO.StreamReader(this.lk + StringTable.aad(275655540));
-                this.gj = textReader6.ReadLine();
-                this.gk = textReader6.ReadLine();
+                System.IO.TextReader textReader6 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655540));
+                this.customCommand6 = textReader6.ReadLine();
+                this.customParameters6 = textReader6.ReadLine();
                 textReader6.Close();
             }
-            if (this.qc.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275655455)))
+            if (this.actionComboBox7.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655455)))
             {
-                System.IO.TextReader textReader7 = new System.IO.StreamReader(this.lk + StringTable.aad(275655455));
-                this.gl = textReader7.ReadLine();
-                this.gm = textReader7.ReadLine();
+                System.IO.TextReader textReader7 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655455));
+                this.customCommand7 = textReader7.ReadLine();
+                this.customParameters7 = textReader7.ReadLine();
                 textReader7.Close();
             }
-            if (this.py.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275655559)))
+            if (this.actionComboBox8.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655559)))
             {
-                System.IO.TextReader textReader8 = new System.IO.StreamReader(this.lk + StringTable.aad(275655559));
-                this.gn = textReader8.ReadLine();
-                this.go = textReader8.ReadLine();
+                System.IO.TextReader textReader8 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655559));
+                this.customCommand8 = textReader8.ReadLine();
+                this.customParameters8 = textReader8.ReadLine();
                 textReader8.Close();
             }
-            if (this.qa.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275655721)))
+            if (this.actionComboBox9.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655721)))
             {
-                System.IO.TextReader textReader9 = new System.IO.StreamReader(this.lk + StringTable.aad(275655721));
-                this.gp = textReader9.ReadLine();
-                this.gq = textReader9.ReadLine();
+                System.IO.TextReader textReader9 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655721));
+                this.customCommand9 = textReader9.ReadLine();
+                this.customParameters9 = textReader9.ReadLine();
                 textReader9.Close();
             }
-            if (this.pw.SelectedItem == this.gz[9] && System.IO.File.Exists(this.lk + StringTable.aad(275655892)))
+            if (this.actionComboBox10.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655892)))
             {
-                System.IO.TextReader textReader10 = new System.IO.StreamReader(this.lk + StringTable.aad(275655892));
-                this.gr = textReader10.ReadLine();
-                this.gs = textReader10.ReadLine();
+                System.IO.TextReader textReader10 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655892));
+                this.customCommand10 = textReader10.ReadLine();
+                this.customParameters10 = textReader10.ReadLine();
                 textReader10.Close();
             }
-            // The saved value and dy are the inverse of sm.Checked. abg(666) is sent in both
-            // cases, though in a different order relative to the mj.Enabled change.
-            if (!this.sm.Checked)
+            // The saved value and tapEnabled are the inverse of tapOffCheckBox.Checked. SendDriverCommand(666) is sent in both
+            // cases, though in a different order relative to the sensitivityTrackBar.Enabled change.
+            if (!this.tapOffCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660705), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
-                this.dy         = true;
-                this.abg(666);
-                this.mj.Enabled = true;
+                this.tapEnabled         = true;
+                this.SendDriverCommand(666);
+                this.sensitivityTrackBar.Enabled = true;
             }
             else
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660705), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
-                this.dy         = false;
-                this.mj.Enabled = false;
-                this.abg(666);
+                this.tapEnabled         = false;
+                this.sensitivityTrackBar.Enabled = false;
+                this.SendDriverCommand(666);
             }
-            if (this.ih)
+            if (this.startupEnabled)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660715), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -927,22 +925,21 @@ namespace Steelseries_Trackpad
             // must stay before this one.
             if (this.basicMode)
             {
-                this.abg(661);
+                this.SendDriverCommand(661);
             }
             else
             {
-                this.abg(660);
+                this.SendDriverCommand(660);
             }
-            // When ry is checked the method returns here. The two assignments after this block run
-            // only when ry is unchecked.
-            if (this.ry.Checked)
+            // When manualApplyCheckBox is checked the method returns here. The two assignments after this block run
+            // only when manualApplyCheckBox is unchecked.
+            if (this.manualApplyCheckBox.Checked)
             {
-                this.oa.Enabled = true;
-                this.ip         = false;
+                this.secondaryButton.Enabled = true;
+                this.autoApply         = false;
                 return;
             }
-            this.oa.Enabled = false;
-            this.ip         = true;
+            this.secondaryButton.Enabled = false;
+            this.autoApply         = true;
         }
     }
-}
