@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Microsoft.Win32;
+
+namespace Tests
+{
+    /// <summary>
+    /// OptionsForm's registry names and values as the hidden-string stand-in gives them (the id as
+    /// text), and the stored settings its Load needs to start without a message box.
+    /// </summary>
+    static class OptionsSettings
+    {
+        public const string SetupSwitch = "275653370";
+        public const string LoadKey = "275654276";
+        public const string ApplyKey = "275659183";
+        public const string On = "275659373";
+        public const string Off = "275660284";
+        public const string Gestures = "275659570";
+        public const string HelperOption = "275660335";
+        public const string FirstStart = "275657565";
+        public const string HelperFile = "275653665";
+        public const string WelcomeMarker = "275647062";
+        /// <summary>The ten action names of the edition in force; the last is the custom command.</summary>
+        public static readonly string[] ActionNames = { "275656812", "275656829", "275656768", "275656790", "275657168", "275657123", "275657146", "275657096", "275657214", "275656878" };
+        public static readonly string[] ActionSlots = { "275660585", "275660605", "275660545", "275660565", "275660569", "275660781", "275660785", "275660741", "275660745", "275660765" };
+        static readonly string[] Thresholds = { "275659314", "275659510", "275659519", "275659456", "275659465", "275659474" };
+
+        /// <summary>A gesture string in the six-part form OnApplyClick writes.</summary>
+        public static readonly string GestureString = string.Join("275654983", Enumerable.Repeat("275659427", 6));
+
+        /// <summary>First start done, the helper option on, thresholds, a gesture string and every binding.</summary>
+        public static Dictionary<string, string> Stored()
+        {
+            var values = new Dictionary<string, string> { [FirstStart] = "275659427", [HelperOption] = On, [Gestures] = GestureString, ["275660376"] = On, ["275660628"] = On };
+            for (int i = 0; i < Thresholds.Length; i++)
+                values[Thresholds[i]] = (10 * (i + 1)).ToString();
+            for (int i = 0; i < ActionSlots.Length; i++)
+                values[ActionSlots[i]] = ActionNames[i];
+            return values;
+        }
+    }
+
+    /// <summary>
+    /// OptionsModule.exe copied into a run's folder (so that its install folder, the folder it runs
+    /// from, lies there too), with the driver answering and the current user's registry kept there.
+    /// </summary>
+    sealed class OptionsModuleRun : IDisposable
+    {
+        public readonly ProgramRun Run = new ProgramRun();
+        public readonly string Program;
+
+        public OptionsModuleRun()
+        {
+            string app = Path.Combine(Run.Folder, "app");
+            Directory.CreateDirectory(app);
+            foreach (string file in new[] { "OptionsModule.exe", "OptionsModule.exe.config", "Stubs.dll", "libtrackpadstub.so" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(app, file));
+            Program = Path.Combine(app, "OptionsModule.exe");
+            Run.Environment["TRACKPAD_STUB_DRIVER"] = "1";
+            Run.Environment["HOME"] = Run.Folder;
+        }
+
+        /// <summary>A small executable at the path given that notes its start in started.txt.</summary>
+        public void Helper(string path) => MakeHelper(Run.PathOf(path), Path.Combine(Run.Folder, "started.txt"));
+
+        /// <summary>A path next to the program's folder: its install folder joined with a hidden string.</summary>
+        public string Installed(string name) => "app" + name;
+
+        public string[] Started => File.Exists(Path.Combine(Run.Folder, "started.txt")) ? File.ReadAllLines(Path.Combine(Run.Folder, "started.txt")) : new string[0];
+
+        public static void MakeHelper(string path, string log)
+        {
+            File.WriteAllText(path, "#!/bin/sh\necho \"$(basename \"$0\") $*\" >> '" + log + "'\n");
+            using (var chmod = Process.Start("chmod", "+x \"" + path + "\""))
+                chmod.WaitForExit();
+        }
+
+        string KeyFile(string hive, string key) => Path.Combine(Run.Folder, hive == "CurrentUser" ? ".mono/registry" : "registry", hive, key.ToLowerInvariant(), "values.xml");
+
+        public Dictionary<string, string> Values(string hive, string key) =>
+            File.Exists(KeyFile(hive, key))
+                ? XDocument.Load(KeyFile(hive, key)).Root.Elements("value").ToDictionary(v => (string)v.Attribute("name"), v => v.Value)
+                : new Dictionary<string, string>();
+
+        /// <summary>Waits until a running program has stored the value given (Mono writes its registry files a little later).</summary>
+        public bool Stores(string key, string name, string value)
+        {
+            for (int i = 0; i < 40; i++)
+            {
+                try
+                {
+                    if (Values("LocalMachine", key).TryGetValue(name, out string stored) && stored == value)
+                        return true;
+                }
+                catch (System.Xml.XmlException)
+                {
+                }
+                Thread.Sleep(250);
+            }
+            return false;
+        }
+
+        public void Store(string key, Dictionary<string, string> values)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(KeyFile("LocalMachine", key)));
+            new XElement("values", values.Select(v => new XElement("value", new XAttribute("name", v.Key), new XAttribute("type", "string"), v.Value))).Save(KeyFile("LocalMachine", key));
+        }
+
+        /// <summary>Waits for a shown window whose title starts with the text given.</summary>
+        public static bool WindowShows(string titleStart, int seconds = 30)
+        {
+            for (int i = 0; i < seconds * 4; i++)
+            {
+                using (var search = Process.Start(new ProcessStartInfo("xdotool", "search --onlyvisible --name \"^" + titleStart + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+                {
+                    string found = search.StandardOutput.ReadToEnd();
+                    search.WaitForExit();
+                    if (found.Trim().Length > 0)
+                        return true;
+                }
+                Thread.Sleep(250);
+            }
+            return false;
+        }
+
+        public void Dispose() => Run.Dispose();
+    }
+
+    /// <summary>
+    /// An OptionsForm in the test process, loaded from stored settings. The process keeps one
+    /// registry (MONO_REGISTRY_PATH is read once) and one stand-in log, in a folder of the tests'
+    /// output: the two settings keys are emptied for each form, and the log is read from where
+    /// this form started.
+    /// </summary>
+    sealed class OptionsFormInProcess : IDisposable
+    {
+        static readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "options-in-process");
+        static readonly string Log = Path.Combine(Folder, "calls.log");
+        public readonly string InstallFolder = Path.Combine(Folder, "install-" + Guid.NewGuid().ToString("N"));
+        public readonly OptionsForm Form;
+        readonly int logStart;
+
+        static OptionsFormInProcess()
+        {
+            // The folder stays until the next test run, as the runner ends the process.
+            if (Directory.Exists(Folder))
+                Directory.Delete(Folder, true);
+            Directory.CreateDirectory(Folder);
+            if (Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") == null)
+                Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Folder, "registry"));
+            Environment.SetEnvironmentVariable("TRACKPAD_STUB_LOG", Log);
+            Environment.SetEnvironmentVariable("TRACKPAD_STUB_DRIVER", "1");
+            // The runner shadow-copies OptionsModule.exe and its config; Mono looks for the mapped
+            // library next to the copy.
+            string shadow = Path.GetDirectoryName(typeof(OptionsForm).Assembly.Location);
+            if (!File.Exists(Path.Combine(shadow, "libtrackpadstub.so")))
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libtrackpadstub.so"), Path.Combine(shadow, "libtrackpadstub.so"));
+        }
+
+        public OptionsFormInProcess(Dictionary<string, string> stored, Action<string> files = null)
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(OptionsSettings.LoadKey, false);
+            Registry.LocalMachine.DeleteSubKeyTree(OptionsSettings.ApplyKey, false);
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(OptionsSettings.LoadKey))
+                foreach (var value in stored)
+                    key.SetValue(value.Key, value.Value);
+            files?.Invoke(InstallFolder);
+            logStart = AllCalls().Length;
+            Form = new OptionsForm();
+            typeof(OptionsForm).GetField("installDirectory", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, InstallFolder);
+            Form.Show();
+        }
+
+        static string[] AllCalls() => File.Exists(Log) ? File.ReadAllLines(Log) : new string[0];
+
+        public string[] Calls => AllCalls().Skip(logStart).ToArray();
+
+        public T Get<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
+
+        public object Field(string name) => typeof(OptionsForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+
+        public string Stored(string key, string name)
+        {
+            using (RegistryKey found = Registry.LocalMachine.OpenSubKey(key))
+                return found?.GetValue(name) as string;
+        }
+
+        public void Dispose() => Form.Dispose();
+    }
+}
