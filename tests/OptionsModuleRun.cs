@@ -156,7 +156,6 @@ namespace Tests
             if (Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") == null)
                 Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Folder, "registry"));
             Environment.SetEnvironmentVariable("TRACKPAD_STUB_LOG", Log);
-            Environment.SetEnvironmentVariable("TRACKPAD_STUB_DRIVER", "1");
             // The runner shadow-copies OptionsModule.exe and its config; Mono looks for the mapped
             // library next to the copy.
             string shadow = Path.GetDirectoryName(typeof(OptionsForm).Assembly.Location);
@@ -175,7 +174,24 @@ namespace Tests
             logStart = AllCalls().Length;
             Form = new OptionsForm();
             typeof(OptionsForm).GetField("installDirectory", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, InstallFolder);
-            Form.Show();
+            WithDriver(Form.Show);
+        }
+
+        /// <summary>Clicks Apply, which checks the driver again.</summary>
+        public void Apply() => WithDriver(Get<Button>("applyButton").PerformClick);
+
+        /// <summary>The driver answers only while the action runs, as the programs that tests start inherit this process's environment.</summary>
+        static void WithDriver(Action action)
+        {
+            Environment.SetEnvironmentVariable("TRACKPAD_STUB_DRIVER", "1");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TRACKPAD_STUB_DRIVER", null);
+            }
         }
 
         static string[] AllCalls() => File.Exists(Log) ? File.ReadAllLines(Log) : new string[0];

@@ -71,6 +71,22 @@ namespace Tests
         }
 
         [Fact]
+        public void WithoutTheDriverTheStartShowsItsMessageAndEnds()
+        {
+            using (var options = new OptionsModuleRun())
+            {
+                options.Run.Environment["TRACKPAD_STUB_DRIVER"] = "0";
+                using (var process = options.Run.Start(options.Program))
+                {
+                    Assert.True(ProgramRun.ClickWindow("OK"), "the message box did not show");
+                    Assert.True(process.WaitForExit(30000));
+                    Assert.Equal(0, process.ExitCode);
+                }
+                Assert.Equal("CheckDriver64()", options.Run.Calls.Last());
+            }
+        }
+
+        [Fact]
         public void LoadShowsTheStoredValuesFillsTheCombosAndReadsTheCustomCommands()
         {
             var stored = Stored();
@@ -108,7 +124,7 @@ namespace Tests
                 form.Get<CheckBox>("helperCheckBox").Checked = false;
                 form.Get<ComboBox>("actionComboBox2").SelectedItem = ActionNames[7];
                 int before = form.Calls.Length;
-                form.Get<Button>("applyButton").PerformClick();
+                form.Apply();
 
                 Assert.Equal(On, form.Stored(ApplyKey, "275660184"));
                 Assert.Equal(Off, form.Stored(ApplyKey, HelperOption));
