@@ -15,15 +15,15 @@ public sealed partial class MainForm2 : Form
     private void ToggleAdvancedControls(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        if (Chk_Enable.Checked == true)
+        if (checkBoxScrollByRightFingerSwipe.Checked == true)
         {
-            Chk_Secondary.Enabled = true;
+            checkBoxSecondaryOption.Enabled = true;
             Chk_AdvancedPointer.Enabled = true;
             Chk_AdvancedCancel.Enabled = true;
             Chk_AdvancedPrecision.Enabled = true;
-            Chk_Scale.Enabled = true;
+            checkBoxInvertScrollingDirectionX.Enabled = true;
             Chk_DynamicPointer.Enabled = true;
-            Chk_Default.Enabled = true;
+            checkBoxPanelEleven.Enabled = true;
             Chk_Precision.Enabled = true;
             // The cancel option follows the master switch, so it is checked when the switch is
             // turned on and cleared when it is turned off.
@@ -32,10 +32,10 @@ public sealed partial class MainForm2 : Form
             PCS_Pointer.Enabled = true;
             PCS_Precision.Enabled = true;
             PCS_ScrollSpeed.Enabled = true;
-            Chk_AutoStart.Enabled = true;
+            checkBoxShowMonitoringStarted.Enabled = true;
             // The dynamic slider is unlocked only when auto start is already checked. The auto
             // start handler keeps the two in step after this.
-            if (Chk_AutoStart.Checked == true)
+            if (checkBoxShowMonitoringStarted.Checked == true)
             {
                 PCS_Dynamic.Enabled = true;
             }
@@ -46,19 +46,19 @@ public sealed partial class MainForm2 : Form
         else
         {
             Chk_AdvancedPointer.Enabled = false;
-            Chk_Secondary.Enabled = false;
+            checkBoxSecondaryOption.Enabled = false;
             Chk_AdvancedCancel.Enabled = false;
             Chk_AdvancedPrecision.Enabled = false;
-            Chk_Scale.Enabled = false;
+            checkBoxInvertScrollingDirectionX.Enabled = false;
             Chk_DynamicPointer.Enabled = false;
-            Chk_Default.Enabled = false;
+            checkBoxPanelEleven.Enabled = false;
             Chk_Precision.Enabled = false;
             Chk_AdvancedCancel.Checked = false;
             PCS_Boost.Enabled = false;
             PCS_Pointer.Enabled = false;
             PCS_Precision.Enabled = false;
             PCS_ScrollSpeed.Enabled = false;
-            Chk_AutoStart.Enabled = false;
+            checkBoxShowMonitoringStarted.Enabled = false;
             // When switching off, the dynamic slider is always disabled, whatever the state of
             // auto start.
             PCS_Dynamic.Enabled = false;
@@ -98,15 +98,15 @@ public sealed partial class MainForm2 : Form
             if (graphics.DpiX != 96)
             {
                 this.Hide();
-                DpiWarningForm ntfy = new DpiWarningForm();
+                DpiCheckForm ntfy = new DpiCheckForm();
                 ntfy.Show();
             }
             else
             {
                 // At 96 DPI the window grows step by step through GrowWindowHeight. The refresh
                 // button stays disabled until the height change is done.
-                Timer_up.Enabled = true;
-                Timer_up.Start();
+                timerLogoMoveRightAnimation.Enabled = true;
+                timerLogoMoveRightAnimation.Start();
                 RefreshPreview.Enabled = false;
             }
 
@@ -172,9 +172,9 @@ public sealed partial class MainForm2 : Form
         uint y = Convert.ToUInt32(myRgistry1.Read("MousePrecisionPoint"));
 
         // The pointer speed (SPI_SETMOUSESPEED, 113) and the thresholds (SPI_SETMOUSE, 4) are
-        // written back only when CB_6 is checked. The closing path in OnFormClosingCleanup
+        // written back only when checkBoxSubOption is checked. The closing path in OnFormClosingCleanup
         // restores them without this condition.
-        if (CB_6.Checked == true)
+        if (checkBoxSubOption.Checked == true)
         {
             SystemParametersInfo(113, 0, y, 0);
             SystemParametersInfo(4, 0, x, 0);
@@ -188,28 +188,28 @@ public sealed partial class MainForm2 : Form
 
         if (Is_64Bit == true)
         {
-            ExitBoost(601);
+            Refresh(601);
         }
         else if (Is_64Bit == false)
         {
-            ExitBoost(601);
+            Refresh(601);
         }
 
         if (Is_64Bit == true)
-        { ExitBoost(700); } else if (Is_64Bit == false) { ExitBoost(700); }
+        { Refresh(700); } else if (Is_64Bit == false) { Refresh(700); }
 
         if (Is_64Bit == true)
         {
-            ExitBoost(ProcessID);
+            Refresh(ProcessID);
         }
         else if (Is_64Bit == false)
         {
-            ExitBoost(ProcessID);
+            Refresh(ProcessID);
         }
 
         // The tray icon is disposed before Environment.Exit so that its icon does not stay in the
         // notification area after the process ends.
-        TrayIcon.Dispose();
+        notifyIconTrayIcon.Dispose();
         Environment.Exit(0);
     }
 
@@ -220,7 +220,7 @@ public sealed partial class MainForm2 : Form
     private void OnSecondaryOptionChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        if (Chk_Secondary.Checked == true)
+        if (checkBoxSecondaryOption.Checked == true)
             PCS_Precision.Enabled = true;
         else
         {
@@ -235,8 +235,8 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void ValidateLicenseKey(object sender, EventArgs e)
     {
-        Timer_Down.Enabled = true;
-        Timer_Down.Start();
+        timerAnimationMainForm.Enabled = true;
+        timerAnimationMainForm.Start();
         SaveSettings.Enabled = true;
         RefreshPreview.Enabled = true;
         Btn_Reset.Enabled = true;
@@ -250,16 +250,16 @@ public sealed partial class MainForm2 : Form
         Trk_ScrollMax.Enabled = true;
         Trk_ScrollSpeed.Enabled = true;
         Chk_KeyboardBlock.Enabled = true;
-        Chk_Scale.Enabled = true;
+        checkBoxInvertScrollingDirectionX.Enabled = true;
         Chk_DynamicPointer.Enabled = true;
-        Chk_IntervalPreset.Enabled = true;
-        Chk_Default.Enabled = true;
-        Chk_AutoStart.Enabled = true;
-        if (Chk_AutoStart.Checked == true)
+        checkBoxIntervalPreset.Enabled = true;
+        checkBoxPanelEleven.Enabled = true;
+        checkBoxShowMonitoringStarted.Enabled = true;
+        if (checkBoxShowMonitoringStarted.Checked == true)
         { PCS_Dynamic.Enabled = true; }
         Chk_Precision.Enabled = true;
-        Chk_Enable.Enabled = true;
-        Chk_Secondary.Enabled = true;
+        checkBoxScrollByRightFingerSwipe.Enabled = true;
+        checkBoxSecondaryOption.Enabled = true;
         Chk_AdvancedPointer.Enabled = true;
         Chk_AdvancedCancel.Enabled = true;
         Chk_AdvancedPrecision.Enabled = true;
@@ -267,7 +267,7 @@ public sealed partial class MainForm2 : Form
 
         // The placeholder text and an empty box both count as "no key", and no parsing is done for
         // them.
-        if (LicenceKey.Text != "Enter Licence Key" && LicenceKey.Text != String.Empty)
+        if (textBoxApp.Text != "Enter Licence Key" && textBoxApp.Text != String.Empty)
         {
             ModifyRegistry myRegistry = new ModifyRegistry();
             myRegistry.BaseRegistryKey = Registry.LocalMachine;
@@ -281,10 +281,10 @@ public sealed partial class MainForm2 : Form
             // separators at positions 4, 9 and 14 are skipped. For example, "00A1" parses to 161.
             try
             {
-                wkey = Convert.ToInt32(LicenceKey.Text.Substring(0, 4), 16);
-                str1 = Convert.ToInt32(LicenceKey.Text.Substring(5, 4), 16);
-                str2 = Convert.ToInt32(LicenceKey.Text.Substring(10, 4), 16);
-                str3 = Convert.ToInt32(LicenceKey.Text.Substring(15, 4), 16);
+                wkey = Convert.ToInt32(textBoxApp.Text.Substring(0, 4), 16);
+                str1 = Convert.ToInt32(textBoxApp.Text.Substring(5, 4), 16);
+                str2 = Convert.ToInt32(textBoxApp.Text.Substring(10, 4), 16);
+                str3 = Convert.ToInt32(textBoxApp.Text.Substring(15, 4), 16);
             }
             catch (ArgumentOutOfRangeException ee)
             {
@@ -308,7 +308,7 @@ public sealed partial class MainForm2 : Form
                 Registry.CurrentUser.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("ReadStr", str1.ToString(), RegistryValueKind.String);
                 Registry.CurrentUser.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("HandlePower", str2.ToString(), RegistryValueKind.String);
                 Registry.CurrentUser.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("TimeSpan", str3.ToString(), RegistryValueKind.String);
-                TrayIcon.Dispose();
+                notifyIconTrayIcon.Dispose();
                 Close();
                 Environment.Exit(0);
             }
@@ -328,8 +328,8 @@ public sealed partial class MainForm2 : Form
                     if (Reg == false)
                     {
                         MessageBox.Show("Invalid Key!", "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        LicenceKey.Text = "Enter Licence Key";
-                        LicenceKey.BackColor = Color.AliceBlue;
+                        textBoxApp.Text = "Enter Licence Key";
+                        textBoxApp.BackColor = Color.AliceBlue;
                     }
                 }
                 win3++;
@@ -339,11 +339,11 @@ public sealed partial class MainForm2 : Form
         {
             // An empty box gets the placeholder back with normal casing. Other text that fails to
             // match is handled in the branch above.
-            if (LicenceKey.Text == String.Empty)
+            if (textBoxApp.Text == String.Empty)
             {
-                LicenceKey.CharacterCasing = CharacterCasing.Normal;
-                LicenceKey.Text = "Enter Licence Key";
-                LicenceKey.BackColor = Color.AliceBlue;
+                textBoxApp.CharacterCasing = CharacterCasing.Normal;
+                textBoxApp.Text = "Enter Licence Key";
+                textBoxApp.BackColor = Color.AliceBlue;
             }
         }
 
@@ -351,7 +351,7 @@ public sealed partial class MainForm2 : Form
         // valid-looking but failed key.
         if (Reg == false)
         {
-            LicenceKey.Text = "Enter Licence Key";
+            textBoxApp.Text = "Enter Licence Key";
         }
     }
 
@@ -361,10 +361,10 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void ResetControlStates(object sender, EventArgs e)
     {
-        LicenceKey.Text = "Enter Licence Key";
+        textBoxApp.Text = "Enter Licence Key";
 
-        Timer_Down.Enabled = true;
-        Timer_Down.Start();
+        timerAnimationMainForm.Enabled = true;
+        timerAnimationMainForm.Start();
         SaveSettings.Enabled = true;
         RefreshPreview.Enabled = true;
         Btn_Reset.Enabled = true;
@@ -378,16 +378,16 @@ public sealed partial class MainForm2 : Form
         Trk_ScrollMax.Enabled = true;
         Trk_ScrollSpeed.Enabled = true;
         Chk_KeyboardBlock.Enabled = true;
-        Chk_Scale.Enabled = true;
-        Chk_IntervalPreset.Enabled = true;
+        checkBoxInvertScrollingDirectionX.Enabled = true;
+        checkBoxIntervalPreset.Enabled = true;
         Chk_DynamicPointer.Enabled = true;
-        Chk_Default.Enabled = true;
-        Chk_AutoStart.Enabled = true;
-        if (Chk_AutoStart.Checked == true)
+        checkBoxPanelEleven.Enabled = true;
+        checkBoxShowMonitoringStarted.Enabled = true;
+        if (checkBoxShowMonitoringStarted.Checked == true)
         { PCS_Dynamic.Enabled = true; }
         Chk_Precision.Enabled = true;
-        Chk_Enable.Enabled = true;
-        Chk_Secondary.Enabled = true;
+        checkBoxScrollByRightFingerSwipe.Enabled = true;
+        checkBoxSecondaryOption.Enabled = true;
         Chk_AdvancedPointer.Enabled = true;
         Chk_AdvancedCancel.Enabled = true;
         Chk_AdvancedPrecision.Enabled = true;
@@ -454,7 +454,7 @@ public sealed partial class MainForm2 : Form
         else
         {
             this.Height = 698;
-            Timer_up.Stop();
+            timerLogoMoveRightAnimation.Stop();
         }
     }
 
@@ -471,7 +471,7 @@ public sealed partial class MainForm2 : Form
         else
         {
             this.Height = 661;
-            Timer_Down.Stop();
+            timerAnimationMainForm.Stop();
         }
     }
 
@@ -489,7 +489,7 @@ public sealed partial class MainForm2 : Form
             return;
         }
 
-        if (IntPtr.Size == 4) { ExitBoost(ProcessID); } else { ExitBoost(ProcessID); }
+        if (IntPtr.Size == 4) { Refresh(ProcessID); } else { Refresh(ProcessID); }
 
         // This runs the same restore as RestoreSettingsAndExit, except that the mouse speed and
         // thresholds are always written back here.
@@ -519,17 +519,17 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void ClearDefaultTextOnKeyDown(object sender, KeyEventArgs e)
     {
-        if (LicenceKey.Text == "Enter Licence Key")
+        if (textBoxApp.Text == "Enter Licence Key")
         {
-            LicenceKey.Text = String.Empty;
+            textBoxApp.Text = String.Empty;
         }
     }
 
     private void ClearDefaultTextOnMouseDown(object sender, MouseEventArgs e)
     {
-        if (LicenceKey.Text == "Enter Licence Key")
+        if (textBoxApp.Text == "Enter Licence Key")
         {
-            LicenceKey.Text = String.Empty;
+            textBoxApp.Text = String.Empty;
         }
     }
 
@@ -590,9 +590,9 @@ public sealed partial class MainForm2 : Form
                 ModeSwitch = false;
                 mySwitcher.Change(700, 700);
                 if (Is_64Bit == true)
-                { ExitBoost(500); }
+                { Refresh(500); }
                 else if (Is_64Bit == false)
-                { ExitBoost(500); }
+                { Refresh(500); }
             }
         }
 
@@ -605,9 +605,9 @@ public sealed partial class MainForm2 : Form
                 ModeSwitch = false;
                 mySwitcher.Change(700, 700);
                 if (Is_64Bit == true)
-                { ExitBoost(600); }
+                { Refresh(600); }
                 else if (Is_64Bit == false)
-                { ExitBoost(600); }
+                { Refresh(600); }
             }
         }
 
@@ -661,18 +661,18 @@ public sealed partial class MainForm2 : Form
     }
 
     /// <summary>
-    /// IntPtr.Size tells a 32-bit process (4) from a 64-bit one, and the matching MovePointer
+    /// IntPtr.Size tells a 32-bit process (4) from a 64-bit one, and the matching DisableMouseSynaptics
     /// variant is called.
     /// </summary>
     private void ApplyHookSettings(object sender, EventArgs e)
     {
         if (IntPtr.Size == 4)
         {
-            MovePointer(RValue, DValue, CValue, true, false, GValue, VValue, false);
+            DisableMouseSynaptics(MiddleBlockCorner, RightBlockCorner, LeftBlockCorner, true, false, BottomBlockCorner, CenterBlockCorner, false);
         }
         else
         {
-            MovePointer64(RValue, DValue, CValue, true, false, GValue, VValue, false);
+            DisableMouseSynaptics64(MiddleBlockCorner, RightBlockCorner, LeftBlockCorner, true, false, BottomBlockCorner, CenterBlockCorner, false);
         }
     }
 
@@ -681,7 +681,7 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
         // Scaling sets the precision factor to 1.5, so a movement of 10 becomes 15. Unchecked
         // gives 1, which leaves movement unchanged.
-        if (Chk_Scale.Checked == true)
+        if (checkBoxInvertScrollingDirectionX.Checked == true)
         {
             precisionFactor = 1.5;
         }
@@ -706,7 +706,7 @@ public sealed partial class MainForm2 : Form
         // The window is hidden before the prompt. Answering No unticks the box, which fires this
         // handler again through its else branch.
         Hide();
-        if (Chk_Shutdown.Checked == true)
+        if (toggleLayoutNormalPowerRightClkMenu.Checked == true)
         {
             if (MessageBox.Show("Are you sure you would like to use alternate DPI?", StringDecoder.Decode(363751373), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
@@ -715,7 +715,7 @@ public sealed partial class MainForm2 : Form
             }
             else
             {
-                Chk_Shutdown.Checked = false;
+                toggleLayoutNormalPowerRightClkMenu.Checked = false;
             }
         }
         else
@@ -735,24 +735,24 @@ public sealed partial class MainForm2 : Form
         {
             if (Is_64Bit == true)
             {
-                ExitBoost(600);
+                Refresh(600);
             }
             else if (Is_64Bit == false)
             {
-                ExitBoost(600);
+                Refresh(600);
             }
         }
     }
 
     private void ShowContextMenuAtCursor(object sender, EventArgs e)
     {
-        GCP_Popup.Show(Cursor.Position);
+        contextMenuStripMain.Show(Cursor.Position);
     }
 
     private void OnAutoStartChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        if (Chk_AutoStart.Checked == true)
+        if (checkBoxShowMonitoringStarted.Checked == true)
         {
             ModeSwitch = true;
             PCS_Dynamic.Enabled = true;
@@ -776,7 +776,7 @@ public sealed partial class MainForm2 : Form
 
     private void OnOptionFiveChanged(object sender, EventArgs e)
     {
-        if (Chk_isGraphicsOnTop.Checked == true)
+        if (toolStripMenuOptionFive.Checked == true)
         {
             IsGraphChart = true;
         }
@@ -789,7 +789,7 @@ public sealed partial class MainForm2 : Form
 
     private void OnOptionSixChanged(object sender, EventArgs e)
     {
-        if (Chk_MouseBasedScroll.Checked == true)
+        if (toolStripMenuOptionSix.Checked == true)
         {
             // Mouse-based scroll also forces IsGraphChart, so this can overwrite what the
             // graphics-on-top option set.
@@ -807,12 +807,12 @@ public sealed partial class MainForm2 : Form
     //Closes the popup window
     private void HideContextMenu(object sender, EventArgs e)
     {
-        GCP_Popup.Hide();
+        contextMenuStripMain.Hide();
     }
 
     private void OnOptionSevenChanged(object sender, EventArgs e)
     {
-        if (Chk_GraphAnimation.Checked == true)
+        if (toolStripMenuOptionSeven.Checked == true)
         {
             AnimateGraph = true;
         }
@@ -835,7 +835,7 @@ public sealed partial class MainForm2 : Form
 
     private void OnOptionEightChanged(object sender, EventArgs e)
     {
-        if (Chk_OptionEight.Checked == true)
+        if (toolStripMenuOptionEight.Checked == true)
         {
             OptionEight = true;
         }
@@ -848,7 +848,7 @@ public sealed partial class MainForm2 : Form
 
     private void OnOptionNineChanged(object sender, EventArgs e)
     {
-        if (Chk_OptionNine.Checked == true)
+        if (toolStripMenuOptionNine.Checked == true)
         {
             OptionNine = true;
         }
@@ -866,7 +866,7 @@ public sealed partial class MainForm2 : Form
 
     private void OnOptionTenChanged(object sender, EventArgs e)
     {
-        if (Chk_OptionTen.Checked == true)
+        if (toolStripMenuOptionTen.Checked == true)
         {
             OptionTen = true;
         }
@@ -879,7 +879,7 @@ public sealed partial class MainForm2 : Form
 
     private void OnOptionElevenChanged(object sender, EventArgs e)
     {
-        if (Chk_OptionEleven.Checked == true)
+        if (toolStripMenuOptionEleven.Checked == true)
         {
             OptionEleven = true;
         }
@@ -892,7 +892,7 @@ public sealed partial class MainForm2 : Form
 
     private void OnOptionTwelveChanged(object sender, EventArgs e)
     {
-        if (Chk_OptionTwelve.Checked == true)
+        if (toolStripMenuOptionTwelve.Checked == true)
         {
             OptionTwelve = true;
         }
@@ -912,10 +912,10 @@ public sealed partial class MainForm2 : Form
     {
         // When DefaultRequired is set, the default box cannot stay unchecked. Setting it back to
         // true fires this handler again, and that second run does nothing.
-        if (Chk_Default.Checked == false && DefaultRequired == true)
+        if (checkBoxPanelEleven.Checked == false && DefaultRequired == true)
         {
             MessageBox.Show(StringDecoder.Decode(363743692), StringDecoder.Decode(363743407), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            Chk_Default.Checked = true;
+            checkBoxPanelEleven.Checked = true;
         }
     }
 
@@ -924,7 +924,7 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void ApplyTimingPreset(object sender, EventArgs e)
     {
-        if (Chk_TimingPreset.Checked == true)
+        if (toolStripMenuTiming.Checked == true)
         {
             OneStep = true;
             timingBase = 5400;
@@ -947,7 +947,7 @@ public sealed partial class MainForm2 : Form
     {
         SaveSettings.Enabled = true;
         // The interval is 25 when the preset is checked and 400 otherwise.
-        if (Chk_IntervalPreset.Checked == true)
+        if (checkBoxIntervalPreset.Checked == true)
         {
             intervalValue = 25;
         }
@@ -974,43 +974,43 @@ public sealed partial class MainForm2 : Form
     private void ToggleDisabledGroup(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        if (Chk_DisableGroup.Checked == true)
+        if (checkBoxDisabledGroup.Checked == true)
         {
             GroupDisabled = true;
-            Chk_Preset9.Enabled = false;
-            Cmb_Item9.Enabled = false;
-            GroupButton5.Enabled = false;
-            Chk_Preset1.Enabled = false;
-            Cmb_Item10.Enabled = false;
-            GroupButton1.Enabled = false;
-            Chk_Preset3.Enabled = false;
-            Cmb_Item8.Enabled = false;
-            GroupButton2.Enabled = false;
-            Chk_Preset5.Enabled = false;
-            Cmb_Item6.Enabled = false;
-            GroupButton4.Enabled = false;
-            Chk_Preset4.Enabled = false;
-            Cmb_Item7.Enabled = false;
-            GroupButton3.Enabled = false;
+            checkBoxPresetNine.Enabled = false;
+            comboBoxSpecialLeft.Enabled = false;
+            buttonRunItemNine.Enabled = false;
+            checkBoxPresetOne.Enabled = false;
+            comboBoxSpecialApp.Enabled = false;
+            buttonRunItemTen.Enabled = false;
+            checkBoxPresetThree.Enabled = false;
+            comboBoxHoldRightMacro.Enabled = false;
+            buttonRunItemEight.Enabled = false;
+            checkBoxPresetFive.Enabled = false;
+            comboBoxHoldRightMain.Enabled = false;
+            buttonRunItemSix.Enabled = false;
+            checkBoxPresetFour.Enabled = false;
+            comboBoxSpecialMiddle.Enabled = false;
+            buttonRunItemSeven.Enabled = false;
         }
         else
         {
             GroupDisabled = false;
-            Chk_Preset9.Enabled = true;
-            Cmb_Item9.Enabled = true;
-            GroupButton5.Enabled = true;
-            Chk_Preset1.Enabled = true;
-            Cmb_Item10.Enabled = true;
-            GroupButton1.Enabled = true;
-            Chk_Preset3.Enabled = true;
-            Cmb_Item8.Enabled = true;
-            GroupButton2.Enabled = true;
-            Chk_Preset5.Enabled = true;
-            Cmb_Item6.Enabled = true;
-            GroupButton4.Enabled = true;
-            Chk_Preset4.Enabled = true;
-            Cmb_Item7.Enabled = true;
-            GroupButton3.Enabled = true;
+            checkBoxPresetNine.Enabled = true;
+            comboBoxSpecialLeft.Enabled = true;
+            buttonRunItemNine.Enabled = true;
+            checkBoxPresetOne.Enabled = true;
+            comboBoxSpecialApp.Enabled = true;
+            buttonRunItemTen.Enabled = true;
+            checkBoxPresetThree.Enabled = true;
+            comboBoxHoldRightMacro.Enabled = true;
+            buttonRunItemEight.Enabled = true;
+            checkBoxPresetFive.Enabled = true;
+            comboBoxHoldRightMain.Enabled = true;
+            buttonRunItemSix.Enabled = true;
+            checkBoxPresetFour.Enabled = true;
+            comboBoxSpecialMiddle.Enabled = true;
+            buttonRunItemSeven.Enabled = true;
         }
         SaveSettings.Enabled = true;
     }
@@ -1018,7 +1018,7 @@ public sealed partial class MainForm2 : Form
     private void OnOptionThirteenChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        if (Expl.Checked == true)
+        if (checkBoxOptionThirteen.Checked == true)
         {
             Explore = true;
         }
@@ -1031,7 +1031,7 @@ public sealed partial class MainForm2 : Form
     private void ApplyKeyCodePreset(object sender, EventArgs e)
     {
         // Both values are always set as a pair with opposite signs, 11/-11 or 7/-7.
-        if (Chk_KeyCodePreset.Checked == true)
+        if (checkBoxKeyboardLayoutAltTab.Checked == true)
         {
             Pt_perX = 11;
             Pt_perRevX = -11;
@@ -1104,8 +1104,8 @@ public sealed partial class MainForm2 : Form
     private void RunSelectedItemOne(object sender, EventArgs e)
     {
         // SelectedItem is dereferenced directly, so this throws if nothing is selected. Only the
-        // entry equal to VaultPro[9] opens the dialog.
-        if (Cmb_Item1.SelectedItem.ToString() == VaultPro[9].ToString())
+        // entry equal to Custom[9] opens the dialog.
+        if (comboBoxTopLeft.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750286) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1118,7 +1118,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemTwo(object sender, EventArgs e)
     {
-        if (Cmb_Item2.SelectedItem.ToString() == VaultPro[9].ToString())
+        if (comboBoxHoldLeftApp.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749916) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1131,7 +1131,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemThree(object sender, EventArgs e)
     {
-        if (Cmb_Item3.SelectedItem.ToString() == VaultPro[9].ToString())
+        if (comboBoxHoldLeftMain.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750049) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1144,7 +1144,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemFour(object sender, EventArgs e)
     {
-        if (Cmb_Item4.SelectedItem.ToString() == VaultPro[9].ToString())
+        if (comboBoxTopMiddle.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749727) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1157,7 +1157,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemFive(object sender, EventArgs e)
     {
-        if (Cmb_Item5.SelectedItem.ToString() == VaultPro[9].ToString())
+        if (comboBoxHoldLeftMacro.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750089) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1170,7 +1170,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemSix(object sender, EventArgs e)
     {
-        if (Cmb_Item6.SelectedItem.ToString() == VaultPro[9].ToString())
+        if (comboBoxHoldRightMain.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749527) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1183,7 +1183,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemSeven(object sender, EventArgs e)
     {
-        if (Cmb_Item7.SelectedItem.ToString() == VaultPro[9].ToString())
+        if (comboBoxSpecialMiddle.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363751237) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1196,7 +1196,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemEight(object sender, EventArgs e)
     {
-        if (Cmb_Item8.SelectedItem.ToString() == VaultPro[9].ToString())
+        if (comboBoxHoldRightMacro.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363751231) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1209,7 +1209,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemNine(object sender, EventArgs e)
     {
-        if (Cmb_Item9.SelectedItem.ToString() == VaultPro[9].ToString())
+        if (comboBoxSpecialLeft.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749884) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1222,7 +1222,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemTen(object sender, EventArgs e)
     {
-        if (Cmb_Item10.SelectedItem.ToString() == VaultPro[9].ToString())
+        if (comboBoxSpecialApp.SelectedItem.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749378) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1250,70 +1250,70 @@ public sealed partial class MainForm2 : Form
     private void SelectPresetOne(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset1.Checked = true;
+        checkBoxPresetOne.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
     private void SelectPresetTwo(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset2.Checked = true;
+        checkBoxPresetTwo.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
     private void SelectPresetThree(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset3.Checked = true;
+        checkBoxPresetThree.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
     private void SelectPresetFour(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset4.Checked = true;
+        checkBoxPresetFour.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
     private void SelectPresetFive(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset5.Checked = true;
+        checkBoxPresetFive.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
     private void SelectPresetSix(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset6.Checked = true;
+        checkBoxPresetSix.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
     private void SelectPresetSeven(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset7.Checked = true;
+        checkBoxPresetSeven.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
     private void SelectPresetEight(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset8.Checked = true;
+        checkBoxPresetEight.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
     private void SelectPresetNine(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset9.Checked = true;
+        checkBoxPresetNine.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
     private void SelectPresetTen(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        Chk_Preset10.Checked = true;
+        checkBoxPresetTen.Checked = true;
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
@@ -1329,7 +1329,7 @@ public sealed partial class MainForm2 : Form
         // either way.
         if (DefaultOptionAvailable == true)
         {
-            Chk_DefaultOption.Checked = true;
+            checkBoxright2FingerTapInverted.Checked = true;
             MessageBox.Show(StringDecoder.Decode(363744943), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
@@ -1346,40 +1346,40 @@ public sealed partial class MainForm2 : Form
     private void OnModeOneChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        if (Chk_ModeOne.Checked == true)
+        if (checkBoxMainLayout.Checked == true)
         {
             ModeOneActive = true;
-            Chk_ModeTwo.Checked = false;
+            checkBoxModeTwo.Checked = false;
         }
         else
         {
             ModeOneActive = false;
-            Chk_ModeTwo.Checked = true;
+            checkBoxModeTwo.Checked = true;
         }
     }
 
     private void OnModeTwoChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        if (Chk_ModeTwo.Checked == true)
+        if (checkBoxModeTwo.Checked == true)
         {
             ModeOneActive = false;
-            Chk_ModeOne.Checked = false;
+            checkBoxMainLayout.Checked = false;
             // The level option can be used only while ModeTwo is checked.
-            Chk_Level.Enabled = true;
+            checkBoxLevel.Enabled = true;
         }
         else
         {
             ModeOneActive = true;
-            Chk_ModeOne.Checked = true;
-            Chk_Level.Enabled = false;
+            checkBoxMainLayout.Checked = true;
+            checkBoxLevel.Enabled = false;
         }
     }
 
     private void OnLevelChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        if (Chk_Level.Checked == true)
+        if (checkBoxLevel.Checked == true)
         {
             LevelActive = true;
         }
@@ -1392,9 +1392,9 @@ public sealed partial class MainForm2 : Form
     private void OnSubOptionToggled(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        // CB_6 gates the boost slider and the advanced pointer option, and also whether
+        // checkBoxSubOption gates the boost slider and the advanced pointer option, and also whether
         // RestoreSettingsAndExit writes back the mouse speed and thresholds.
-        if (CB_6.Checked == true)
+        if (checkBoxSubOption.Checked == true)
         {
             PCS_Boost.Enabled = true;
             Chk_AdvancedPointer.Enabled = true;

@@ -174,6 +174,68 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.contextMenuStripClip = new System.Windows.Forms.ContextMenuStrip(this.components);
 		this.saveCurrentClipToFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuClipDisabled = new System.Windows.Forms.ToolStripMenuItem();
+		this.SaveSettings = new System.Windows.Forms.Button();
+		this.RefreshPreview = new System.Windows.Forms.Button();
+		this.Btn_Reset = new System.Windows.Forms.Button();
+		this.Btn_Refresh = new System.Windows.Forms.Button();
+		this.gb_Naturalscroll = new System.Windows.Forms.Button();
+		this.btn_HoldUp = new System.Windows.Forms.Button();
+		this.PCS_Boost = new System.Windows.Forms.TrackBar();
+		this.PCS_Pointer = new System.Windows.Forms.TrackBar();
+		this.PCS_Precision = new System.Windows.Forms.TrackBar();
+		this.PCS_ScrollSpeed = new System.Windows.Forms.TrackBar();
+		this.PCS_Dynamic = new System.Windows.Forms.TrackBar();
+		this.Trk_ScrollMin = new System.Windows.Forms.TrackBar();
+		this.Trk_ScrollMax = new System.Windows.Forms.TrackBar();
+		this.Trk_ScrollSpeed = new System.Windows.Forms.TrackBar();
+		this.Toggle_Accel = new System.Windows.Forms.TrackBar();
+		this.Toggle_Sensitivity = new System.Windows.Forms.TrackBar();
+		this.Toggle_Value = new System.Windows.Forms.TrackBar();
+		this.responseTrackBar = new System.Windows.Forms.TrackBar();
+		this.Chk_ScrollMode = new System.Windows.Forms.CheckBox();
+		this.Chk_KeyboardBlock = new System.Windows.Forms.CheckBox();
+		this.Chk_DynamicPointer = new System.Windows.Forms.CheckBox();
+		this.Chk_Precision = new System.Windows.Forms.CheckBox();
+		this.Chk_AdvancedPointer = new System.Windows.Forms.CheckBox();
+		this.Chk_AdvancedCancel = new System.Windows.Forms.CheckBox();
+		this.Chk_AdvancedPrecision = new System.Windows.Forms.CheckBox();
+		this.Chk_ShutdownDelay = new System.Windows.Forms.CheckBox();
+		this.Chk_TimedAction = new System.Windows.Forms.CheckBox();
+		this.Radio_Middle = new System.Windows.Forms.CheckBox();
+		this.Radio_Right = new System.Windows.Forms.CheckBox();
+		this.Radio_Left = new System.Windows.Forms.CheckBox();
+		this.Radio_Bottom = new System.Windows.Forms.CheckBox();
+		this.Radio_Center = new System.Windows.Forms.CheckBox();
+		this.Radio_Enable_Logging = new System.Windows.Forms.CheckBox();
+		this.RadioB_DisableSynDaemon = new System.Windows.Forms.CheckBox();
+		this.RadioB_SynDaemonKey = new System.Windows.Forms.CheckBox();
+		this.rb_Show_True = new System.Windows.Forms.CheckBox();
+		this.rb_Synaptics_Settings = new System.Windows.Forms.CheckBox();
+		this.rb_SlowMotion = new System.Windows.Forms.CheckBox();
+		this.rb_InversionScrollSets = new System.Windows.Forms.CheckBox();
+		this.rb_MouseArray = new System.Windows.Forms.CheckBox();
+		this.rb_UseCustomSpeedSettings = new System.Windows.Forms.CheckBox();
+		this.rb_UseScrollButtons = new System.Windows.Forms.CheckBox();
+		this.cb_DeactivateSmoothScrolling = new System.Windows.Forms.CheckBox();
+		this.cb_Inertia = new System.Windows.Forms.CheckBox();
+		this.csp_Check2 = new System.Windows.Forms.CheckBox();
+		this.microsoft_Convert = new System.Windows.Forms.CheckBox();
+		this.Cursor_Speed_Invert = new System.Windows.Forms.CheckBox();
+		this.secondaryModeCheckBox = new System.Windows.Forms.CheckBox();
+		this.edgeZoneCheckBox = new System.Windows.Forms.CheckBox();
+		this.extraOptionCheckBox3 = new System.Windows.Forms.CheckBox();
+		this.extraOptionCheckBox4 = new System.Windows.Forms.CheckBox();
+		this.featureOption1CheckBox = new System.Windows.Forms.CheckBox();
+		this.featureOption2CheckBox = new System.Windows.Forms.CheckBox();
+		this.featureOption3CheckBox = new System.Windows.Forms.CheckBox();
+		this.featureOption4CheckBox = new System.Windows.Forms.CheckBox();
+		this.featureOption5CheckBox = new System.Windows.Forms.CheckBox();
+		this.featureOption6CheckBox = new System.Windows.Forms.CheckBox();
+		this.featureOption7CheckBox = new System.Windows.Forms.CheckBox();
+		this.featureOption8CheckBox = new System.Windows.Forms.CheckBox();
+		this.featureOption9CheckBox = new System.Windows.Forms.CheckBox();
+		this.featureOption10CheckBox = new System.Windows.Forms.CheckBox();
+		this.cb_PreviousCycle = new System.Windows.Forms.ComboBox();
 		this.trackBarScroll.BeginInit();
 		this.trackBarMaxMouseMoveDist.BeginInit();
 		this.trackBarAccelMouseMoveTime.BeginInit();
@@ -1884,6 +1946,142 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuClipDisabled.Name = StringDecoder.Decode(363735628);
 		this.toolStripMenuClipDisabled.Size = new System.Drawing.Size(181, 22);
 		this.toolStripMenuClipDisabled.Text = StringDecoder.Decode(363735701);
+		// SaveSettings
+		this.SaveSettings.Name = "SaveSettings";
+		// RefreshPreview
+		this.RefreshPreview.Name = "RefreshPreview";
+		// Btn_Reset
+		this.Btn_Reset.Name = "Btn_Reset";
+		// Btn_Refresh
+		this.Btn_Refresh.Name = "Btn_Refresh";
+		// gb_Naturalscroll
+		this.gb_Naturalscroll.Name = "gb_Naturalscroll";
+		// btn_HoldUp
+		this.btn_HoldUp.Name = "btn_HoldUp";
+		// PCS_Boost
+		this.PCS_Boost.Name = "PCS_Boost";
+		// PCS_Pointer
+		this.PCS_Pointer.Name = "PCS_Pointer";
+		// PCS_Precision
+		this.PCS_Precision.Name = "PCS_Precision";
+		// PCS_ScrollSpeed
+		this.PCS_ScrollSpeed.Name = "PCS_ScrollSpeed";
+		// PCS_Dynamic
+		this.PCS_Dynamic.Name = "PCS_Dynamic";
+		// Trk_ScrollMin
+		this.Trk_ScrollMin.Name = "Trk_ScrollMin";
+		// Trk_ScrollMax
+		this.Trk_ScrollMax.Name = "Trk_ScrollMax";
+		// Trk_ScrollSpeed
+		this.Trk_ScrollSpeed.Name = "Trk_ScrollSpeed";
+		// Toggle_Accel
+		this.Toggle_Accel.Name = "Toggle_Accel";
+		this.Toggle_Accel.Minimum = 1;
+		this.Toggle_Accel.Maximum = 3;
+		this.Toggle_Accel.Value = 2;
+		// Toggle_Sensitivity
+		this.Toggle_Sensitivity.Name = "Toggle_Sensitivity";
+		this.Toggle_Sensitivity.Minimum = 1;
+		this.Toggle_Sensitivity.Maximum = 3;
+		this.Toggle_Sensitivity.Value = 2;
+		// Toggle_Value
+		this.Toggle_Value.Name = "Toggle_Value";
+		this.Toggle_Value.Minimum = 1;
+		this.Toggle_Value.Maximum = 3;
+		this.Toggle_Value.Value = 2;
+		// responseTrackBar
+		this.responseTrackBar.Name = "responseTrackBar";
+		// Chk_ScrollMode
+		this.Chk_ScrollMode.Name = "Chk_ScrollMode";
+		// Chk_KeyboardBlock
+		this.Chk_KeyboardBlock.Name = "Chk_KeyboardBlock";
+		// Chk_DynamicPointer
+		this.Chk_DynamicPointer.Name = "Chk_DynamicPointer";
+		// Chk_Precision
+		this.Chk_Precision.Name = "Chk_Precision";
+		// Chk_AdvancedPointer
+		this.Chk_AdvancedPointer.Name = "Chk_AdvancedPointer";
+		// Chk_AdvancedCancel
+		this.Chk_AdvancedCancel.Name = "Chk_AdvancedCancel";
+		// Chk_AdvancedPrecision
+		this.Chk_AdvancedPrecision.Name = "Chk_AdvancedPrecision";
+		// Chk_ShutdownDelay
+		this.Chk_ShutdownDelay.Name = "Chk_ShutdownDelay";
+		// Chk_TimedAction
+		this.Chk_TimedAction.Name = "Chk_TimedAction";
+		// Radio_Middle
+		this.Radio_Middle.Name = "Radio_Middle";
+		// Radio_Right
+		this.Radio_Right.Name = "Radio_Right";
+		// Radio_Left
+		this.Radio_Left.Name = "Radio_Left";
+		// Radio_Bottom
+		this.Radio_Bottom.Name = "Radio_Bottom";
+		// Radio_Center
+		this.Radio_Center.Name = "Radio_Center";
+		// Radio_Enable_Logging
+		this.Radio_Enable_Logging.Name = "Radio_Enable_Logging";
+		// RadioB_DisableSynDaemon
+		this.RadioB_DisableSynDaemon.Name = "RadioB_DisableSynDaemon";
+		// RadioB_SynDaemonKey
+		this.RadioB_SynDaemonKey.Name = "RadioB_SynDaemonKey";
+		// rb_Show_True
+		this.rb_Show_True.Name = "rb_Show_True";
+		// rb_Synaptics_Settings
+		this.rb_Synaptics_Settings.Name = "rb_Synaptics_Settings";
+		// rb_SlowMotion
+		this.rb_SlowMotion.Name = "rb_SlowMotion";
+		// rb_InversionScrollSets
+		this.rb_InversionScrollSets.Name = "rb_InversionScrollSets";
+		// rb_MouseArray
+		this.rb_MouseArray.Name = "rb_MouseArray";
+		// rb_UseCustomSpeedSettings
+		this.rb_UseCustomSpeedSettings.Name = "rb_UseCustomSpeedSettings";
+		// rb_UseScrollButtons
+		this.rb_UseScrollButtons.Name = "rb_UseScrollButtons";
+		// cb_DeactivateSmoothScrolling
+		this.cb_DeactivateSmoothScrolling.Name = "cb_DeactivateSmoothScrolling";
+		// cb_Inertia
+		this.cb_Inertia.Name = "cb_Inertia";
+		// csp_Check2
+		this.csp_Check2.Name = "csp_Check2";
+		// microsoft_Convert
+		this.microsoft_Convert.Name = "microsoft_Convert";
+		// Cursor_Speed_Invert
+		this.Cursor_Speed_Invert.Name = "Cursor_Speed_Invert";
+		// secondaryModeCheckBox
+		this.secondaryModeCheckBox.Name = "secondaryModeCheckBox";
+		// edgeZoneCheckBox
+		this.edgeZoneCheckBox.Name = "edgeZoneCheckBox";
+		// extraOptionCheckBox3
+		this.extraOptionCheckBox3.Name = "extraOptionCheckBox3";
+		// extraOptionCheckBox4
+		this.extraOptionCheckBox4.Name = "extraOptionCheckBox4";
+		// featureOption1CheckBox
+		this.featureOption1CheckBox.Name = "featureOption1CheckBox";
+		// featureOption2CheckBox
+		this.featureOption2CheckBox.Name = "featureOption2CheckBox";
+		// featureOption3CheckBox
+		this.featureOption3CheckBox.Name = "featureOption3CheckBox";
+		// featureOption4CheckBox
+		this.featureOption4CheckBox.Name = "featureOption4CheckBox";
+		// featureOption5CheckBox
+		this.featureOption5CheckBox.Name = "featureOption5CheckBox";
+		// featureOption6CheckBox
+		this.featureOption6CheckBox.Name = "featureOption6CheckBox";
+		// featureOption7CheckBox
+		this.featureOption7CheckBox.Name = "featureOption7CheckBox";
+		// featureOption8CheckBox
+		this.featureOption8CheckBox.Name = "featureOption8CheckBox";
+		// featureOption9CheckBox
+		this.featureOption9CheckBox.Name = "featureOption9CheckBox";
+		// featureOption10CheckBox
+		this.featureOption10CheckBox.Name = "featureOption10CheckBox";
+		// cb_PreviousCycle
+		this.cb_PreviousCycle.Name = "cb_PreviousCycle";
+		this.cb_PreviousCycle.Items.AddRange(new object[] {
+			"Mouse",
+			"Keyboard"});
 		// MainForm2
 		this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
@@ -1914,6 +2112,68 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.groupBoxScrollSpeedsFifth);
 		this.Controls.Add(this.groupBoxScroll);
 		this.Controls.Add(this.groupBoxSpecialHold);
+		this.Controls.Add(this.SaveSettings);
+		this.Controls.Add(this.RefreshPreview);
+		this.Controls.Add(this.Btn_Reset);
+		this.Controls.Add(this.Btn_Refresh);
+		this.Controls.Add(this.gb_Naturalscroll);
+		this.Controls.Add(this.btn_HoldUp);
+		this.Controls.Add(this.PCS_Boost);
+		this.Controls.Add(this.PCS_Pointer);
+		this.Controls.Add(this.PCS_Precision);
+		this.Controls.Add(this.PCS_ScrollSpeed);
+		this.Controls.Add(this.PCS_Dynamic);
+		this.Controls.Add(this.Trk_ScrollMin);
+		this.Controls.Add(this.Trk_ScrollMax);
+		this.Controls.Add(this.Trk_ScrollSpeed);
+		this.Controls.Add(this.Toggle_Accel);
+		this.Controls.Add(this.Toggle_Sensitivity);
+		this.Controls.Add(this.Toggle_Value);
+		this.Controls.Add(this.responseTrackBar);
+		this.Controls.Add(this.Chk_ScrollMode);
+		this.Controls.Add(this.Chk_KeyboardBlock);
+		this.Controls.Add(this.Chk_DynamicPointer);
+		this.Controls.Add(this.Chk_Precision);
+		this.Controls.Add(this.Chk_AdvancedPointer);
+		this.Controls.Add(this.Chk_AdvancedCancel);
+		this.Controls.Add(this.Chk_AdvancedPrecision);
+		this.Controls.Add(this.Chk_ShutdownDelay);
+		this.Controls.Add(this.Chk_TimedAction);
+		this.Controls.Add(this.Radio_Middle);
+		this.Controls.Add(this.Radio_Right);
+		this.Controls.Add(this.Radio_Left);
+		this.Controls.Add(this.Radio_Bottom);
+		this.Controls.Add(this.Radio_Center);
+		this.Controls.Add(this.Radio_Enable_Logging);
+		this.Controls.Add(this.RadioB_DisableSynDaemon);
+		this.Controls.Add(this.RadioB_SynDaemonKey);
+		this.Controls.Add(this.rb_Show_True);
+		this.Controls.Add(this.rb_Synaptics_Settings);
+		this.Controls.Add(this.rb_SlowMotion);
+		this.Controls.Add(this.rb_InversionScrollSets);
+		this.Controls.Add(this.rb_MouseArray);
+		this.Controls.Add(this.rb_UseCustomSpeedSettings);
+		this.Controls.Add(this.rb_UseScrollButtons);
+		this.Controls.Add(this.cb_DeactivateSmoothScrolling);
+		this.Controls.Add(this.cb_Inertia);
+		this.Controls.Add(this.csp_Check2);
+		this.Controls.Add(this.microsoft_Convert);
+		this.Controls.Add(this.Cursor_Speed_Invert);
+		this.Controls.Add(this.secondaryModeCheckBox);
+		this.Controls.Add(this.edgeZoneCheckBox);
+		this.Controls.Add(this.extraOptionCheckBox3);
+		this.Controls.Add(this.extraOptionCheckBox4);
+		this.Controls.Add(this.featureOption1CheckBox);
+		this.Controls.Add(this.featureOption2CheckBox);
+		this.Controls.Add(this.featureOption3CheckBox);
+		this.Controls.Add(this.featureOption4CheckBox);
+		this.Controls.Add(this.featureOption5CheckBox);
+		this.Controls.Add(this.featureOption6CheckBox);
+		this.Controls.Add(this.featureOption7CheckBox);
+		this.Controls.Add(this.featureOption8CheckBox);
+		this.Controls.Add(this.featureOption9CheckBox);
+		this.Controls.Add(this.featureOption10CheckBox);
+		this.Controls.Add(this.cb_PreviousCycle);
 		this.DoubleBuffered = true;
 		this.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

@@ -137,8 +137,8 @@ public sealed partial class MainForm2 : Form
 			}
 			if (microsoft_Convert.Checked)
 			{
-				DwordWrite(113u, 0u, mode, 0u);
-				DwordArrayWrite(4u, 0u, values, 0u);
+				SystemParametersInfo(113u, 0u, mode, 0u);
+				SystemParametersInfo(4u, 0u, values, 0u);
 			}
 			accelSetting = "5";
 		}
@@ -158,8 +158,8 @@ public sealed partial class MainForm2 : Form
 			}
 			if (microsoft_Convert.Checked)
 			{
-				DwordWrite(113u, 0u, mode, 0u);
-				DwordArrayWrite(4u, 0u, values, 0u);
+				SystemParametersInfo(113u, 0u, mode, 0u);
+				SystemParametersInfo(4u, 0u, values, 0u);
 			}
 			accelSetting = "9";
 		}
@@ -178,8 +178,8 @@ public sealed partial class MainForm2 : Form
 			}
 			if (microsoft_Convert.Checked)
 			{
-				DwordWrite(113u, 0u, mode, 0u);
-				DwordArrayWrite(4u, 0u, values, 0u);
+				SystemParametersInfo(113u, 0u, mode, 0u);
+				SystemParametersInfo(4u, 0u, values, 0u);
 			}
 			accelSetting = "7";
 		}
@@ -187,17 +187,17 @@ public sealed partial class MainForm2 : Form
 		// and "9". Any other slider value leaves the wheel untouched and the code at "0".
 		if (Toggle_Sensitivity.Value == 2)
 		{
-			SetWheelScrollLines(300u);
+			SetDoubleClickTime(300u);
 			sensitivitySetting = "7";
 		}
 		if (Toggle_Sensitivity.Value == 1)
 		{
-			SetWheelScrollLines(400u);
+			SetDoubleClickTime(400u);
 			sensitivitySetting = "5";
 		}
 		if (Toggle_Sensitivity.Value == 3)
 		{
-			SetWheelScrollLines(200u);
+			SetDoubleClickTime(200u);
 			sensitivitySetting = "9";
 		}
 		// Value slider positions 2, 1 and 3 map to codes "1", "2" and "3". The order is not 1:1.
@@ -226,8 +226,8 @@ public sealed partial class MainForm2 : Form
 		// sensitivitySetting is not touched here because it was already set above.
 		if (rb_Synaptics_Settings.Checked)
 		{
-			DwordWrite(30u, 2u, 0u, 0u);
-			DwordWrite(29u, 2u, 0u, 0u);
+			SystemParametersInfo(30u, 2u, 0u, 0u);
+			SystemParametersInfo(29u, 2u, 0u, 0u);
 			if (Toggle_Accel.Value == 1)
 			{
 				uint[] values = new uint[] 
@@ -243,8 +243,8 @@ public sealed partial class MainForm2 : Form
 				}
 				if (microsoft_Convert.Checked)
 				{
-					DwordWrite(113u, 0u, mode, 0u);
-					DwordArrayWrite(4u, 0u, values, 0u);
+					SystemParametersInfo(113u, 0u, mode, 0u);
+					SystemParametersInfo(4u, 0u, values, 0u);
 				}
 				accelSetting = "5";
 			}
@@ -263,8 +263,8 @@ public sealed partial class MainForm2 : Form
 				}
 				if (microsoft_Convert.Checked)
 				{
-					DwordWrite(113u, 0u, mode, 0u);
-					DwordArrayWrite(4u, 0u, values, 0u);
+					SystemParametersInfo(113u, 0u, mode, 0u);
+					SystemParametersInfo(4u, 0u, values, 0u);
 				}
 				accelSetting = "9";
 			}
@@ -283,22 +283,22 @@ public sealed partial class MainForm2 : Form
 				}
 				if (microsoft_Convert.Checked)
 				{
-					DwordWrite(113u, 0u, mode, 0u);
-					DwordArrayWrite(4u, 0u, values, 0u);
+					SystemParametersInfo(113u, 0u, mode, 0u);
+					SystemParametersInfo(4u, 0u, values, 0u);
 				}
 				accelSetting = "7";
 			}
 			if (Toggle_Sensitivity.Value == 2)
 			{
-				SetWheelScrollLines(300u);
+				SetDoubleClickTime(300u);
 			}
 			if (Toggle_Sensitivity.Value == 1)
 			{
-				SetWheelScrollLines(400u);
+				SetDoubleClickTime(400u);
 			}
 			if (Toggle_Sensitivity.Value == 3)
 			{
-				SetWheelScrollLines(200u);
+				SetDoubleClickTime(200u);
 			}
 			// scrollTakeover must match the XScrollTakeover value written next, because the
 			// Apply_Settings string and the scroll mode refresh below both read it.
@@ -309,8 +309,8 @@ public sealed partial class MainForm2 : Form
 		{
 			// The non-Synaptics branch writes 4 to 30 and 29 and restores pointer and wheel values
 			// from the user's Control Panel\Desktop settings.
-			DwordWrite(30u, 4u, 0u, 0u);
-			DwordWrite(29u, 4u, 0u, 0u);
+			SystemParametersInfo(30u, 4u, 0u, 0u);
+			SystemParametersInfo(29u, 4u, 0u, 0u);
 			ModifyRegistry desktopRegistry = new ModifyRegistry
 			{
 				BaseRegistryKey = Registry.CurrentUser,
@@ -318,7 +318,7 @@ public sealed partial class MainForm2 : Form
 			};
 			// Convert.ToUInt32 turns a null read into 0, so a missing value sends 0. Text that is
 			// not a whole number throws.
-			SetWheelScrollLines(Convert.ToUInt32(desktopRegistry.Read("WheelScrollLines")));
+			SetDoubleClickTime(Convert.ToUInt32(desktopRegistry.Read("WheelScrollLines")));
 			// Same layout as the accel arrays, with three entries.
 			uint[] values = new uint[] 
 	    {
@@ -327,8 +327,8 @@ public sealed partial class MainForm2 : Form
 	      Convert.ToUInt32(desktopRegistry.Read("MouseThreshold2"))
 	    };
 			uint mouseSpeed = Convert.ToUInt32(desktopRegistry.Read("MouseSpeed"));
-			DwordWrite(113u, 0u, mouseSpeed, 0u);
-			DwordArrayWrite(4u, 0u, values, 0u);
+			SystemParametersInfo(113u, 0u, mouseSpeed, 0u);
+			SystemParametersInfo(4u, 0u, values, 0u);
 			scrollTakeover = "0";
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("XScrollTakeover", "0", RegistryValueKind.String);
 			// Resets the cycle state before the Refresh(601) call, which runs on both
@@ -625,8 +625,8 @@ public sealed partial class MainForm2 : Form
 	      Convert.ToUInt32(mouseRegistry.Read("MouseThreshold2"))
 	    };
 			uint mouseSpeed = Convert.ToUInt32(mouseRegistry.Read("MouseSpeed"));
-			DwordWrite(113u, 0u, mouseSpeed, 0u);
-			DwordArrayWrite(4u, 0u, values, 0u);
+			SystemParametersInfo(113u, 0u, mouseSpeed, 0u);
+			SystemParametersInfo(4u, 0u, values, 0u);
 		}
 		if (rb_Show_True.Checked)
 		{
@@ -781,96 +781,96 @@ public sealed partial class MainForm2 : Form
 		}
 		// Each lookup throws if a combo has no selection or its text is not a key in Slots. In
 		// that case no slot names are written to the registry.
-		Slot5 = Slots[comboB_K_5.SelectedItem.ToString()];
-		Slot3 = Slots[comboB_K_7.SelectedItem.ToString()];
-		Slot1 = Slots[comboB_K_9.SelectedItem.ToString()];
-		Slot6 = Slots[comboB_M_5.SelectedItem.ToString()];
-		Slot4 = Slots[comboB_M_7.SelectedItem.ToString()];
-		Slot2 = Slots[comboB_M_9.SelectedItem.ToString()];
-		Slot11 = Slots[comboB_Choose_CornerTap_RightTop.SelectedItem.ToString()];
-		Slot9 = Slots[comboB_Choose_CornerTap_LeftBottom.SelectedItem.ToString()];
-		Slot7 = Slots[comboB_Choose_CornerTap_LeftTop.SelectedItem.ToString()];
-		Slot10 = Slots[comboB_Choose_CornerTap_MidBottom.SelectedItem.ToString()];
-		// The registry names do not match the field names. For example, comboB_K_5 feeds field
+		Slot5 = Slots[comboBoxTopLeft.SelectedItem.ToString()];
+		Slot3 = Slots[comboBoxHoldLeftApp.SelectedItem.ToString()];
+		Slot1 = Slots[comboBoxHoldLeftMain.SelectedItem.ToString()];
+		Slot6 = Slots[comboBoxTopMiddle.SelectedItem.ToString()];
+		Slot4 = Slots[comboBoxHoldLeftMacro.SelectedItem.ToString()];
+		Slot2 = Slots[comboBoxHoldRightMain.SelectedItem.ToString()];
+		Slot11 = Slots[comboBoxSpecialMiddle.SelectedItem.ToString()];
+		Slot9 = Slots[comboBoxHoldRightMacro.SelectedItem.ToString()];
+		Slot7 = Slots[comboBoxSpecialLeft.SelectedItem.ToString()];
+		Slot10 = Slots[comboBoxSpecialApp.SelectedItem.ToString()];
+		// The registry names do not match the field names. For example, comboBoxTopLeft feeds field
 		// Slot5 but registry value Slot4. Keep both mappings in step when adding a combo.
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot4", comboB_K_5.SelectedItem.ToString(), RegistryValueKind.String);
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot3", comboB_K_7.SelectedItem.ToString(), RegistryValueKind.String);
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot2", comboB_K_9.SelectedItem.ToString(), RegistryValueKind.String);
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot7", comboB_M_5.SelectedItem.ToString(), RegistryValueKind.String);
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot6", comboB_M_7.SelectedItem.ToString(), RegistryValueKind.String);
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot5", comboB_M_9.SelectedItem.ToString(), RegistryValueKind.String);
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_6", comboB_Choose_CornerTap_RightTop.SelectedItem.ToString(), RegistryValueKind.String);
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_4", comboB_Choose_CornerTap_LeftBottom.SelectedItem.ToString(), RegistryValueKind.String);
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_2", comboB_Choose_CornerTap_LeftTop.SelectedItem.ToString(), RegistryValueKind.String);
-		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_5", comboB_Choose_CornerTap_MidBottom.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot4", comboBoxTopLeft.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot3", comboBoxHoldLeftApp.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot2", comboBoxHoldLeftMain.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot7", comboBoxTopMiddle.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot6", comboBoxHoldLeftMacro.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Slot5", comboBoxHoldRightMain.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_6", comboBoxSpecialMiddle.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_4", comboBoxHoldRightMacro.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_2", comboBoxSpecialLeft.SelectedItem.ToString(), RegistryValueKind.String);
+		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_5", comboBoxSpecialApp.SelectedItem.ToString(), RegistryValueKind.String);
 		// SelectedItem is an object, so == compares references. The custom file is read only when
 		// the selected item is the very Custom[9] instance. Line 1 holds the keys and line 2 the
 		// text. A short file leaves null in the field whose line is missing. The number in each
 		// file name ties it to one combo.
-		if (comboB_K_5.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_44_CustomSlot.txt"))
+		if (comboBoxTopLeft.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_44_CustomSlot.txt"))
 		{
 			TextReader reader = new StreamReader(AppDirectory + @"\Key_44_CustomSlot.txt");
 			CustomKeysKey44 = reader.ReadLine();
 			CustomTextKey44 = reader.ReadLine();
 			reader.Close();
 		}
-		if (comboB_K_7.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_35_CustomSlot.txt"))
+		if (comboBoxHoldLeftApp.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_35_CustomSlot.txt"))
 		{
 			TextReader reader2 = new StreamReader(AppDirectory + @"\Key_35_CustomSlot.txt");
 			CustomKeysKey35 = reader2.ReadLine();
 			CustomTextKey35 = reader2.ReadLine();
 			reader2.Close();
 		}
-		if (comboB_K_9.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_34_CustomSlot.txt"))
+		if (comboBoxHoldLeftMain.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_34_CustomSlot.txt"))
 		{
 			TextReader reader3 = new StreamReader(AppDirectory + @"\Key_34_CustomSlot.txt");
 			CustomKeysKey34 = reader3.ReadLine();
 			CustomTextKey34 = reader3.ReadLine();
 			reader3.Close();
 		}
-		if (comboB_M_5.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_45_CustomSlot.txt"))
+		if (comboBoxTopMiddle.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_45_CustomSlot.txt"))
 		{
 			TextReader reader4 = new StreamReader(AppDirectory + @"\Key_45_CustomSlot.txt");
 			CustomKeysKey45 = reader4.ReadLine();
 			CustomTextKey45 = reader4.ReadLine();
 			reader4.Close();
 		}
-		if (comboB_M_7.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_25_CustomSlot.txt"))
+		if (comboBoxHoldLeftMacro.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_25_CustomSlot.txt"))
 		{
 			TextReader reader5 = new StreamReader(AppDirectory + @"\Key_25_CustomSlot.txt");
 			CustomKeysKey25 = reader5.ReadLine();
 			CustomTextKey25 = reader5.ReadLine();
 			reader5.Close();
 		}
-		if (comboB_M_9.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_55_CustomSlot.txt"))
+		if (comboBoxHoldRightMain.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_55_CustomSlot.txt"))
 		{
 			TextReader reader6 = new StreamReader(AppDirectory + @"\Key_55_CustomSlot.txt");
 			CustomKeysKey55 = reader6.ReadLine();
 			CustomTextKey55 = reader6.ReadLine();
 			reader6.Close();
 		}
-		if (comboB_Choose_CornerTap_RightTop.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_40_CustomSlot.txt"))
+		if (comboBoxSpecialMiddle.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_40_CustomSlot.txt"))
 		{
 			TextReader reader7 = new StreamReader(AppDirectory + @"\Key_40_CustomSlot.txt");
 			CustomKeysKey40 = reader7.ReadLine();
 			CustomTextKey40 = reader7.ReadLine();
 			reader7.Close();
 		}
-		if (comboB_Choose_CornerTap_LeftBottom.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_30_CustomSlot.txt"))
+		if (comboBoxHoldRightMacro.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_30_CustomSlot.txt"))
 		{
 			TextReader reader8 = new StreamReader(AppDirectory + @"\Key_30_CustomSlot.txt");
 			CustomKeysKey30 = reader8.ReadLine();
 			CustomTextKey30 = reader8.ReadLine();
 			reader8.Close();
 		}
-		if (comboB_Choose_CornerTap_LeftTop.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_20_CustomSlot.txt"))
+		if (comboBoxSpecialLeft.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_20_CustomSlot.txt"))
 		{
 			TextReader reader9 = new StreamReader(AppDirectory + @"\Key_20_CustomSlot.txt");
 			CustomKeysKey20 = reader9.ReadLine();
 			CustomTextKey20 = reader9.ReadLine();
 			reader9.Close();
 		}
-		if (comboB_Choose_CornerTap_MidBottom.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_50_CustomSlot.txt"))
+		if (comboBoxSpecialApp.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_50_CustomSlot.txt"))
 		{
 			TextReader reader10 = new StreamReader(AppDirectory + @"\Key_50_CustomSlot.txt");
 			CustomKeysKey50 = reader10.ReadLine();

@@ -6,9 +6,9 @@ using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
-public sealed partial class MainForm : Form
+public sealed partial class MainForm2 : Form
 {
-    private void ApplyToggles(object sender, EventArgs e)
+    private void MainFormLoad(object sender, EventArgs e)
     {
         int[] nameIds;
         if (extendedActionSet)
@@ -36,27 +36,27 @@ public sealed partial class MainForm : Form
             };
         }
 
-        actionNames = new ArrayList();
+        Custom = new ArrayList();
         foreach (int nameId in nameIds)
         {
-            actionNames.Add(ResourceStrings.Get(nameId));
+            Custom.Add(ResourceStrings.Get(nameId));
         }
 
         List<ItemAction> handlers = new List<ItemAction>();
-        handlers.Add(new ItemAction(HandleFirstAction));
-        handlers.Add(new ItemAction(ToggleOptionControls));
-        handlers.Add(new ItemAction(HandleThirdAction));
-        handlers.Add(new ItemAction(MarkDirtyAfterPanelChange));
-        handlers.Add(new ItemAction(MarkDirtyAfterSliderChange));
-        handlers.Add(new ItemAction(MarkDirtyAfterTimerChange));
-        handlers.Add(new ItemAction(MarkDirtyAfterDropdownChange));
-        handlers.Add(new ItemAction(HideToTray));
-        handlers.Add(new ItemAction(UpdateSliderState));
-        handlers.Add(new ItemAction(EnableControlsAndValidateKey));
+        handlers.Add(new ItemAction(HandleEmptyEventA));
+        handlers.Add(new ItemAction(ToggleAdvancedControls));
+        handlers.Add(new ItemAction(HandleEmptyEventC));
+        handlers.Add(new ItemAction(OnPanelOneChanged));
+        handlers.Add(new ItemAction(OnOptionOneChanged));
+        handlers.Add(new ItemAction(OnOptionTwoChanged));
+        handlers.Add(new ItemAction(OnOptionThreeChanged));
+        handlers.Add(new ItemAction(HideToTrayOnClose));
+        handlers.Add(new ItemAction(OnSecondaryOptionChanged));
+        handlers.Add(new ItemAction(ValidateLicenseKey));
         if (extendedActionSet)
         {
-            handlers.Add(new ItemAction(CheckDpiAndStartTimer));
-            handlers.Add(new ItemAction(ShowHelpDialog));
+            handlers.Add(new ItemAction(CheckDisplayScaling));
+            handlers.Add(new ItemAction(ShowHelpMessage));
         }
         for (int index = 0; index < handlers.Count; index++)
         {
@@ -64,7 +64,7 @@ public sealed partial class MainForm : Form
             // With the extended set, 12 names meet 12 handlers. The other sets have 10 names, and
             // only the first 10 handlers are added, so every name gets a handler. A set with fewer
             // names than handlers would throw here.
-            actionHandlers.Add(actionNames[index].ToString(), handlers[index]);
+            Slots.Add(Custom[index].ToString(), handlers[index]);
         }
 
         string[] arguments = Environment.GetCommandLineArgs();
@@ -84,12 +84,12 @@ public sealed partial class MainForm : Form
 
         // The delegate is kept in a field so the garbage collector cannot collect it while native
         // code still holds the hook callback.
-        keyboardHookCallback = new HookProcedure(KeyboardHookProc);
-        keyboardHookHandle = InstallKeyboardHook(keyboardHookCallback);
+        keyboardHookCallback = new HookTarget(KeyboardHookCallback);
+        hook = GetModuleBaseAddress(keyboardHookCallback);
 
-        if (!isActivated)
+        if (!Reg)
         {
-            DateTime expiry = FromUnixSeconds(trialExpiry);
+            DateTime expiry = ConvertUnixTime(trialExpiry);
             string separator = ResourceStrings.Get(-1019249575);
             Text = string.Concat(new string[]
             {
@@ -104,13 +104,13 @@ public sealed partial class MainForm : Form
         }
         else
         {
-            activationButton.Enabled = false;
-            activationButton.Text = ResourceStrings.Get(-1019249559);
+            buttonListNewTouchpadDevices.Enabled = false;
+            buttonListNewTouchpadDevices.Text = ResourceStrings.Get(-1019249559);
         }
 
         // IntPtr.Size is 4 in a 32-bit process and 8 in a 64-bit one. This selects the matching
         // driver check and configure calls.
-        bool driverReady = IntPtr.Size == 4 ? CheckDriver32() : CheckDriver64();
+        bool driverReady = IntPtr.Size == 4 ? Check_for_Inertia() : Check_for_Inertia64();
         if (!driverReady)
         {
             // A missing driver ends the program unless this is a 64-bit process using the extended
@@ -138,9 +138,9 @@ public sealed partial class MainForm : Form
         }
 
         bool enabled = OpenStoredSettings().Read(ResourceStrings.Get(-1019251885)) == enabledValue;
-        enableCheckBox.Checked = enabled;
-        levelTrackBar.Enabled = enabled;
-        detailsCheckBox.Enabled = enabled;
+        microsoft_Convert.Checked = enabled;
+        Toggle_Accel.Enabled = enabled;
+        Cursor_Speed_Invert.Enabled = enabled;
 
         string toggles = OpenStoredSettings().Read(ResourceStrings.Get(-1019251390));
         // Only the first character of the stored toggle string is tested here. ApplyStoredToggles
@@ -148,10 +148,10 @@ public sealed partial class MainForm : Form
         // characters long. An empty or null string throws.
         if (toggles[0].ToString() == ResourceStrings.Get(-1019250959))
         {
-            touchpadFeaturesCheckBox.Checked = false;
-            levelTrackBar.Enabled = false;
-            doubleClickTrackBar.Enabled = false;
-            sensitivityTrackBar.Enabled = false;
+            rb_Synaptics_Settings.Checked = false;
+            Toggle_Accel.Enabled = false;
+            Toggle_Sensitivity.Enabled = false;
+            Toggle_Value.Enabled = false;
             responseTrackBar.Enabled = false;
         }
         else
@@ -185,7 +185,7 @@ public sealed partial class MainForm : Form
             firstRunShown = true;
         }
 
-        if (touchpadFeaturesCheckBox.Checked)
+        if (rb_Synaptics_Settings.Checked)
         {
             settings.Write(ResourceStrings.Get(-1019252796), ResourceStrings.Get(-1019251142));
         }
@@ -194,102 +194,102 @@ public sealed partial class MainForm : Form
         {
             // The fourth and fifth arguments and the last one are fixed. Only the five checkbox
             // values come from the settings.
-            ConfigureDevice32(deviceOptionCheckBox1.Checked, deviceOptionCheckBox2.Checked, deviceOptionCheckBox3.Checked, true, false, deviceOptionCheckBox4.Checked, deviceOptionCheckBox5.Checked, false);
+            DisableMouseSynaptics(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
         }
         else
         {
-            ConfigureDevice64(deviceOptionCheckBox1.Checked, deviceOptionCheckBox2.Checked, deviceOptionCheckBox3.Checked, true, false, deviceOptionCheckBox4.Checked, deviceOptionCheckBox5.Checked, false);
+            DisableMouseSynaptics64(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
         }
         // Keeps a copy of the options just sent to the driver. These copies are presumably
         // compared later to detect changes.
-        deviceOption1Enabled = deviceOptionCheckBox1.Checked;
-        deviceOption2Enabled = deviceOptionCheckBox2.Checked;
-        deviceOption3Enabled = deviceOptionCheckBox3.Checked;
-        deviceOption4Enabled = deviceOptionCheckBox4.Checked;
-        deviceOption5Enabled = deviceOptionCheckBox5.Checked;
+        MiddleBlockCorner = Radio_Middle.Checked;
+        RightBlockCorner = Radio_Right.Checked;
+        LeftBlockCorner = Radio_Left.Checked;
+        BottomBlockCorner = Radio_Bottom.Checked;
+        CenterBlockCorner = Radio_Center.Checked;
 
-        pollTimer.Enabled = true;
-        pollTimer.Start();
+        labelLogoTimer.Enabled = true;
+        labelLogoTimer.Start();
 
-        FillWithActionNames(actionComboBox1.Items);
-        FillWithActionNames(actionComboBox2.Items);
-        FillWithActionNames(actionComboBox3.Items);
-        FillWithActionNames(actionComboBox4.Items);
-        FillWithActionNames(actionComboBox5.Items);
-        FillWithActionNames(actionComboBox6.Items);
-        FillWithActionNames(actionComboBox7.Items);
-        FillWithActionNames(actionComboBox8.Items);
-        FillWithActionNames(actionComboBox9.Items);
-        FillWithActionNames(actionComboBox10.Items);
+        FillWithActionNames(comboBoxTopLeft.Items);
+        FillWithActionNames(comboBoxHoldLeftApp.Items);
+        FillWithActionNames(comboBoxHoldLeftMain.Items);
+        FillWithActionNames(comboBoxTopMiddle.Items);
+        FillWithActionNames(comboBoxHoldLeftMacro.Items);
+        FillWithActionNames(comboBoxHoldRightMain.Items);
+        FillWithActionNames(comboBoxSpecialMiddle.Items);
+        FillWithActionNames(comboBoxHoldRightMacro.Items);
+        FillWithActionNames(comboBoxSpecialLeft.Items);
+        FillWithActionNames(comboBoxSpecialApp.Items);
 
-        actionComboBox1.SelectedItem = settings.Read(ResourceStrings.Get(-1019252142));
-        actionComboBox2.SelectedItem = settings.Read(ResourceStrings.Get(-1019252122));
-        actionComboBox3.SelectedItem = settings.Read(ResourceStrings.Get(-1019252118));
-        actionComboBox4.SelectedItem = settings.Read(ResourceStrings.Get(-1019252098));
-        actionComboBox5.SelectedItem = settings.Read(ResourceStrings.Get(-1019252350));
-        actionComboBox6.SelectedItem = settings.Read(ResourceStrings.Get(-1019252330));
-        actionComboBox7.SelectedItem = settings.Read(ResourceStrings.Get(-1019252326));
-        actionComboBox8.SelectedItem = settings.Read(ResourceStrings.Get(-1019252306));
-        actionComboBox9.SelectedItem = settings.Read(ResourceStrings.Get(-1019252302));
-        actionComboBox10.SelectedItem = settings.Read(ResourceStrings.Get(-1019252282));
+        comboBoxTopLeft.SelectedItem = settings.Read(ResourceStrings.Get(-1019252142));
+        comboBoxHoldLeftApp.SelectedItem = settings.Read(ResourceStrings.Get(-1019252122));
+        comboBoxHoldLeftMain.SelectedItem = settings.Read(ResourceStrings.Get(-1019252118));
+        comboBoxTopMiddle.SelectedItem = settings.Read(ResourceStrings.Get(-1019252098));
+        comboBoxHoldLeftMacro.SelectedItem = settings.Read(ResourceStrings.Get(-1019252350));
+        comboBoxHoldRightMain.SelectedItem = settings.Read(ResourceStrings.Get(-1019252330));
+        comboBoxSpecialMiddle.SelectedItem = settings.Read(ResourceStrings.Get(-1019252326));
+        comboBoxHoldRightMacro.SelectedItem = settings.Read(ResourceStrings.Get(-1019252306));
+        comboBoxSpecialLeft.SelectedItem = settings.Read(ResourceStrings.Get(-1019252302));
+        comboBoxSpecialApp.SelectedItem = settings.Read(ResourceStrings.Get(-1019252282));
 
         // Throws KeyNotFoundException if the stored name is not one of the current set's names,
         // for example after switching sets. It throws NullReferenceException if the name was not
         // in the list, because SelectedItem then stays null.
-        assignedAction1 = actionHandlers[actionComboBox1.SelectedItem.ToString()];
-        assignedAction2 = actionHandlers[actionComboBox2.SelectedItem.ToString()];
-        assignedAction3 = actionHandlers[actionComboBox3.SelectedItem.ToString()];
-        assignedAction4 = actionHandlers[actionComboBox4.SelectedItem.ToString()];
-        assignedAction5 = actionHandlers[actionComboBox5.SelectedItem.ToString()];
-        assignedAction6 = actionHandlers[actionComboBox6.SelectedItem.ToString()];
-        assignedAction7 = actionHandlers[actionComboBox7.SelectedItem.ToString()];
-        assignedAction8 = actionHandlers[actionComboBox8.SelectedItem.ToString()];
-        assignedAction9 = actionHandlers[actionComboBox9.SelectedItem.ToString()];
-        assignedAction10 = actionHandlers[actionComboBox10.SelectedItem.ToString()];
+        Slot5 = Slots[comboBoxTopLeft.SelectedItem.ToString()];
+        Slot3 = Slots[comboBoxHoldLeftApp.SelectedItem.ToString()];
+        Slot1 = Slots[comboBoxHoldLeftMain.SelectedItem.ToString()];
+        Slot6 = Slots[comboBoxTopMiddle.SelectedItem.ToString()];
+        Slot4 = Slots[comboBoxHoldLeftMacro.SelectedItem.ToString()];
+        Slot2 = Slots[comboBoxHoldRightMain.SelectedItem.ToString()];
+        Slot11 = Slots[comboBoxSpecialMiddle.SelectedItem.ToString()];
+        Slot9 = Slots[comboBoxHoldRightMacro.SelectedItem.ToString()];
+        Slot7 = Slots[comboBoxSpecialLeft.SelectedItem.ToString()];
+        Slot10 = Slots[comboBoxSpecialApp.SelectedItem.ToString()];
 
         // This is a reference comparison against the tenth name object. It works because the combo
-        // boxes hold the very strings taken from actionNames. An equal string from elsewhere would
+        // boxes hold the very strings taken from Custom. An equal string from elsewhere would
         // not match.
-        object customAction = actionNames[9];
-        if (actionComboBox1.SelectedItem == customAction)
+        object customAction = Custom[9];
+        if (comboBoxTopLeft.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019254917), ref customAction1Target, ref customAction1Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019254917), ref CustomKeysKey44, ref CustomTextKey44);
         }
-        if (actionComboBox2.SelectedItem == customAction)
+        if (comboBoxHoldLeftApp.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019255052), ref customAction2Target, ref customAction2Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255052), ref CustomKeysKey35, ref CustomTextKey35);
         }
-        if (actionComboBox3.SelectedItem == customAction)
+        if (comboBoxHoldLeftMain.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019255204), ref customAction3Target, ref customAction3Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255204), ref CustomKeysKey34, ref CustomTextKey34);
         }
-        if (actionComboBox4.SelectedItem == customAction)
+        if (comboBoxTopMiddle.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019255354), ref customAction4Target, ref customAction4Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255354), ref CustomKeysKey45, ref CustomTextKey45);
         }
-        if (actionComboBox5.SelectedItem == customAction)
+        if (comboBoxHoldLeftMacro.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019255517), ref customAction5Target, ref customAction5Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255517), ref CustomKeysKey25, ref CustomTextKey25);
         }
-        if (actionComboBox6.SelectedItem == customAction)
+        if (comboBoxHoldRightMain.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019255659), ref customAction6Target, ref customAction6Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255659), ref CustomKeysKey55, ref CustomTextKey55);
         }
-        if (actionComboBox7.SelectedItem == customAction)
+        if (comboBoxSpecialMiddle.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019255554), ref customAction7Target, ref customAction7Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255554), ref CustomKeysKey40, ref CustomTextKey40);
         }
-        if (actionComboBox8.SelectedItem == customAction)
+        if (comboBoxHoldRightMacro.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019255706), ref customAction8Target, ref customAction8Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255706), ref CustomKeysKey30, ref CustomTextKey30);
         }
-        if (actionComboBox9.SelectedItem == customAction)
+        if (comboBoxSpecialLeft.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019255864), ref customAction9Target, ref customAction9Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255864), ref CustomKeysKey20, ref CustomTextKey20);
         }
-        if (actionComboBox10.SelectedItem == customAction)
+        if (comboBoxSpecialApp.SelectedItem == customAction)
         {
-            ReadCustomAction(applicationFolder + ResourceStrings.Get(-1019256011), ref customAction10Target, ref customAction10Arguments);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019256011), ref CustomKeysKey50, ref CustomTextKey50);
         }
     }
 
@@ -382,9 +382,9 @@ public sealed partial class MainForm : Form
         };
         for (int row = 0; row < defaultActions.GetLength(0); row++)
         {
-            // The second column indexes actionNames, so each index must stay below the shortest
+            // The second column indexes Custom, so each index must stay below the shortest
             // set's count of 10. Index 9, the custom action, is never a default.
-            settingsKey.SetValue(ResourceStrings.Get(defaultActions[row, 0]), actionNames[defaultActions[row, 1]].ToString(), RegistryValueKind.String);
+            settingsKey.SetValue(ResourceStrings.Get(defaultActions[row, 0]), Custom[defaultActions[row, 1]].ToString(), RegistryValueKind.String);
         }
 
         Registry.CurrentUser.CreateSubKey(ResourceStrings.Get(-1019249151)).SetValue(ResourceStrings.Get(-1019249049), 0, RegistryValueKind.DWord);
@@ -404,7 +404,7 @@ public sealed partial class MainForm : Form
 
         string helperPath = IntPtr.Size == 8 ? ResourceStrings.Get(-1019249516) : ResourceStrings.Get(-1019249457);
         new Process { StartInfo = { FileName = helperPath, WindowStyle = ProcessWindowStyle.Hidden } }.Start();
-        new Process { StartInfo = { FileName = applicationFolder + ResourceStrings.Get(-1019249664), WindowStyle = ProcessWindowStyle.Normal } }.Start();
+        new Process { StartInfo = { FileName = AppDirectory + ResourceStrings.Get(-1019249664), WindowStyle = ProcessWindowStyle.Normal } }.Start();
         // Close alone is not enough here. Exit ends the process, and with it the setup run.
         Close();
         Environment.Exit(0);
@@ -420,9 +420,9 @@ public sealed partial class MainForm : Form
         // features are on.
         SystemParametersInfo(30u, 2u, 0u, 0u);
         SystemParametersInfo(29u, 2u, 0u, 0u);
-        touchpadFeaturesCheckBox.Checked = true;
-        doubleClickTrackBar.Enabled = true;
-        sensitivityTrackBar.Enabled = true;
+        rb_Synaptics_Settings.Checked = true;
+        Toggle_Sensitivity.Enabled = true;
+        Toggle_Value.Enabled = true;
         responseTrackBar.Enabled = true;
 
         // Each position in the toggle string holds one setting as a single character. 2 is
@@ -431,74 +431,74 @@ public sealed partial class MainForm : Form
         string sensitivityFlag = toggles[2].ToString();
         if (sensitivityFlag == ResourceStrings.Get(-1019251259))
         {
-            sensitivityTrackBar.Value = 2;
+            Toggle_Value.Value = 2;
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251251))
         {
-            sensitivityTrackBar.Value = 1;
+            Toggle_Value.Value = 1;
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251243))
         {
-            sensitivityTrackBar.Value = 3;
+            Toggle_Value.Value = 3;
         }
 
         string tapFlag = toggles[4].ToString();
-        tapOptionCheckBox.Checked = tapFlag == ResourceStrings.Get(-1019251275);
+        cb_Inertia.Checked = tapFlag == ResourceStrings.Get(-1019251275);
 
         string levelFlag = toggles[8].ToString();
         if (levelFlag == ResourceStrings.Get(-1019251267))
         {
-            levelTrackBar.Value = 2;
+            Toggle_Accel.Value = 2;
         }
         if (levelFlag == ResourceStrings.Get(-1019251142))
         {
-            levelTrackBar.Value = 1;
+            Toggle_Accel.Value = 1;
         }
         if (levelFlag == ResourceStrings.Get(-1019251275))
         {
-            levelTrackBar.Value = 3;
+            Toggle_Accel.Value = 3;
         }
 
         string doubleClickFlag = toggles[10].ToString();
         if (doubleClickFlag == ResourceStrings.Get(-1019251267))
         {
-            doubleClickTrackBar.Value = 2;
+            Toggle_Sensitivity.Value = 2;
         }
         if (doubleClickFlag == ResourceStrings.Get(-1019251142))
         {
-            doubleClickTrackBar.Value = 1;
+            Toggle_Sensitivity.Value = 1;
         }
         if (doubleClickFlag == ResourceStrings.Get(-1019251275))
         {
-            doubleClickTrackBar.Value = 3;
+            Toggle_Sensitivity.Value = 3;
         }
 
         // The sensitivity and tap commands are sent only after the mode command. A tap character
         // matching none of the three values sends no tap command.
-        SendDeviceCommand(enabledModeCommand);
+        Refresh(ScrollModeCustom);
         if (sensitivityFlag == ResourceStrings.Get(-1019251259))
         {
-            SendDeviceCommand(205);
+            Refresh(205);
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251251))
         {
-            SendDeviceCommand(206);
+            Refresh(206);
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251243))
         {
-            SendDeviceCommand(204);
+            Refresh(204);
         }
         if (tapFlag == offFlag)
         {
-            SendDeviceCommand(300);
+            Refresh(300);
         }
         if (tapFlag == ResourceStrings.Get(-1019251275))
         {
-            SendDeviceCommand(303);
+            Refresh(303);
         }
         if (tapFlag == ResourceStrings.Get(-1019251251))
         {
-            SendDeviceCommand(306);
+            Refresh(306);
         }
 
         Utility.ModifyRegistry.ModifyRegistry settings = OpenStoredSettings();
@@ -513,26 +513,26 @@ public sealed partial class MainForm : Form
 
         if (settings.Read(ResourceStrings.Get(-1019251805)) == enabledValue)
         {
-            detailsCheckBox.Checked = true;
+            Cursor_Speed_Invert.Checked = true;
         }
         if (settings.Read(ResourceStrings.Get(-1019251916)) == enabledValue)
         {
-            accelerationCheckBox.Checked = true;
+            rb_SlowMotion.Checked = true;
         }
-        featureOption1Enabled = settings.Read(ResourceStrings.Get(-1019252278)) == enabledValue;
-        featureOption1CheckBox.Checked = featureOption1Enabled;
+        DisableOnBaterry = settings.Read(ResourceStrings.Get(-1019252278)) == enabledValue;
+        featureOption1CheckBox.Checked = DisableOnBaterry;
         if (settings.Read(ResourceStrings.Get(-1019251912)) == enabledValue)
         {
-            extraOptionCheckBox1.Checked = true;
+            Radio_Enable_Logging.Checked = true;
         }
         if (settings.Read(ResourceStrings.Get(-1019251892)) == enabledValue)
         {
-            deviceModeCheckBox.Checked = true;
+            rb_InversionScrollSets.Checked = true;
         }
-        helperProcessCheckBox.Checked = settings.Read(ResourceStrings.Get(-1019251872)) == enabledValue;
+        rb_Show_True.Checked = settings.Read(ResourceStrings.Get(-1019251872)) == enabledValue;
         if (settings.Read(ResourceStrings.Get(-1019251843)) == enabledValue)
         {
-            extraOptionCheckBox2.Checked = true;
+            csp_Check2.Checked = true;
         }
         extraOptionCheckBox3.Checked = settings.Read(ResourceStrings.Get(-1019252093)) == enabledValue;
         extraOptionCheckBox4.Checked = settings.Read(ResourceStrings.Get(-1019252075)) == enabledValue;
@@ -542,10 +542,10 @@ public sealed partial class MainForm : Form
             edgeZoneCheckBox.Checked = true;
             // These edge limits are set only when the zone is on. When it is off, the fields keep
             // whatever values they already had.
-            edgeLimit1 = 5400;
-            edgeLimit2 = 5000;
-            edgeLimit3 = 60551;
-            edgeLimit4 = 60992;
+            timingBase = 5400;
+            timingDelay = 5000;
+            timingLow = 60551;
+            timingHigh = 60992;
         }
         else
         {
@@ -554,123 +554,123 @@ public sealed partial class MainForm : Form
 
         if (settings.Read(ResourceStrings.Get(-1019252165)) == enabledValue)
         {
-            largeScrollCheckBox.Checked = true;
-            scrollStepUp = 13;
-            scrollStepDown = -13;
+            rb_UseCustomSpeedSettings.Checked = true;
+            FORCE_LOWCUR = 13;
+            FORCE_HIGHCUR = -13;
         }
         else
         {
-            largeScrollCheckBox.Checked = false;
-            scrollStepUp = 9;
-            scrollStepDown = -9;
+            rb_UseCustomSpeedSettings.Checked = false;
+            FORCE_LOWCUR = 9;
+            FORCE_HIGHCUR = -9;
         }
 
-        featureOption2Enabled = settings.Read(ResourceStrings.Get(-1019252065)) == enabledValue;
-        featureOption2CheckBox.Checked = featureOption2Enabled;
-        featureOption3Enabled = settings.Read(ResourceStrings.Get(-1019252050)) == enabledValue;
-        featureOption3CheckBox.Checked = featureOption3Enabled;
-        featureOption4Enabled = settings.Read(ResourceStrings.Get(-1019252039)) == enabledValue;
-        featureOption4CheckBox.Checked = featureOption4Enabled;
-        featureOption5Enabled = settings.Read(ResourceStrings.Get(-1019252024)) == enabledValue;
-        featureOption5CheckBox.Checked = featureOption5Enabled;
-        featureOption6Enabled = settings.Read(ResourceStrings.Get(-1019251995)) == enabledValue;
-        featureOption6CheckBox.Checked = featureOption6Enabled;
-        featureOption7Enabled = settings.Read(ResourceStrings.Get(-1019251974)) == enabledValue;
-        featureOption7CheckBox.Checked = featureOption7Enabled;
-        featureOption8Enabled = settings.Read(ResourceStrings.Get(-1019252203)) == enabledValue;
-        featureOption8CheckBox.Checked = featureOption8Enabled;
-        featureOption9Enabled = settings.Read(ResourceStrings.Get(-1019252188)) == enabledValue;
-        featureOption9CheckBox.Checked = featureOption9Enabled;
-        featureOption10Enabled = settings.Read(ResourceStrings.Get(-1019252169)) == enabledValue;
-        featureOption10CheckBox.Checked = featureOption10Enabled;
+        UseTriggerAreaToolTraySupport = settings.Read(ResourceStrings.Get(-1019252065)) == enabledValue;
+        featureOption2CheckBox.Checked = UseTriggerAreaToolTraySupport;
+        UseLeftEdgePanningSupport = settings.Read(ResourceStrings.Get(-1019252050)) == enabledValue;
+        featureOption3CheckBox.Checked = UseLeftEdgePanningSupport;
+        UseRightEdgePanningSupport = settings.Read(ResourceStrings.Get(-1019252039)) == enabledValue;
+        featureOption4CheckBox.Checked = UseRightEdgePanningSupport;
+        UseBottomEdgePanningSupport = settings.Read(ResourceStrings.Get(-1019252024)) == enabledValue;
+        featureOption5CheckBox.Checked = UseBottomEdgePanningSupport;
+        UseRightClickToolSupport = settings.Read(ResourceStrings.Get(-1019251995)) == enabledValue;
+        featureOption6CheckBox.Checked = UseRightClickToolSupport;
+        UseDoubleClickOneFingerPanSupport = settings.Read(ResourceStrings.Get(-1019251974)) == enabledValue;
+        featureOption7CheckBox.Checked = UseDoubleClickOneFingerPanSupport;
+        UseClickWhileTapTooSupport = settings.Read(ResourceStrings.Get(-1019252203)) == enabledValue;
+        featureOption8CheckBox.Checked = UseClickWhileTapTooSupport;
+        UseMacPanningSupport = settings.Read(ResourceStrings.Get(-1019252188)) == enabledValue;
+        featureOption9CheckBox.Checked = UseMacPanningSupport;
+        UseReverseWheelMode = settings.Read(ResourceStrings.Get(-1019252169)) == enabledValue;
+        featureOption10CheckBox.Checked = UseReverseWheelMode;
 
         // Acceleration scales pointer movement by 1.5. For example, a delta of 10 becomes 15.
-        pointerMultiplier = accelerationCheckBox.Checked ? 1.5 : 1d;
+        Mouse_Factor = rb_SlowMotion.Checked ? 1.5 : 1d;
 
-        SendDeviceCommand(deviceModeCheckBox.Checked ? 801 : 800);
+        Refresh(rb_InversionScrollSets.Checked ? 801 : 800);
 
-        if (!helperProcessCheckBox.Checked)
+        if (!rb_Show_True.Checked)
         {
-            new Process { StartInfo = { FileName = applicationFolder + ResourceStrings.Get(-1019253658), WindowStyle = ProcessWindowStyle.Hidden } }.Start();
+            new Process { StartInfo = { FileName = AppDirectory + ResourceStrings.Get(-1019253658), WindowStyle = ProcessWindowStyle.Hidden } }.Start();
         }
         else
         {
-            KillProcessByName(ResourceStrings.Get(-1019251018));
+            KillProcessesByName(ResourceStrings.Get(-1019251018));
         }
 
         string storedClickMode = settings.Read(ResourceStrings.Get(-1019251758));
         if (storedClickMode == enabledValue)
         {
-            clickModeCheckBox.Checked = true;
+            rb_MouseArray.Checked = true;
             // The click mode is stored as enabled, a second value, or disabled. Any other stored
-            // value leaves the checkbox, the text and clickModeIndex untouched.
-            clickModeComboBox.Text = clickModeComboBox.Items[0].ToString();
-            clickModeIndex = 1;
+            // value leaves the checkbox, the text and become_disabled untouched.
+            cb_PreviousCycle.Text = cb_PreviousCycle.Items[0].ToString();
+            become_disabled = 1;
         }
         if (storedClickMode == ResourceStrings.Get(-1019251713))
         {
-            clickModeCheckBox.Checked = true;
-            clickModeComboBox.Text = clickModeComboBox.Items[1].ToString();
-            clickModeIndex = 2;
+            rb_MouseArray.Checked = true;
+            cb_PreviousCycle.Text = cb_PreviousCycle.Items[1].ToString();
+            become_disabled = 2;
         }
         if (storedClickMode == disabledValue)
         {
-            clickModeCheckBox.Checked = false;
-            clickModeComboBox.Text = clickModeComboBox.Items[0].ToString();
+            rb_MouseArray.Checked = false;
+            cb_PreviousCycle.Text = cb_PreviousCycle.Items[0].ToString();
         }
 
-        deviceOptionCheckBox1.Checked = settings.Read(ResourceStrings.Get(-1019251967)) == enabledValue;
-        deviceOptionCheckBox2.Checked = settings.Read(ResourceStrings.Get(-1019251957)) == enabledValue;
-        deviceOptionCheckBox3.Checked = settings.Read(ResourceStrings.Get(-1019251949)) == enabledValue;
+        Radio_Middle.Checked = settings.Read(ResourceStrings.Get(-1019251967)) == enabledValue;
+        Radio_Right.Checked = settings.Read(ResourceStrings.Get(-1019251957)) == enabledValue;
+        Radio_Left.Checked = settings.Read(ResourceStrings.Get(-1019251949)) == enabledValue;
         // Options 5 and 4 are read in swapped order. Each reads its own setting, so the order has
         // no effect.
-        deviceOptionCheckBox5.Checked = settings.Read(ResourceStrings.Get(-1019251923)) == enabledValue;
-        deviceOptionCheckBox4.Checked = settings.Read(ResourceStrings.Get(-1019251942)) == enabledValue;
+        Radio_Center.Checked = settings.Read(ResourceStrings.Get(-1019251923)) == enabledValue;
+        Radio_Bottom.Checked = settings.Read(ResourceStrings.Get(-1019251942)) == enabledValue;
 
         if (settings.Read(ResourceStrings.Get(-1019252145)) == enabledValue)
         {
-            primaryModeCheckBox.Checked = true;
+            RadioB_DisableSynDaemon.Checked = true;
             secondaryModeCheckBox.Checked = false;
-            secondaryModeActive = false;
-            SendDeviceCommand(660);
+            SynDaemonAction = false;
+            Refresh(660);
         }
         else
         {
-            primaryModeCheckBox.Checked = false;
+            RadioB_DisableSynDaemon.Checked = false;
             secondaryModeCheckBox.Checked = true;
-            secondaryModeActive = true;
-            SendDeviceCommand(661);
+            SynDaemonAction = true;
+            Refresh(661);
         }
 
         // Speed depends on the level and the details option. For example, level 2 gives 7, or 11
         // with details. Each level also has its own pair of thresholds.
-        if (enableCheckBox.Checked)
+        if (microsoft_Convert.Checked)
         {
-            if (levelTrackBar.Value == 1)
+            if (Toggle_Accel.Value == 1)
             {
-                ApplyPointerSpeed(detailsCheckBox.Checked ? 9u : 5u, slowThreshold1, slowThreshold2);
+                ApplyPointerSpeed(Cursor_Speed_Invert.Checked ? 9u : 5u, slowThreshold1, slowThreshold2);
             }
-            if (levelTrackBar.Value == 3)
+            if (Toggle_Accel.Value == 3)
             {
-                ApplyPointerSpeed(detailsCheckBox.Checked ? 13u : 9u, fastThreshold1, fastThreshold2);
+                ApplyPointerSpeed(Cursor_Speed_Invert.Checked ? 13u : 9u, fastThreshold1, fastThreshold2);
             }
-            if (levelTrackBar.Value == 2)
+            if (Toggle_Accel.Value == 2)
             {
-                ApplyPointerSpeed(detailsCheckBox.Checked ? 11u : 7u, normalThreshold1, normalThreshold2);
+                ApplyPointerSpeed(Cursor_Speed_Invert.Checked ? 11u : 7u, normalThreshold1, normalThreshold2);
             }
         }
 
         // A higher trackbar value means a shorter double-click time. Value 3 gives 200 ms and
         // value 1 gives 400 ms.
-        if (doubleClickTrackBar.Value == 2)
+        if (Toggle_Sensitivity.Value == 2)
         {
             SetDoubleClickTime(300u);
         }
-        if (doubleClickTrackBar.Value == 1)
+        if (Toggle_Sensitivity.Value == 1)
         {
             SetDoubleClickTime(400u);
         }
-        if (doubleClickTrackBar.Value == 3)
+        if (Toggle_Sensitivity.Value == 3)
         {
             SetDoubleClickTime(200u);
         }
@@ -680,16 +680,16 @@ public sealed partial class MainForm : Form
         // sensitivity to 2 after it was applied above.
         if (modeFlag == offFlag)
         {
-            advancedModeCheckBox.Checked = false;
-            SendDeviceCommand(201);
-            SendDeviceCommand(400);
-            sensitivityTrackBar.Value = 2;
-            sensitivityTrackBar.Enabled = false;
+            cb_DeactivateSmoothScrolling.Checked = false;
+            Refresh(201);
+            Refresh(400);
+            Toggle_Value.Value = 2;
+            Toggle_Value.Enabled = false;
         }
         if (modeFlag == ResourceStrings.Get(-1019251142))
         {
-            advancedModeCheckBox.Checked = true;
-            SendDeviceCommand(401);
+            cb_DeactivateSmoothScrolling.Checked = true;
+            Refresh(401);
         }
     }
 
@@ -709,7 +709,7 @@ public sealed partial class MainForm : Form
     private void FillWithActionNames(IList items)
     {
         items.Clear();
-        foreach (string name in actionNames)
+        foreach (string name in Custom)
         {
             items.Add(name);
         }

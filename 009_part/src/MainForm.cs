@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 
-public sealed partial class MainForm : System.Windows.Forms.Form
+public sealed partial class MainForm2 : System.Windows.Forms.Form
 {
 	/// <summary>
 	/// Applies every control on the settings form in one pass: pointer speed and acceleration
@@ -36,31 +36,31 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		// bitness the process is running in, not the bitness of the OS.
 		if (System.IntPtr.Size == 4)
 		{
-			ConfigureDriver32(this.gestureCheckBox1.Checked, this.gestureCheckBox2.Checked, this.gestureCheckBox3.Checked, true, false, this.gestureCheckBox4.Checked, this.gestureCheckBox5.Checked, false);
+			DisableMouseSynaptics(this.Radio_Middle.Checked, this.Radio_Right.Checked, this.Radio_Left.Checked, true, false, this.Radio_Bottom.Checked, this.Radio_Center.Checked, false);
 		}
 		else
 		{
-			ConfigureDriver64(this.gestureCheckBox1.Checked, this.gestureCheckBox2.Checked, this.gestureCheckBox3.Checked, true, false, this.gestureCheckBox4.Checked, this.gestureCheckBox5.Checked, false);
+			DisableMouseSynaptics64(this.Radio_Middle.Checked, this.Radio_Right.Checked, this.Radio_Left.Checked, true, false, this.Radio_Bottom.Checked, this.Radio_Center.Checked, false);
 		}
 		// Records the gesture choices just handed to the driver, so later code compares against
 		// what was applied and not against the live checkboxes.
-		this.gestureEnabled1 = this.gestureCheckBox1.Checked;
-		this.gestureEnabled2 = this.gestureCheckBox2.Checked;
-		this.gestureEnabled3 = this.gestureCheckBox3.Checked;
-		this.gestureEnabled4 = this.gestureCheckBox4.Checked;
-		this.gestureEnabled5 = this.gestureCheckBox5.Checked;
+		this.MiddleBlockCorner = this.Radio_Middle.Checked;
+		this.RightBlockCorner = this.Radio_Right.Checked;
+		this.LeftBlockCorner = this.Radio_Left.Checked;
+		this.BottomBlockCorner = this.Radio_Bottom.Checked;
+		this.CenterBlockCorner = this.Radio_Center.Checked;
 		// The apply button stays disabled until a control changes again, which prevents applying
 		// the same state twice.
-		this.actionButton.Enabled = false;
-		if (!this.tapCheckBox.Checked)
+		this.gb_Naturalscroll.Enabled = false;
+		if (!this.cb_DeactivateSmoothScrolling.Checked)
 		{
 			tapState = ResourceStrings.Get(-1019250959);
 		}
 		// A checked box stops the helper by name. Otherwise a new hidden helper instance starts on
 		// every apply, and this code does not check whether one is already running.
-		if (this.stopHelperCheckBox.Checked)
+		if (this.rb_Show_True.Checked)
 		{
-			this.KillProcessByName(ResourceStrings.Get(-1019251018));
+			KillProcessesByName(ResourceStrings.Get(-1019251018));
 		}
 		else
 		{
@@ -68,7 +68,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 			{
 				StartInfo = 
 				{
-					FileName = this.installDirectory + ResourceStrings.Get(-1019253658),
+					FileName = this.AppDirectory + ResourceStrings.Get(-1019253658),
 					WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden
 				}
 			}.Start();
@@ -130,9 +130,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		// The level trackbar runs 1 to 3, meaning low, high and medium. Any other value leaves the
 		// speed unchanged and levelState at its default. The three-element array is the pair of
 		// acceleration thresholds plus the acceleration flag 2, as SystemParametersInfo action 4
-		// expects. Action 113 sets the pointer speed from wParam, where checking detailsCheckBox
+		// expects. Action 113 sets the pointer speed from wParam, where checking Cursor_Speed_Invert
 		// adds 4: low 5 to 9, medium 7 to 11, high 9 to 13.
-		if (this.levelTrackBar.Value == 1)
+		if (this.Toggle_Accel.Value == 1)
 		{
 			uint[] array = new uint[]
 			{
@@ -141,21 +141,21 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 				2u
 			};
 			uint wParam = 5u;
-			if (this.detailsCheckBox.Checked)
+			if (this.Cursor_Speed_Invert.Checked)
 			{
 				wParam = 9u;
 			}
-			// Speed and acceleration reach the system only when enableCheckBox is checked.
+			// Speed and acceleration reach the system only when microsoft_Convert is checked.
 			// levelState is still recorded, so the saved summary can show a level that was not
 			// applied.
-			if (this.enableCheckBox.Checked)
+			if (this.microsoft_Convert.Checked)
 			{
 				SystemParametersInfo(113u, 0u, wParam, 0u);
 				SystemParametersInfo(4u, 0u, array, 0u);
 			}
 			levelState = ResourceStrings.Get(-1019251142);
 		}
-		if (this.levelTrackBar.Value == 3)
+		if (this.Toggle_Accel.Value == 3)
 		{
 			uint[] array2 = new uint[]
 			{
@@ -164,18 +164,18 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 				2u
 			};
 			uint wParam2 = 9u;
-			if (this.detailsCheckBox.Checked)
+			if (this.Cursor_Speed_Invert.Checked)
 			{
 				wParam2 = 13u;
 			}
-			if (this.enableCheckBox.Checked)
+			if (this.microsoft_Convert.Checked)
 			{
 				SystemParametersInfo(113u, 0u, wParam2, 0u);
 				SystemParametersInfo(4u, 0u, array2, 0u);
 			}
 			levelState = ResourceStrings.Get(-1019251275);
 		}
-		if (this.levelTrackBar.Value == 2)
+		if (this.Toggle_Accel.Value == 2)
 		{
 			// In this pass the medium level uses 2 as its second threshold, not mediumThreshold2.
 			// The pass inside the custom-pointer branch below uses mediumThreshold2.
@@ -186,11 +186,11 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 				2u
 			};
 			uint wParam3 = 7u;
-			if (this.detailsCheckBox.Checked)
+			if (this.Cursor_Speed_Invert.Checked)
 			{
 				wParam3 = 11u;
 			}
-			if (this.enableCheckBox.Checked)
+			if (this.microsoft_Convert.Checked)
 			{
 				SystemParametersInfo(113u, 0u, wParam3, 0u);
 				SystemParametersInfo(4u, 0u, array3, 0u);
@@ -199,34 +199,34 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		}
 		// Double-click time in milliseconds: 1 is 400, 2 is 300, 3 is 200, so a higher trackbar
 		// value means a faster click.
-		if (this.clickSpeedTrackBar.Value == 2)
+		if (this.Toggle_Sensitivity.Value == 2)
 		{
 			SetDoubleClickTime(300u);
 			clickState = ResourceStrings.Get(-1019251267);
 		}
-		if (this.clickSpeedTrackBar.Value == 1)
+		if (this.Toggle_Sensitivity.Value == 1)
 		{
 			SetDoubleClickTime(400u);
 			clickState = ResourceStrings.Get(-1019251142);
 		}
-		if (this.clickSpeedTrackBar.Value == 3)
+		if (this.Toggle_Sensitivity.Value == 3)
 		{
 			SetDoubleClickTime(200u);
 			clickState = ResourceStrings.Get(-1019251275);
 		}
-		if (this.sensitivityTrackBar.Value == 2)
+		if (this.Toggle_Value.Value == 2)
 		{
 			sensitivityState = ResourceStrings.Get(-1019251259);
 		}
-		if (this.sensitivityTrackBar.Value == 1)
+		if (this.Toggle_Value.Value == 1)
 		{
 			sensitivityState = ResourceStrings.Get(-1019251251);
 		}
-		if (this.sensitivityTrackBar.Value == 3)
+		if (this.Toggle_Value.Value == 3)
 		{
 			sensitivityState = ResourceStrings.Get(-1019251243);
 		}
-		if (this.palmCheckBox.Checked)
+		if (this.cb_Inertia.Checked)
 		{
 			palmState = ResourceStrings.Get(-1019251275);
 		}
@@ -237,11 +237,11 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		// Custom pointer mode runs actions 30 and 29 with 2 and then applies the level and click
 		// settings again. Because this pass runs after the one above, its values win whenever both
 		// apply.
-		if (this.customPointerCheckBox.Checked)
+		if (this.rb_Synaptics_Settings.Checked)
 		{
 			SystemParametersInfo(30u, 2u, 0u, 0u);
 			SystemParametersInfo(29u, 2u, 0u, 0u);
-			if (this.levelTrackBar.Value == 1)
+			if (this.Toggle_Accel.Value == 1)
 			{
 				uint[] array4 = new uint[]
 				{
@@ -250,18 +250,18 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 					2u
 				};
 				uint wParam4 = 5u;
-				if (this.detailsCheckBox.Checked)
+				if (this.Cursor_Speed_Invert.Checked)
 				{
 					wParam4 = 9u;
 				}
-				if (this.enableCheckBox.Checked)
+				if (this.microsoft_Convert.Checked)
 				{
 					SystemParametersInfo(113u, 0u, wParam4, 0u);
 					SystemParametersInfo(4u, 0u, array4, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251142);
 			}
-			if (this.levelTrackBar.Value == 3)
+			if (this.Toggle_Accel.Value == 3)
 			{
 				uint[] array5 = new uint[]
 				{
@@ -270,18 +270,18 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 					2u
 				};
 				uint wParam5 = 9u;
-				if (this.detailsCheckBox.Checked)
+				if (this.Cursor_Speed_Invert.Checked)
 				{
 					wParam5 = 13u;
 				}
-				if (this.enableCheckBox.Checked)
+				if (this.microsoft_Convert.Checked)
 				{
 					SystemParametersInfo(113u, 0u, wParam5, 0u);
 					SystemParametersInfo(4u, 0u, array5, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251275);
 			}
-			if (this.levelTrackBar.Value == 2)
+			if (this.Toggle_Accel.Value == 2)
 			{
 				uint[] array6 = new uint[]
 				{
@@ -290,26 +290,26 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 					2u
 				};
 				uint wParam6 = 7u;
-				if (this.detailsCheckBox.Checked)
+				if (this.Cursor_Speed_Invert.Checked)
 				{
 					wParam6 = 11u;
 				}
-				if (this.enableCheckBox.Checked)
+				if (this.microsoft_Convert.Checked)
 				{
 					SystemParametersInfo(113u, 0u, wParam6, 0u);
 					SystemParametersInfo(4u, 0u, array6, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251267);
 			}
-			if (this.clickSpeedTrackBar.Value == 2)
+			if (this.Toggle_Sensitivity.Value == 2)
 			{
 				SetDoubleClickTime(300u);
 			}
-			if (this.clickSpeedTrackBar.Value == 1)
+			if (this.Toggle_Sensitivity.Value == 1)
 			{
 				SetDoubleClickTime(400u);
 			}
-			if (this.clickSpeedTrackBar.Value == 3)
+			if (this.Toggle_Sensitivity.Value == 3)
 			{
 				SetDoubleClickTime(200u);
 			}
@@ -340,22 +340,22 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252796), ResourceStrings.Get(-1019250959), Microsoft.Win32.RegistryValueKind.String);
 			// Resets the mode to 0 before the driver is notified. The mode checks further down may
 			// change it again in the same call.
-			this.modeIndex = 0;
-			if (this.isActive)
+			this.become_disabled = 0;
+			if (this.SynapticsActive)
 			{
-				this.SendCommand(601);
+				this.Refresh(601);
 			}
 			else
 			{
-				this.SendCommand(601);
+				this.Refresh(601);
 			}
-			if (this.isActive)
+			if (this.SynapticsActive)
 			{
-				this.SendCommand(700);
+				this.Refresh(700);
 			}
 			else
 			{
-				this.SendCommand(700);
+				this.Refresh(700);
 			}
 		}
 		// The summary is written as six parts joined by one separator in a fixed order: pointer,
@@ -370,140 +370,140 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		// commands are still sent.
 		if (System.IntPtr.Size == 4)
 		{
-			if (!this.StartDriver32())
+			if (!Check_for_Inertia())
 			{
 				System.Windows.Forms.MessageBox.Show(ResourceStrings.Get(-1019251362));
 			}
 			if (pointerState == ResourceStrings.Get(-1019250959))
 			{
-				this.SendCommand(this.disableCommand);
+				this.Refresh(this.ScrollModeDefault);
 			}
 			else
 			{
-				this.SendCommand(this.enableCommand);
+				this.Refresh(this.ScrollModeCustom);
 			}
 			// Each sensitivity state maps to one driver command: 205, 206 or 204. If no trackbar
 			// value matched, the default state is left and no sensitivity command is sent.
 			if (sensitivityState == ResourceStrings.Get(-1019251259))
 			{
-				this.SendCommand(205);
+				this.Refresh(205);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251251))
 			{
-				this.SendCommand(206);
+				this.Refresh(206);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251243))
 			{
-				this.SendCommand(204);
+				this.Refresh(204);
 			}
 			if (palmState == ResourceStrings.Get(-1019250959))
 			{
-				this.SendCommand(300);
+				this.Refresh(300);
 			}
 			if (palmState == ResourceStrings.Get(-1019251275))
 			{
-				this.SendCommand(303);
+				this.Refresh(303);
 			}
 			if (palmState == ResourceStrings.Get(-1019251251))
 			{
-				this.SendCommand(306);
+				this.Refresh(306);
 			}
 			// Turning tap off sends two commands, 201 and then 400. Turning it on sends only 401.
-			if (this.tapCheckBox.Checked)
+			if (this.cb_DeactivateSmoothScrolling.Checked)
 			{
-				this.SendCommand(401);
+				this.Refresh(401);
 			}
 			else
 			{
-				this.SendCommand(201);
-				this.SendCommand(400);
+				this.Refresh(201);
+				this.Refresh(400);
 			}
-			// speedFactor is a multiplier: 1.5 when boost is on, 1.0 when it is off.
-			if (this.boostCheckBox.Checked)
+			// Mouse_Factor is a multiplier: 1.5 when boost is on, 1.0 when it is off.
+			if (this.rb_SlowMotion.Checked)
 			{
-				this.speedFactor = 1.5;
-			}
-			else
-			{
-				this.speedFactor = 1.0;
-			}
-			if (this.extendedCheckBox.Checked)
-			{
-				this.SendCommand(801);
+				this.Mouse_Factor = 1.5;
 			}
 			else
 			{
-				this.SendCommand(800);
+				this.Mouse_Factor = 1.0;
+			}
+			if (this.rb_InversionScrollSets.Checked)
+			{
+				this.Refresh(801);
+			}
+			else
+			{
+				this.Refresh(800);
 			}
 		}
 		else
 		{
-			if (!this.StartDriver64())
+			if (!Check_for_Inertia64())
 			{
 				System.Windows.Forms.MessageBox.Show(ResourceStrings.Get(-1019251362));
 			}
 			if (pointerState == ResourceStrings.Get(-1019250959))
 			{
-				this.SendCommand(this.disableCommand);
+				this.Refresh(this.ScrollModeDefault);
 			}
 			else
 			{
-				this.SendCommand(this.enableCommand);
+				this.Refresh(this.ScrollModeCustom);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251259))
 			{
-				this.SendCommand(205);
+				this.Refresh(205);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251251))
 			{
-				this.SendCommand(206);
+				this.Refresh(206);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251243))
 			{
-				this.SendCommand(204);
+				this.Refresh(204);
 			}
 			if (palmState == ResourceStrings.Get(-1019250959))
 			{
-				this.SendCommand(300);
+				this.Refresh(300);
 			}
 			if (palmState == ResourceStrings.Get(-1019251275))
 			{
-				this.SendCommand(303);
+				this.Refresh(303);
 			}
 			if (palmState == ResourceStrings.Get(-1019251251))
 			{
-				this.SendCommand(306);
+				this.Refresh(306);
 			}
-			if (this.tapCheckBox.Checked)
+			if (this.cb_DeactivateSmoothScrolling.Checked)
 			{
-				this.SendCommand(401);
-			}
-			else
-			{
-				this.SendCommand(201);
-				this.SendCommand(400);
-			}
-			if (this.boostCheckBox.Checked)
-			{
-				this.speedFactor = 1.5;
+				this.Refresh(401);
 			}
 			else
 			{
-				this.speedFactor = 1.0;
+				this.Refresh(201);
+				this.Refresh(400);
 			}
-			if (this.extendedCheckBox.Checked)
+			if (this.rb_SlowMotion.Checked)
 			{
-				this.SendCommand(801);
+				this.Mouse_Factor = 1.5;
 			}
 			else
 			{
-				this.SendCommand(800);
+				this.Mouse_Factor = 1.0;
+			}
+			if (this.rb_InversionScrollSets.Checked)
+			{
+				this.Refresh(801);
+			}
+			else
+			{
+				this.Refresh(800);
 			}
 		}
 		// Each option below is saved under the same LocalMachine key as one of two string values,
 		// on or off. Every option is written on every apply, so a key that has been deleted gets
 		// recreated.
-		if (this.detailsCheckBox.Checked)
+		if (this.Cursor_Speed_Invert.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251805), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -512,110 +512,110 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251805), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
 		// The mode is saved only when the selector text matches one of two entries. With the box
-		// checked and any other text, neither the mode value nor modeIndex changes.
-		if (this.modeCheckBox.Checked && this.modeSelector.Text == ResourceStrings.Get(-1019251781))
+		// checked and any other text, neither the mode value nor become_disabled changes.
+		if (this.rb_MouseArray.Checked && this.cb_PreviousCycle.Text == ResourceStrings.Get(-1019251781))
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
-			this.modeIndex = 1;
-			if (this.isActive)
+			this.become_disabled = 1;
+			if (this.SynapticsActive)
 			{
-				this.SendCommand(601);
+				this.Refresh(601);
 			}
 			else
 			{
-				this.SendCommand(601);
+				this.Refresh(601);
 			}
 		}
-		if (this.modeCheckBox.Checked && this.modeSelector.Text == ResourceStrings.Get(-1019251744))
+		if (this.rb_MouseArray.Checked && this.cb_PreviousCycle.Text == ResourceStrings.Get(-1019251744))
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251713), Microsoft.Win32.RegistryValueKind.String);
-			this.modeIndex = 2;
+			this.become_disabled = 2;
 		}
-		if (!this.modeCheckBox.Checked)
+		if (!this.rb_MouseArray.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
-			this.modeIndex = 0;
-			if (this.isActive)
+			this.become_disabled = 0;
+			if (this.SynapticsActive)
 			{
-				this.SendCommand(601);
+				this.Refresh(601);
 			}
 			else
 			{
-				this.SendCommand(601);
+				this.Refresh(601);
 			}
 		}
-		if (this.gestureCheckBox1.Checked)
+		if (this.Radio_Middle.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251967), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.gestureCheckBox1.Checked)
+		if (!this.Radio_Middle.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251967), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.gestureCheckBox2.Checked)
+		if (this.Radio_Right.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251957), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.gestureCheckBox2.Checked)
+		if (!this.Radio_Right.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251957), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.gestureCheckBox3.Checked)
+		if (this.Radio_Left.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251949), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.gestureCheckBox3.Checked)
+		if (!this.Radio_Left.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251949), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.gestureCheckBox4.Checked)
+		if (this.Radio_Bottom.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251942), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.gestureCheckBox4.Checked)
+		if (!this.Radio_Bottom.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251942), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.gestureCheckBox5.Checked)
+		if (this.Radio_Center.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251923), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.gestureCheckBox5.Checked)
+		if (!this.Radio_Center.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251923), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.boostCheckBox.Checked)
+		if (this.rb_SlowMotion.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251916), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.boostCheckBox.Checked)
+		if (!this.rb_SlowMotion.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251916), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.optionCheckBox1.Checked)
+		if (this.Radio_Enable_Logging.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251912), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.optionCheckBox1.Checked)
+		if (!this.Radio_Enable_Logging.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251912), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.extendedCheckBox.Checked)
+		if (this.rb_InversionScrollSets.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251892), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.extendedCheckBox.Checked)
+		if (!this.rb_InversionScrollSets.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251892), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.enableCheckBox.Checked)
+		if (this.microsoft_Convert.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251885), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
 		// Unchecking enable restores the current user's stored speed and acceleration, the same
 		// restore the custom-pointer-off branch does, so after this the system holds the user's
 		// own settings.
-		if (!this.enableCheckBox.Checked)
+		if (!this.microsoft_Convert.Checked)
 		{
 			Utility.ModifyRegistry.ModifyRegistry modifyRegistry3 = new Utility.ModifyRegistry.ModifyRegistry();
 			modifyRegistry3.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
@@ -631,24 +631,24 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 			SystemParametersInfo(113u, 0u, wParam8, 0u);
 			SystemParametersInfo(4u, 0u, array8, 0u);
 		}
-		if (this.stopHelperCheckBox.Checked)
+		if (this.rb_Show_True.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251872), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.stopHelperCheckBox.Checked)
+		if (!this.rb_Show_True.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251872), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.optionCheckBox2.Checked)
+		if (this.csp_Check2.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251843), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.optionCheckBox2.Checked)
+		if (!this.csp_Check2.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251843), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
 		// The stored flags are fields set elsewhere. This method only copies them to the registry.
-		if (this.storedFlag1)
+		if (this.DisableRightClickTimeout)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252093), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -656,7 +656,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252093), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag2)
+		if (this.UseHKCUMouseValues)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252075), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -664,7 +664,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252075), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag3)
+		if (this.UseTriggerAreaToolTraySupport)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252065), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -672,7 +672,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252065), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag4)
+		if (this.UseLeftEdgePanningSupport)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252050), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -680,7 +680,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252050), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag5)
+		if (this.UseRightEdgePanningSupport)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252039), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -688,7 +688,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252039), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag6)
+		if (this.UseBottomEdgePanningSupport)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252024), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -696,7 +696,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252024), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag7)
+		if (this.UseRightClickToolSupport)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251995), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -704,7 +704,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251995), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag8)
+		if (this.UseTopEdgePanningSupport)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251978), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -712,7 +712,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251978), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag9)
+		if (this.UseDoubleClickOneFingerPanSupport)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251974), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -720,7 +720,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251974), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag10)
+		if (this.UseClickWhileTapTooSupport)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252203), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -728,7 +728,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252203), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag11)
+		if (this.UseMacPanningSupport)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252188), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -736,7 +736,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252188), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.storedFlag12)
+		if (this.UseReverseWheelMode)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252169), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -746,126 +746,126 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		}
 		// Step size is symmetric: plus and minus 13 with the box checked, plus and minus 9
 		// without.
-		if (this.largeStepCheckBox.Checked)
+		if (this.rb_UseCustomSpeedSettings.Checked)
 		{
-			this.stepUp = 13;
-			this.stepDown = -13;
+			this.FORCE_LOWCUR = 13;
+			this.FORCE_HIGHCUR = -13;
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252165), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
 		else
 		{
-			this.stepUp = 9;
-			this.stepDown = -9;
+			this.FORCE_LOWCUR = 9;
+			this.FORCE_HIGHCUR = -9;
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252165), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.suspendCheckBox.Checked)
+		if (this.RadioB_DisableSynDaemon.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252145), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
-			this.featureActive = false;
+			this.SynDaemonAction = false;
 		}
 		else
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252145), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
-			this.featureActive = true;
+			this.SynDaemonAction = true;
 		}
-		// Each combo box needs a selection whose text is a key in actionMap. With no selection,
+		// Each combo box needs a selection whose text is a key in Slots. With no selection,
 		// ToString on null throws; with unknown text, the dictionary lookup throws. Either way
 		// every later step is skipped.
-		this.actionValue1 = this.actionMap[this.actionComboBox1.SelectedItem.ToString()];
-		this.actionValue2 = this.actionMap[this.actionComboBox2.SelectedItem.ToString()];
-		this.actionValue3 = this.actionMap[this.actionComboBox3.SelectedItem.ToString()];
-		this.actionValue4 = this.actionMap[this.actionComboBox4.SelectedItem.ToString()];
-		this.actionValue5 = this.actionMap[this.actionComboBox5.SelectedItem.ToString()];
-		this.actionValue6 = this.actionMap[this.actionComboBox6.SelectedItem.ToString()];
-		this.actionValue7 = this.actionMap[this.actionComboBox7.SelectedItem.ToString()];
-		this.actionValue8 = this.actionMap[this.actionComboBox8.SelectedItem.ToString()];
-		this.actionValue9 = this.actionMap[this.actionComboBox9.SelectedItem.ToString()];
-		this.actionValue10 = this.actionMap[this.actionComboBox10.SelectedItem.ToString()];
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252142), this.actionComboBox1.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252122), this.actionComboBox2.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252118), this.actionComboBox3.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252098), this.actionComboBox4.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252350), this.actionComboBox5.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252330), this.actionComboBox6.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252326), this.actionComboBox7.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252306), this.actionComboBox8.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252302), this.actionComboBox9.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252282), this.actionComboBox10.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		// Index 9 of actionNames is the custom-command entry. The comparison is by reference, so
+		this.Slot5 = this.Slots[this.comboBoxTopLeft.SelectedItem.ToString()];
+		this.Slot3 = this.Slots[this.comboBoxHoldLeftApp.SelectedItem.ToString()];
+		this.Slot1 = this.Slots[this.comboBoxHoldLeftMain.SelectedItem.ToString()];
+		this.Slot6 = this.Slots[this.comboBoxTopMiddle.SelectedItem.ToString()];
+		this.Slot4 = this.Slots[this.comboBoxHoldLeftMacro.SelectedItem.ToString()];
+		this.Slot2 = this.Slots[this.comboBoxHoldRightMain.SelectedItem.ToString()];
+		this.Slot11 = this.Slots[this.comboBoxSpecialMiddle.SelectedItem.ToString()];
+		this.Slot9 = this.Slots[this.comboBoxHoldRightMacro.SelectedItem.ToString()];
+		this.Slot7 = this.Slots[this.comboBoxSpecialLeft.SelectedItem.ToString()];
+		this.Slot10 = this.Slots[this.comboBoxSpecialApp.SelectedItem.ToString()];
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252142), this.comboBoxTopLeft.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252122), this.comboBoxHoldLeftApp.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252118), this.comboBoxHoldLeftMain.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252098), this.comboBoxTopMiddle.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252350), this.comboBoxHoldLeftMacro.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252330), this.comboBoxHoldRightMain.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252326), this.comboBoxSpecialMiddle.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252306), this.comboBoxHoldRightMacro.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252302), this.comboBoxSpecialLeft.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252282), this.comboBoxSpecialApp.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+		// Index 9 of Custom is the custom-command entry. The comparison is by reference, so
 		// it holds only when the selected item is that same string object from the list. Each
 		// custom file gives the program path on its first line and the arguments on its second; a
 		// missing line reads as null.
-		if (this.actionComboBox1.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019254917)))
+		if (this.comboBoxTopLeft.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019254917)))
 		{
-			System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019254917));
-			this.customPath1 = textReader.ReadLine();
-			this.customArgs1 = textReader.ReadLine();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019254917));
+			this.CustomKeysKey44 = textReader.ReadLine();
+			this.CustomTextKey44 = textReader.ReadLine();
 			textReader.Close();
 		}
-		if (this.actionComboBox2.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019255052)))
+		if (this.comboBoxHoldLeftApp.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255052)))
 		{
-			System.IO.TextReader textReader2 = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019255052));
-			this.customPath2 = textReader2.ReadLine();
-			this.customArgs2 = textReader2.ReadLine();
+			System.IO.TextReader textReader2 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255052));
+			this.CustomKeysKey35 = textReader2.ReadLine();
+			this.CustomTextKey35 = textReader2.ReadLine();
 			textReader2.Close();
 		}
-		if (this.actionComboBox3.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019255204)))
+		if (this.comboBoxHoldLeftMain.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255204)))
 		{
-			System.IO.TextReader textReader3 = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019255204));
-			this.customPath3 = textReader3.ReadLine();
-			this.customArgs3 = textReader3.ReadLine();
+			System.IO.TextReader textReader3 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255204));
+			this.CustomKeysKey34 = textReader3.ReadLine();
+			this.CustomTextKey34 = textReader3.ReadLine();
 			textReader3.Close();
 		}
-		if (this.actionComboBox4.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019255354)))
+		if (this.comboBoxTopMiddle.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255354)))
 		{
-			System.IO.TextReader textReader4 = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019255354));
-			this.customPath4 = textReader4.ReadLine();
-			this.customArgs4 = textReader4.ReadLine();
+			System.IO.TextReader textReader4 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255354));
+			this.CustomKeysKey45 = textReader4.ReadLine();
+			this.CustomTextKey45 = textReader4.ReadLine();
 			textReader4.Close();
 		}
-		if (this.actionComboBox5.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019255517)))
+		if (this.comboBoxHoldLeftMacro.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255517)))
 		{
-			System.IO.TextReader textReader5 = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019255517));
-			this.customPath5 = textReader5.ReadLine();
-			this.customArgs5 = textReader5.ReadLine();
+			System.IO.TextReader textReader5 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255517));
+			this.CustomKeysKey25 = textReader5.ReadLine();
+			this.CustomTextKey25 = textReader5.ReadLine();
 			textReader5.Close();
 		}
-		if (this.actionComboBox6.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019255659)))
+		if (this.comboBoxHoldRightMain.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255659)))
 		{
-			System.IO.TextReader textReader6 = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019255659));
-			this.customPath6 = textReader6.ReadLine();
-			this.customArgs6 = textReader6.ReadLine();
+			System.IO.TextReader textReader6 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255659));
+			this.CustomKeysKey55 = textReader6.ReadLine();
+			this.CustomTextKey55 = textReader6.ReadLine();
 			textReader6.Close();
 		}
-		if (this.actionComboBox7.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019255554)))
+		if (this.comboBoxSpecialMiddle.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255554)))
 		{
-			System.IO.TextReader textReader7 = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019255554));
-			this.customPath7 = textReader7.ReadLine();
-			this.customArgs7 = textReader7.ReadLine();
+			System.IO.TextReader textReader7 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255554));
+			this.CustomKeysKey40 = textReader7.ReadLine();
+			this.CustomTextKey40 = textReader7.ReadLine();
 			textReader7.Close();
 		}
-		if (this.actionComboBox8.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019255706)))
+		if (this.comboBoxHoldRightMacro.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255706)))
 		{
-			System.IO.TextReader textReader8 = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019255706));
-			this.customPath8 = textReader8.ReadLine();
-			this.customArgs8 = textReader8.ReadLine();
+			System.IO.TextReader textReader8 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255706));
+			this.CustomKeysKey30 = textReader8.ReadLine();
+			this.CustomTextKey30 = textReader8.ReadLine();
 			textReader8.Close();
 		}
-		if (this.actionComboBox9.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019255864)))
+		if (this.comboBoxSpecialLeft.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255864)))
 		{
-			System.IO.TextReader textReader9 = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019255864));
-			this.customPath9 = textReader9.ReadLine();
-			this.customArgs9 = textReader9.ReadLine();
+			System.IO.TextReader textReader9 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255864));
+			this.CustomKeysKey20 = textReader9.ReadLine();
+			this.CustomTextKey20 = textReader9.ReadLine();
 			textReader9.Close();
 		}
-		if (this.actionComboBox10.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + ResourceStrings.Get(-1019256011)))
+		if (this.comboBoxSpecialApp.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019256011)))
 		{
-			System.IO.TextReader textReader10 = new System.IO.StreamReader(this.installDirectory + ResourceStrings.Get(-1019256011));
-			this.customPath10 = textReader10.ReadLine();
-			this.customArgs10 = textReader10.ReadLine();
+			System.IO.TextReader textReader10 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019256011));
+			this.CustomKeysKey50 = textReader10.ReadLine();
+			this.CustomTextKey50 = textReader10.ReadLine();
 			textReader10.Close();
 		}
-		if (this.extraFlag)
+		if (this.DisableOnBaterry)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252278), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -873,25 +873,25 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252278), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		// featureActive was set by the suspend option above, so this command always matches the
+		// SynDaemonAction was set by the suspend option above, so this command always matches the
 		// suspend state that was just saved.
-		if (this.featureActive)
+		if (this.SynDaemonAction)
 		{
-			this.SendCommand(661);
+			this.Refresh(661);
 		}
 		else
 		{
-			this.SendCommand(660);
+			this.Refresh(660);
 		}
 		// In manual mode the secondary button is enabled and automatic apply is turned off;
 		// otherwise the reverse.
-		if (this.manualCheckBox.Checked)
+		if (this.rb_UseScrollButtons.Checked)
 		{
-			this.secondaryButton.Enabled = true;
-			this.autoApply = false;
+			this.btn_HoldUp.Enabled = true;
+			this.HoverScroll = false;
 			return;
 		}
-		this.secondaryButton.Enabled = false;
-		this.autoApply = true;
+		this.btn_HoldUp.Enabled = false;
+		this.HoverScroll = true;
 	}
 }
