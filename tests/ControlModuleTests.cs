@@ -78,7 +78,8 @@ namespace Tests
                     }
                     finally
                     {
-                        process.Kill();
+                        if (!process.HasExited)
+                            process.Kill();
                     }
                 }
             }
