@@ -8,8 +8,30 @@ using System.Threading;
 // answers another's message box.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
+    }
+}
+
 namespace Tests
 {
+    static class DisplayConnection
+    {
+        /// <summary>
+        /// Keeps this test process connected to the display: an X server resets when its last
+        /// client leaves, and a program started during that reset cannot open the display.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Open()
+        {
+            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+                System.Windows.Forms.Screen.PrimaryScreen.ToString();
+        }
+    }
+
     /// <summary>
     /// Installs ControlModule in a run's folder (app/), as its helpers and custom files are looked
     /// for beside its install folder, and gives the run its own per-user registry (HOME).

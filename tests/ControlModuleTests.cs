@@ -60,7 +60,7 @@ namespace Tests
                 {
                     try
                     {
-                        Assert.True(ProgramRun.ClickWindow("OK"), "the first-run message did not show");
+                        Assert.True(ProgramRun.ClickWindow("OK"), "the first-run message did not show: " + string.Join(" | ", run.Calls) + run.Errors);
                         Assert.True(ControlModuleRun.WaitForWindow(TrialTitle), "the settings window did not show");
                         for (int i = 0; i < 120 && run.Calls.Length < 12; i++)
                             Thread.Sleep(250);
