@@ -34,9 +34,8 @@ public sealed partial class OptionsForm : Form
     private uint resetActionFirst = 30;
     private uint resetActionSecond = 29;
 
-    // Driver commands come in off/on pairs (400/401, 800/801); the gesture mode pair is 100/101.
-    private int gestureOffCode = 100;
-    private int gestureOnCode = 101;
+    // The gesture mode's off/on driver commands: no file gives their values (as MainForm2's twins ScrollModeDefault/ScrollModeCustom).
+    private int gestureOffCode, gestureOnCode;
 
     private bool switchStateA;
     private bool switchStateB;
