@@ -38,32 +38,8 @@ namespace Tests
     /// </summary>
     static class ControlModuleRun
     {
-        static readonly string[] Files =
-        {
-            "ControlModule.exe", "ControlModule.exe.config", "Stubs.dll", "System.Resources.Extensions.dll", "System.Memory.dll",
-            "System.Buffers.dll", "System.Numerics.Vectors.dll", "System.Runtime.CompilerServices.Unsafe.dll", "libtrackpadstub.so",
-        };
-
-        /// <summary>The program's path. Each helper given is a small executable that logs its name and arguments to HelpersLog.</summary>
-        public static string Install(this ProgramRun run, params string[] helpers)
-        {
-            string app = Path.Combine(run.Folder, "app");
-            Directory.CreateDirectory(app);
-            foreach (string file in Files)
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(app, file));
-            foreach (string helper in helpers)
-            {
-                string path = Path.Combine(run.Folder, helper);
-                File.WriteAllText(path, "#!/bin/sh\necho \"$(basename \"$0\") $*\" >> \"" + run.HelpersLog() + "\"\n");
-                Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
-            }
-            run.Environment["HOME"] = run.Folder;
-            return Path.Combine(app, "ControlModule.exe");
-        }
-
-        public static string HelpersLog(this ProgramRun run) => Path.Combine(run.Folder, "helpers.log");
-
-        public static string[] Helpers(this ProgramRun run) => File.Exists(run.HelpersLog()) ? File.ReadAllLines(run.HelpersLog()) : new string[0];
+        /// <summary>The program's path, installed with the helpers given (see ProgramRun.Install).</summary>
+        public static string Install(this ProgramRun run, params string[] helpers) => run.Install("ControlModule.exe", helpers);
 
         /// <summary>The values file of a LocalMachine key in the run's registry.</summary>
         public static string MachineValues(this ProgramRun run, string key) => Path.Combine(run.Folder, "registry", "LocalMachine", key, "values.xml");
@@ -77,22 +53,5 @@ namespace Tests
 
         public static string SetValue(string values, string name, string value) =>
             Regex.Replace(values, "(<value name=\"" + name + "\"\\s+type=\"string\">)[^<]*(</value>)", "${1}" + value + "${2}");
-
-        /// <summary>Waits for a visible window whose title is the text given.</summary>
-        public static bool WaitForWindow(string title, int seconds = 30)
-        {
-            for (int i = 0; i < seconds * 4; i++)
-            {
-                using (var xdotool = Process.Start(new ProcessStartInfo("xdotool", "search --onlyvisible --name \"^" + title + "$\"") { UseShellExecute = false, RedirectStandardOutput = true }))
-                {
-                    string output = xdotool.StandardOutput.ReadToEnd();
-                    xdotool.WaitForExit();
-                    if (output.Trim().Length > 0)
-                        return true;
-                }
-                Thread.Sleep(250);
-            }
-            return false;
-        }
     }
 }

@@ -30,7 +30,7 @@ namespace Tests
                 string program = run.Install(SetupHelpers);
                 Assert.True(run.Run(program, SetupSwitch) == 0, run.Errors.ToString());
                 // The helpers run on their own, so their lines come in any order.
-                Assert.Equal(new[] { "-1019248714 -1019248712", "-1019249516 ", "app-1019249664 " }, run.Helpers().OrderBy(line => line));
+                Assert.Equal(new[] { "-1019248714 -1019248712", "-1019249516 ", "app-1019249664 " }, run.Helpers.OrderBy(line => line));
                 string values = File.ReadAllText(run.MachineValues(SetupKey));
                 Assert.Equal(46, Regex.Matches(values, "<value ").Count);
                 Assert.Equal("-1019251180", ValueOf(values, "-1019251885"));
@@ -54,14 +54,14 @@ namespace Tests
                 for (int i = 0; i < thresholds.Length; i++)
                     values = ControlModuleRun.SetValue(values, thresholds[i], (11 + i).ToString());
                 run.StoreValues(LoadKey, values);
-                File.Delete(run.HelpersLog());
+                File.Delete(run.HelpersLog);
                 run.Environment["TRACKPAD_STUB_DRIVER"] = "1";
                 using (var process = run.Start(program))
                 {
                     try
                     {
                         Assert.True(ProgramRun.ClickWindow("OK"), "the first-run message did not show: " + string.Join(" | ", run.Calls) + run.Errors);
-                        Assert.True(ControlModuleRun.WaitForWindow(TrialTitle), "the settings window did not show");
+                        Assert.True(ProgramRun.WaitForWindow("^" + TrialTitle + "$"), "the settings window did not show");
                         for (int i = 0; i < 120 && run.Calls.Length < 12; i++)
                             Thread.Sleep(250);
                         Assert.Equal(new[]
@@ -72,7 +72,7 @@ namespace Tests
                             "SystemParametersInfo(113, 0, 7, 0)", "SystemParametersInfo(4, 0, [11 12 2], 0)", "SetDoubleClickTime(300)",
                             "ConfigureDevice64(1, 0, 0, 1, 0, 1, 0, 0)",
                         }, run.Calls.Take(12));
-                        Assert.Equal(new[] { LoadHelper + " " }, run.Helpers());
+                        Assert.Equal(new[] { LoadHelper + " " }, run.Helpers);
                         // A stored action name missing from the combos would throw in Load.
                         Assert.DoesNotContain("Exception", run.Errors.ToString());
                     }
@@ -93,7 +93,7 @@ namespace Tests
                 string program = run.Install();
                 using (var process = run.Start(program))
                 {
-                    Assert.True(ControlModuleRun.WaitForWindow("-1019256485"), "the driver message did not show");
+                    Assert.True(ProgramRun.WaitForWindow("^-1019256485$"), "the driver message did not show");
                     Assert.True(ProgramRun.ClickWindow("OK"));
                     // The code exits with 0 here; Mono may end it with 1 when, at exit, the message
                     // box's finalizer lays out the window after its font was finalized.

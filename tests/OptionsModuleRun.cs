@@ -58,29 +58,15 @@ namespace Tests
 
         public OptionsModuleRun()
         {
-            string app = Path.Combine(Run.Folder, "app");
-            Directory.CreateDirectory(app);
-            foreach (string file in new[] { "OptionsModule.exe", "OptionsModule.exe.config", "Stubs.dll", "libtrackpadstub.so" })
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(app, file));
-            Program = Path.Combine(app, "OptionsModule.exe");
+            Program = Run.Install("OptionsModule.exe");
             Run.Environment["TRACKPAD_STUB_DRIVER"] = "1";
-            Run.Environment["HOME"] = Run.Folder;
         }
 
-        /// <summary>A small executable at the path given that notes its start in started.txt.</summary>
-        public void Helper(string path) => MakeHelper(Run.PathOf(path), Path.Combine(Run.Folder, "started.txt"));
+        /// <summary>A small executable at the path given that notes its start in the run's helpers log.</summary>
+        public void Helper(string path) => ProgramRun.MakeHelper(Run.PathOf(path), Run.HelpersLog);
 
         /// <summary>A path next to the program's folder: its install folder joined with a hidden string.</summary>
         public string Installed(string name) => "app" + name;
-
-        public string[] Started => File.Exists(Path.Combine(Run.Folder, "started.txt")) ? File.ReadAllLines(Path.Combine(Run.Folder, "started.txt")) : new string[0];
-
-        public static void MakeHelper(string path, string log)
-        {
-            File.WriteAllText(path, "#!/bin/sh\necho \"$(basename \"$0\") $*\" >> '" + log + "'\n");
-            using (var chmod = Process.Start("chmod", "+x \"" + path + "\""))
-                chmod.WaitForExit();
-        }
 
         string KeyFile(string hive, string key) => Path.Combine(Run.Folder, hive == "CurrentUser" ? ".mono/registry" : "registry", hive, key.ToLowerInvariant(), "values.xml");
 
@@ -111,23 +97,6 @@ namespace Tests
         {
             Directory.CreateDirectory(Path.GetDirectoryName(KeyFile("LocalMachine", key)));
             new XElement("values", values.Select(v => new XElement("value", new XAttribute("name", v.Key), new XAttribute("type", "string"), v.Value))).Save(KeyFile("LocalMachine", key));
-        }
-
-        /// <summary>Waits for a shown window whose title starts with the text given.</summary>
-        public static bool WindowShows(string titleStart, int seconds = 30)
-        {
-            for (int i = 0; i < seconds * 4; i++)
-            {
-                using (var search = Process.Start(new ProcessStartInfo("xdotool", "search --onlyvisible --name \"^" + titleStart + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
-                {
-                    string found = search.StandardOutput.ReadToEnd();
-                    search.WaitForExit();
-                    if (found.Trim().Length > 0)
-                        return true;
-                }
-                Thread.Sleep(250);
-            }
-            return false;
         }
 
         public void Dispose() => Run.Dispose();

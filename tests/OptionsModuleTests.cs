@@ -28,7 +28,7 @@ namespace Tests
             {
                 RunSetup(options);
                 Assert.False(File.Exists(options.Run.PathOf("275657309")) || File.Exists(options.Run.PathOf("275657236")));
-                Assert.Equal(new[] { "275657118 275657312", "275657867 ", "275657899 275657862", "app275658061 " }, options.Started.OrderBy(s => s, System.StringComparer.Ordinal));
+                Assert.Equal(new[] { "275657118 275657312", "275657867 ", "275657899 275657862", "app275658061 " }, options.Run.Helpers.OrderBy(s => s, System.StringComparer.Ordinal));
                 var stored = options.Values("LocalMachine", ApplyKey);
                 Assert.Equal(On, stored["275660705"]);
                 Assert.Equal(Off, stored[HelperOption]);
@@ -53,7 +53,7 @@ namespace Tests
                 options.Helper(options.Installed(HelperFile));
                 using (var process = options.Run.Start(options.Program))
                 {
-                    bool shown = OptionsModuleRun.WindowShows("275658037" + "1" + "275658212" + "1" + "275658212" + "1970" + "275658220");
+                    bool shown = ProgramRun.WaitForWindow("^275658037" + "1" + "275658212" + "1" + "275658212" + "1970" + "275658220");
                     bool firstStartDone = shown && options.Stores(LoadKey, FirstStart, "275659427");
                     process.Kill();
                     Assert.True(shown, "no window with the trial title: " + options.Run.Errors);
@@ -64,9 +64,9 @@ namespace Tests
                 Assert.Contains("SystemParametersInfo(4, 0, [275657583 275657584 2], 0)", calls);
                 Assert.Contains("SetDoubleClickTime(300)", calls);
                 Assert.Equal("ConfigureDevice64(1, 0, 0, 1, 0, 1, 0, 0)", calls.Last());
-                for (int i = 0; i < 40 && !options.Started.Contains("app" + HelperFile + " "); i++)
+                for (int i = 0; i < 40 && !options.Run.Helpers.Contains("app" + HelperFile + " "); i++)
                     Thread.Sleep(250);
-                Assert.Contains("app" + HelperFile + " ", options.Started);
+                Assert.Contains("app" + HelperFile + " ", options.Run.Helpers);
             }
         }
 
@@ -118,7 +118,7 @@ namespace Tests
         [Fact]
         public void ApplyWritesEverySettingTellsDriverAndSystemStartsTheHelperAndWaitsForAChange()
         {
-            using (var form = new OptionsFormInProcess(Stored(), folder => OptionsModuleRun.MakeHelper(folder + HelperFile, folder + "started.txt")))
+            using (var form = new OptionsFormInProcess(Stored(), folder => ProgramRun.MakeHelper(folder + HelperFile, folder + "started.txt")))
             {
                 form.Get<CheckBox>("switchCheckBoxC").Checked = true;
                 form.Get<CheckBox>("helperCheckBox").Checked = false;

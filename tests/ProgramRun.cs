@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 
@@ -70,17 +71,62 @@ namespace Tests
         /// <summary>Waits for a window whose title is the text given, and clicks it (a message box's OK button is such a window).</summary>
         public static bool ClickWindow(string title, int seconds = 30)
         {
+            string id = FindWindow("^" + title + "$", seconds);
+            if (id != null)
+                Xdotool("mousemove --window " + id + " 5 5 click 1");
+            return id != null;
+        }
+
+        /// <summary>Waits for a visible window whose title matches the pattern given (as xdotool reads it).</summary>
+        public static bool WaitForWindow(string titlePattern, int seconds = 30) => FindWindow(titlePattern, seconds) != null;
+
+        static string FindWindow(string titlePattern, int seconds)
+        {
             for (int i = 0; i < seconds * 4; i++)
             {
-                string id = Xdotool("search --onlyvisible --name \"^" + title + "$\"").Split('\n')[0].Trim();
+                string id = Xdotool("search --onlyvisible --name \"" + titlePattern + "\"").Split('\n')[0].Trim();
                 if (id.Length > 0)
-                {
-                    Xdotool("mousemove --window " + id + " 5 5 click 1");
-                    return true;
-                }
+                    return id;
                 Thread.Sleep(250);
             }
-            return false;
+            return null;
+        }
+
+        /// <summary>
+        /// Copies the program given, with what it loads, into app/ below the run's folder (its
+        /// install folder then lies there, and the files it looks for beside it), gives the run
+        /// its own per-user registry (HOME), and puts each helper given (a path below the run's
+        /// folder) there as a small executable that logs its name and arguments to HelpersLog.
+        /// Returns the program's path.
+        /// </summary>
+        public string Install(string program, params string[] helpers)
+        {
+            string app = Path.Combine(Folder, "app");
+            Directory.CreateDirectory(app);
+            foreach (string file in new[] { program, program + ".config" }.Concat(ProgramFiles))
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(app, file));
+            foreach (string helper in helpers)
+                MakeHelper(PathOf(helper), HelpersLog);
+            Environment["HOME"] = Folder;
+            return Path.Combine(app, program);
+        }
+
+        static readonly string[] ProgramFiles =
+        {
+            "Stubs.dll", "System.Resources.Extensions.dll", "System.Memory.dll", "System.Buffers.dll",
+            "System.Numerics.Vectors.dll", "System.Runtime.CompilerServices.Unsafe.dll", "libtrackpadstub.so",
+        };
+
+        public string HelpersLog => Path.Combine(Folder, "helpers.log");
+
+        public string[] Helpers => File.Exists(HelpersLog) ? File.ReadAllLines(HelpersLog) : new string[0];
+
+        /// <summary>A small executable at the path given that logs its name and arguments to the log given.</summary>
+        public static void MakeHelper(string path, string log)
+        {
+            File.WriteAllText(path, "#!/bin/sh\necho \"$(basename \"$0\") $*\" >> '" + log + "'\n");
+            using (var chmod = Process.Start("chmod", "+x \"" + path + "\""))
+                chmod.WaitForExit();
         }
 
         static string Xdotool(string arguments)
