@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Runtime.CompilerServices;
@@ -32,6 +33,32 @@ public sealed partial class MainForm : Form
         // Built from USERPROFILE plus "\Desktop"; if the variable is missing, the concatenation
         // yields just "\Desktop", a path relative to the current drive root.
         User_first_Start_Path = Environment.GetEnvironmentVariable("USERPROFILE") + @"\Desktop";
+    }
+
+    private void Remember_Button_Click(object sender, EventArgs e)
+    {
+        open_file_picker.InitialDirectory = User_first_Start_Path;
+        if (open_file_picker.ShowDialog(this) == DialogResult.OK)
+        {
+            Input_1.Text = open_file_picker.FileName;
+        }
+    }
+
+    private void Save_key_Click(object sender, EventArgs e)
+    {
+        // The title the caller gives names the slot's file. Line 1 holds the program and
+        // line 2 its arguments, as Apply and Load read them.
+        using (TextWriter writer = new StreamWriter(DefaultPath + @"\" + Text + ".txt"))
+        {
+            writer.WriteLine(Input_1.Text);
+            writer.WriteLine(Input_2.Text);
+        }
+        Close();
+    }
+
+    private void Cancel_button_Click(object sender, EventArgs e)
+    {
+        Close();
     }
 
     protected override void Dispose(bool disposing)
