@@ -59,11 +59,11 @@ namespace Tests
             return Window(TrialTitle);
         }
 
-        static string Window(string titlePattern) => Xdotool("search --onlyvisible --name \"" + titlePattern + "\"").Split('\n')[0].Trim();
+        static string Window(string titlePattern) => ProgramRun.Xdotool("search --onlyvisible --name \"" + titlePattern + "\"").Split('\n')[0].Trim();
 
-        static void ClickAt(string window, int x, int y) => Xdotool("mousemove --window " + window + " " + x + " " + y + " click 1");
+        static void ClickAt(string window, int x, int y) => ProgramRun.Xdotool("mousemove --window " + window + " " + x + " " + y + " click 1");
 
-        static void Type(string text) => Xdotool("type --delay 20 -- \"" + text + "\"");
+        static void Type(string text) => ProgramRun.Xdotool("type --delay 20 -- \"" + text + "\"");
 
         static bool Gone(string titlePattern)
         {
@@ -74,18 +74,8 @@ namespace Tests
 
         /// <summary>How many visible windows have the size given (each control is a window of its own).</summary>
         static int VisibleOfSize(string size) =>
-            Xdotool("search --onlyvisible --name \"^$\"").Split('\n').Where(id => id.Trim().Length > 0)
-                .Count(id => Xdotool("getwindowgeometry " + id.Trim()).Contains("Geometry: " + size));
-
-        static string Xdotool(string arguments)
-        {
-            using (var process = Process.Start(new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                string output = process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-                return output;
-            }
-        }
+            ProgramRun.Xdotool("search --onlyvisible --name \"^$\"").Split('\n').Where(id => id.Trim().Length > 0)
+                .Count(id => ProgramRun.Xdotool("getwindowgeometry " + id.Trim()).Contains("Geometry: " + size));
 
         [Fact]
         public void CustomSlotButtonOpensTheDialogThatSavesProgramAndArgumentsAsTheSlotFile()
@@ -107,7 +97,7 @@ namespace Tests
                         Assert.True(ProgramRun.ClickWindow("Remember_Button"));
                         Assert.True(ProgramRun.WaitForWindow("^File name:$"), "the file picker did not show");
                         Type("tool.exe");
-                        Xdotool("key Return");
+                        ProgramRun.Xdotool("key Return");
                         Assert.True(Gone("^File name:$"));
                         ClickAt(Window("^" + FirstSlotTitle + "$"), 100, 92);
                         Type("--fast 2");

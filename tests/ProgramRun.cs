@@ -129,7 +129,7 @@ namespace Tests
                 chmod.WaitForExit();
         }
 
-        static string Xdotool(string arguments)
+        public static string Xdotool(string arguments)
         {
             using (var process = Process.Start(new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false, RedirectStandardOutput = true }))
             {
