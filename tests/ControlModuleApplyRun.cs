@@ -49,7 +49,7 @@ namespace Tests
     /// </summary>
     sealed class ControlFormInProcess : IDisposable
     {
-        static readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "control-in-process");
+        static readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "control-apply-in-process");
         public const string DefaultsKey = @"SOFTWARE\WS_Trackpad";
         public const string DriverKey = @"SOFTWARE\Synaptics\SynTPEnh";
         public readonly string InstallFolder = Path.Combine(Folder, "install-" + Guid.NewGuid().ToString("N"));
@@ -73,7 +73,10 @@ namespace Tests
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libtrackpadstub.so"), Path.Combine(shadow, "libtrackpadstub.so"));
         }
 
-        /// <summary>Stores the values given where Load reads them and shows the form (Load runs); Load starts the helper beside the install folder.</summary>
+        /// <summary>
+        /// Stores the values given where Load reads them and shows the form (Load runs); the
+        /// helpers Load and Apply start (beside and in the install folder) note their starts.
+        /// </summary>
         public ControlFormInProcess(Dictionary<string, string> stored)
         {
             foreach (string key in new[] { ControlSettings.LoadKey, DefaultsKey, DriverKey })
@@ -82,6 +85,8 @@ namespace Tests
             Directory.CreateDirectory(InstallFolder);
             HelpersLog = InstallFolder + "-helpers.log";
             ProgramRun.MakeHelper(InstallFolder + "-1019253658", HelpersLog);
+            Directory.CreateDirectory(Path.Combine(InstallFolder, "Tools"));
+            ProgramRun.MakeHelper(Path.Combine(InstallFolder, "Tools", "WS_Mouse.exe"), HelpersLog);
             logStart = AllCalls().Length;
             Form = new MainForm2();
             typeof(MainForm2).GetField("AppDirectory", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, InstallFolder);
@@ -176,5 +181,36 @@ namespace Tests
         }
 
         public void Dispose() => Form.Dispose();
+    }
+
+    static class ControlModuleMenuRun
+    {
+        /// <summary>
+        /// Installs ControlModule in the run's folder with a small program beside it (compiled
+        /// here with mcs) that opens the settings window and, once it shows, clicks the menu
+        /// item named (a field of MainForm2), as the tray icon's menu would; returns its path.
+        /// </summary>
+        public static string InstallMenuClicker(this ProgramRun run, string item)
+        {
+            string app = Path.GetDirectoryName(run.Install());
+            string source = Path.Combine(run.Folder, "MenuClick.cs");
+            File.WriteAllText(source,
+                "using System.Reflection; using System.Windows.Forms;\n" +
+                "static class MenuClick { [System.STAThread] static void Main() { var form = new MainForm2();\n" +
+                "  form.Shown += delegate { ((ToolStripMenuItem)typeof(MainForm2).GetField(\"" + item + "\", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick(); };\n" +
+                "  Application.Run(form); } }\n");
+            string program = Path.Combine(app, "MenuClick.exe");
+            using (var mcs = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mcs", "-out:\"" + program + "\" -r:\"" + Path.Combine(app, "ControlModule.exe") + "\" -r:System.Windows.Forms.dll \"" + source + "\"") { UseShellExecute = false }))
+                mcs.WaitForExit();
+            return program;
+        }
+
+        /// <summary>Stores string values under a key of the run's registry (LocalMachine, or the current user's), in Mono's file format.</summary>
+        public static void Store(this ProgramRun run, string hive, string key, Dictionary<string, string> values)
+        {
+            string folder = Path.Combine(run.Folder, hive == "CurrentUser" ? ".mono/registry" : "registry", hive, key.ToLowerInvariant().Replace('\\', '/'));
+            Directory.CreateDirectory(folder);
+            new System.Xml.Linq.XElement("values", values.Select(v => new System.Xml.Linq.XElement("value", new System.Xml.Linq.XAttribute("name", v.Key), new System.Xml.Linq.XAttribute("type", "string"), v.Value))).Save(Path.Combine(folder, "values.xml"));
+        }
     }
 }

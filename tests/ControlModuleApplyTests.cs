@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -18,10 +20,8 @@ namespace Tests
             {
                 ControlFormInProcess.StoreDefaults();
                 // This process maps no Windows paths (no MONO_IOMAP): the custom file lies at the
-                // path the code names, backslash and all; a helper's start maps it.
+                // path the code names, backslash and all (a helper's start maps its path).
                 File.WriteAllLines(control.InstallFolder + @"\Key_44_CustomSlot.txt", new[] { "program", "arguments" });
-                Directory.CreateDirectory(Path.Combine(control.InstallFolder, "Tools"));
-                ProgramRun.MakeHelper(Path.Combine(control.InstallFolder, "Tools", "WS_Mouse.exe"), control.HelpersLog);
                 var apply = control.Get<Button>("buttonApplication");
                 control.Get<ComboBox>("comboBoxTopLeft").SelectedIndex = 9;
 
@@ -46,6 +46,186 @@ namespace Tests
                 Assert.Empty(control.CallsOf(control.Apply));
                 control.Get<ComboBox>("comboBoxTopLeft").SelectedIndex = 1;
                 Assert.True(apply.Enabled);
+            }
+        }
+
+        [Fact]
+        public void TheActivationRowPutsThePlaceholderBackRefusesAndCountsWrongKeysAndClosesPastTheLimit()
+        {
+            const string Placeholder = "Enter Licence Key";
+            using (var control = new ControlFormInProcess(Stored()))
+            {
+                var key = control.Get<TextBox>("textBoxApp");
+                var activate = control.Get<Button>("buttonListNewTouchpadDevices");
+                key.Text = "";
+                Assert.Empty(ControlFormInProcess.AnsweringMessageBoxes(activate.PerformClick));
+                Assert.Equal(Placeholder, key.Text);
+                key.Text = "1234-5678";
+                control.Get<Button>("buttonActiveApp").PerformClick();
+                Assert.Equal(Placeholder, key.Text);
+                // A wrong key and two malformed ones (too short, not hex) are refused and counted.
+                foreach (string wrong in new[] { "0000-0000-0000-0000", "ABC", "WXYZ-WXYZ-WXYZ-WXYZ" })
+                {
+                    key.Text = wrong;
+                    Assert.Equal(new[] { "Invalid Key!" }, ControlFormInProcess.AnsweringMessageBoxes(activate.PerformClick));
+                    Assert.Equal(Placeholder, key.Text);
+                }
+                Assert.Equal(3, control.Field("win3"));
+                Assert.True(control.Form.Visible);
+                // Past the limit of 500 attempts the window closes (to the tray, as a first close does).
+                control.SetField("win3", 501);
+                key.Text = "0000-0000-0000-0000";
+                Assert.Equal(new[] { "You Have Tried more than Recommended. Please Contact Me!" }, ControlFormInProcess.AnsweringMessageBoxes(activate.PerformClick));
+                Assert.False(control.Form.Visible);
+            }
+        }
+
+        [Fact]
+        public void TrayExitStopsTheBlockerRestoresThePointerSendsTheExitCommandsAndEndsWith0()
+        {
+            using (var run = new ProgramRun())
+            {
+                string program = run.InstallMenuClicker("toolStripMenuExit");
+                var stored = Stored();
+                stored["-1019251872"] = On;
+                run.Store("LocalMachine", LoadKey, stored);
+                run.Store("CurrentUser", @"SOFTWARE\AccuPoint", new Dictionary<string, string> { ["CursorMutiplier"] = "3", ["MouseTreshold1"] = "6", ["MouseSpeed"] = "1", ["MousePrecisionPoint"] = "10" });
+                run.Environment["TRACKPAD_STUB_DRIVER"] = "1";
+                string blockerPath = Path.Combine(run.Folder, "TrackPadBlockerService");
+                File.Copy("/bin/sleep", blockerPath);
+                using (var blocker = Process.Start(new ProcessStartInfo(blockerPath, "60") { UseShellExecute = false }))
+                {
+                    try
+                    {
+                        Assert.True(run.Run(program) == 0, run.Errors.ToString());
+                        Assert.True(blocker.WaitForExit(10000), "the blocker still runs");
+                    }
+                    finally
+                    {
+                        if (!blocker.HasExited)
+                            blocker.Kill();
+                    }
+                }
+                Assert.Equal(new[]
+                {
+                    "SystemParametersInfo(30, 4, 0, 0)", "SystemParametersInfo(29, 4, 0, 0)", "SetCursorMultiplier64(3)",
+                    "SystemParametersInfo(113, 0, 10, 0)", "SystemParametersInfo(4, 0, [6 6 1], 0)",
+                    "SendCommand64(601)", "SendCommand64(700)", "SendCommand64(0)",
+                }, run.Calls.Skip(run.Calls.Length - 8));
+            }
+        }
+
+        [Fact]
+        public void AFirstCloseHidesTheWindowASecondRunsTheCleanupOfFormClosing()
+        {
+            using (var control = new ControlFormInProcess(Stored()))
+            {
+                Assert.Empty(control.CallsOf(control.Form.Close));
+                Assert.False(control.Form.Visible);
+                // The test process's user has no stored pointer values: they read as 0.
+                Assert.Equal(new[]
+                {
+                    "SendCommand64(0)", "SystemParametersInfo(30, 4, 0, 0)", "SystemParametersInfo(29, 4, 0, 0)", "SetCursorMultiplier64(0)",
+                    "SystemParametersInfo(113, 0, 0, 0)", "SystemParametersInfo(4, 0, [0 0 0], 0)", "UnhookWindowsHookEx()",
+                }, control.CallsOf(control.Form.Close));
+                Assert.True(control.Form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ApplyWithTheHelperBoxCheckedStopsTheHelperInsteadOfStartingIt()
+        {
+            using (var control = new ControlFormInProcess(Stored()))
+            {
+                ControlFormInProcess.StoreDefaults();
+                string helper = Path.Combine(control.InstallFolder, "UncheckTrackpadCheckbox");
+                File.Copy("/bin/sleep", helper);
+                using (var running = Process.Start(new ProcessStartInfo(helper, "60") { UseShellExecute = false }))
+                {
+                    try
+                    {
+                        control.Get<CheckBox>("rb_Show_True").Checked = true;
+                        control.Apply();
+                        Assert.True(running.WaitForExit(10000), "the helper still runs");
+                    }
+                    finally
+                    {
+                        if (!running.HasExited)
+                            running.Kill();
+                    }
+                }
+                Assert.Equal("-1", ControlFormInProcess.Stored(ControlFormInProcess.DriverKey, "Restore_Custom_Scroll_Values"));
+            }
+        }
+
+        [Fact]
+        public void ApplyShowsItsMessageForEachMissingStoredDefaultAndUsesItsOwn()
+        {
+            using (var control = new ControlFormInProcess(Stored()))
+            {
+                string[] calls = null;
+                var messages = ControlFormInProcess.AnsweringMessageBoxes(() => calls = control.CallsOf(control.Apply));
+                Assert.Equal(6, messages.Count);
+                Assert.All(messages, message => Assert.StartsWith("There was a problem reading a stored value.", message));
+                Assert.Equal(new[] { "SystemParametersInfo(4, 0, [10 2 2], 0)", "SystemParametersInfo(4, 0, [10 15 2], 0)" }, calls.Where(call => call.StartsWith("SystemParametersInfo(4,")));
+            }
+        }
+
+        // Pointer level positions 1, 2 and 3 give speeds 5, 7 and 9 (4 more when inverted), each with
+        // its pair of stored defaults, and the summary's accel code.
+        [Theory]
+        [InlineData(1, false, "5", "[22 23 2]")]
+        [InlineData(3, true, "13", "[24 25 2]")]
+        public void ApplyHandsTheSystemThePointerSpeedAndDefaultsOfTheLevel(int level, bool inverted, string speed, string values)
+        {
+            using (var control = new ControlFormInProcess(Stored()))
+            {
+                ControlFormInProcess.StoreDefaults();
+                control.Get<TrackBar>("Toggle_Accel").Value = level;
+                control.Get<CheckBox>("Cursor_Speed_Invert").Checked = inverted;
+                string[] calls = control.CallsOf(control.Apply);
+                Assert.Equal(new[] { "SystemParametersInfo(113, 0, " + speed + ", 0)", "SystemParametersInfo(4, 0, " + values + ", 0)" }, calls.Skip(1).Take(2));
+                Assert.Equal(new[] { "SystemParametersInfo(113, 0, " + speed + ", 0)", "SystemParametersInfo(4, 0, " + values + ", 0)" }, calls.Skip(6).Take(2));
+                Assert.Equal(level == 1 ? "5" : "9", ControlFormInProcess.Stored(ControlFormInProcess.DefaultsKey, "Apply_Settings").Split('x')[4]);
+                Assert.Equal(inverted ? "-1" : "0", ControlFormInProcess.Stored(ControlFormInProcess.DriverKey, "ScrollDirection"));
+            }
+        }
+
+        // The flags Load reads, with the box each one shows in.
+        static readonly string[,] Flags =
+        {
+            { "-1019251885", "microsoft_Convert" }, { "-1019251805", "Cursor_Speed_Invert" }, { "-1019251916", "rb_SlowMotion" },
+            { "-1019252278", "featureOption1CheckBox" }, { "-1019251912", "Radio_Enable_Logging" }, { "-1019251892", "rb_InversionScrollSets" },
+            { "-1019251872", "rb_Show_True" }, { "-1019251843", "csp_Check2" }, { "-1019252093", "extraOptionCheckBox3" },
+            { "-1019252075", "extraOptionCheckBox4" }, { "-1019251978", "edgeZoneCheckBox" }, { "-1019252165", "rb_UseCustomSpeedSettings" },
+            { "-1019252065", "featureOption2CheckBox" }, { "-1019252050", "featureOption3CheckBox" }, { "-1019252039", "featureOption4CheckBox" },
+            { "-1019252024", "featureOption5CheckBox" }, { "-1019251995", "featureOption6CheckBox" }, { "-1019251974", "featureOption7CheckBox" },
+            { "-1019252203", "featureOption8CheckBox" }, { "-1019252188", "featureOption9CheckBox" }, { "-1019252169", "featureOption10CheckBox" },
+            { "-1019251967", "Radio_Middle" }, { "-1019251957", "Radio_Right" }, { "-1019251949", "Radio_Left" },
+            { "-1019251923", "Radio_Center" }, { "-1019251942", "Radio_Bottom" }, { "-1019252145", "RadioB_DisableSynDaemon" },
+        };
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void TheStoredFlagsSummaryAndActionNamesShowInTheControlsAtTheNextStart(int firstOff)
+        {
+            var stored = Stored();
+            for (int i = 0; i < Flags.GetLength(0); i++)
+                stored[Flags[i, 0]] = (i + firstOff) % 2 == 0 ? On : Off;
+            for (int i = 0; i < SlotNames.Length; i++)
+                stored[SlotNames[i]] = ActionNames[(i + 3 + firstOff) % 10];
+            stored["-1019251758"] = firstOff == 0 ? On : "-1019251713";
+            using (var control = new ControlFormInProcess(stored))
+            {
+                for (int i = 0; i < Flags.GetLength(0); i++)
+                    Assert.True(control.Get<CheckBox>(Flags[i, 1]).Checked == ((i + firstOff) % 2 == 0), Flags[i, 1]);
+                Assert.Equal(SlotNames.Select((name, i) => ActionNames[(i + 3 + firstOff) % 10]), Combos.Select(combo => control.Get<ComboBox>(combo).SelectedItem));
+                Assert.True(control.Get<CheckBox>("rb_MouseArray").Checked);
+                Assert.Equal(firstOff == 0 ? "Mouse" : "Keyboard", control.Get<ComboBox>("cb_PreviousCycle").Text);
+                Assert.True(control.Get<CheckBox>("secondaryModeCheckBox").Checked != control.Get<CheckBox>("RadioB_DisableSynDaemon").Checked);
+                // A stored summary (not starting with the off code) turns the touchpad settings on.
+                Assert.True(control.Get<CheckBox>("rb_Synaptics_Settings").Checked && control.Get<TrackBar>("Toggle_Value").Enabled);
             }
         }
     }
