@@ -45,7 +45,7 @@ namespace Tests
     /// A MainForm2 in the test process, loaded from stored settings, with its install folder in a
     /// folder of the tests' output. The process keeps one registry (MONO_REGISTRY_PATH is read
     /// once): the keys the form reads and Apply writes are emptied for each form. The stand-in's
-    /// log is the file TRACKPAD_STUB_LOG names, read from where this form started.
+    /// log is the file TRACKPAD_STUB_LOG names.
     /// </summary>
     sealed class ControlFormInProcess : IDisposable
     {
@@ -55,7 +55,6 @@ namespace Tests
         public readonly string InstallFolder = Path.Combine(Folder, "install-" + Guid.NewGuid().ToString("N"));
         public readonly string HelpersLog;
         public readonly MainForm2 Form;
-        readonly int logStart;
 
         static ControlFormInProcess()
         {
@@ -87,7 +86,6 @@ namespace Tests
             ProgramRun.MakeHelper(InstallFolder + "-1019253658", HelpersLog);
             Directory.CreateDirectory(Path.Combine(InstallFolder, "Tools"));
             ProgramRun.MakeHelper(Path.Combine(InstallFolder, "Tools", "WS_Mouse.exe"), HelpersLog);
-            logStart = AllCalls().Length;
             Form = new MainForm2();
             typeof(MainForm2).GetField("AppDirectory", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, InstallFolder);
             WithDriver(Form.Show);
@@ -133,9 +131,7 @@ namespace Tests
             return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
         }
 
-        public string[] Calls => AllCalls().Skip(logStart).ToArray();
-
-        /// <summary>The stand-in's calls from now on are the ones Calls gives.</summary>
+        /// <summary>The stand-in's calls while the action runs.</summary>
         public string[] CallsOf(Action action)
         {
             int start = AllCalls().Length;
