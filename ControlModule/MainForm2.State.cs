@@ -43,8 +43,8 @@ public sealed partial class MainForm2
 
     // Driver commands for the default and the custom scroll mode.
     private int ScrollModeDefault, ScrollModeCustom;
+    // The typing pause of the keyboard hook: 1 sends 500, 2 sends 600, 0 is off (the click mode).
     private int become_disabled;
-    private int bST;
     private int ProcessID;
     private bool Is_64Bit = IntPtr.Size == 8;
     private bool SynapticsActive, SynDaemonAction, SynDaemonKey, HoverScroll;
@@ -66,4 +66,13 @@ public sealed partial class MainForm2
     private HookTarget keyboardHookCallback;
     private static IntPtr hook;
     private System.Threading.Timer mySwitcher;
+
+    /// <summary>
+    /// mySwitcher's callback: it runs 700 ms after the last key that paused the feature, and
+    /// the feature runs again.
+    /// </summary>
+    private void EndTypingPause(object state)
+    {
+        ModeSwitch = true;
+    }
 }

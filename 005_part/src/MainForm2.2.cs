@@ -182,9 +182,9 @@ public sealed partial class MainForm2 : Form
 
         Registry.LocalMachine.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("MaximumTouchRate", "REG_DWORD", RegistryValueKind.String);
 
-        // Setting bST to 0 makes both branches of KeyboardHookCallback skip, so key presses no
+        // Setting become_disabled to 0 makes both branches of KeyboardHookCallback skip, so key presses no
         // longer pause features during shutdown.
-        bST = 0;
+        become_disabled = 0;
 
         if (Is_64Bit == true)
         {
@@ -426,6 +426,8 @@ public sealed partial class MainForm2 : Form
     /// </summary>
     private void ResetOpacityOnDeactivate(object sender, EventArgs e)
     {
+        // Shown: the main window's show timer runs from here on.
+        timerMainFormShow.Start();
         if (FormOpen == false)
         {
             this.Hide();
@@ -576,9 +578,9 @@ public sealed partial class MainForm2 : Form
 
     private IntPtr KeyboardHookCallback(int nCode, IntPtr wParam, IntPtr lParam)
     {
-        // This acts only on key-down (WM_KEYDOWN, 0x0100) with nCode >= 0. bST selects which
+        // This acts only on key-down (WM_KEYDOWN, 0x0100) with nCode >= 0. become_disabled selects which
         // action is taken, 1 or 2, and any other value is ignored.
-        if ((bST == 1) && (nCode >= 0) && wParam == (IntPtr)0x0100)
+        if ((become_disabled == 1) && (nCode >= 0) && wParam == (IntPtr)0x0100)
         {
             // For a low-level keyboard hook, the first int at lParam is the virtual-key code.
             int vkCode = Marshal.ReadInt32(lParam);
@@ -596,8 +598,8 @@ public sealed partial class MainForm2 : Form
             }
         }
 
-        // Same as bST 1, but it passes 600 instead of 500.
-        if ((bST == 2) && (nCode >= 0) && wParam == (IntPtr)0x0100)
+        // Same as become_disabled 1, but it passes 600 instead of 500.
+        if ((become_disabled == 2) && (nCode >= 0) && wParam == (IntPtr)0x0100)
         {
             int vkCode = Marshal.ReadInt32(lParam);
             if (vkCode != 20 && vkCode != 160 && vkCode != 161 && vkCode != 162 && vkCode != 163 && vkCode != 91 && vkCode != 92)

@@ -174,11 +174,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.contextMenuStripClip = new System.Windows.Forms.ContextMenuStrip(this.components);
 		this.saveCurrentClipToFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuClipDisabled = new System.Windows.Forms.ToolStripMenuItem();
-		this.SaveSettings = new System.Windows.Forms.Button();
+		// SaveSettings and gb_Naturalscroll are the code's names of the Apply button: Apply
+		// disables it and every change enables it.
+		this.SaveSettings = this.buttonApplication;
 		this.RefreshPreview = new System.Windows.Forms.Button();
 		this.Btn_Reset = new System.Windows.Forms.Button();
 		this.Btn_Refresh = new System.Windows.Forms.Button();
-		this.gb_Naturalscroll = new System.Windows.Forms.Button();
+		this.gb_Naturalscroll = this.buttonApplication;
 		this.btn_HoldUp = new System.Windows.Forms.Button();
 		this.PCS_Boost = new System.Windows.Forms.TrackBar();
 		this.PCS_Pointer = new System.Windows.Forms.TrackBar();
@@ -1946,16 +1948,12 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuClipDisabled.Name = StringDecoder.Decode(363735628);
 		this.toolStripMenuClipDisabled.Size = new System.Drawing.Size(181, 22);
 		this.toolStripMenuClipDisabled.Text = StringDecoder.Decode(363735701);
-		// SaveSettings
-		this.SaveSettings.Name = "SaveSettings";
 		// RefreshPreview
 		this.RefreshPreview.Name = "RefreshPreview";
 		// Btn_Reset
 		this.Btn_Reset.Name = "Btn_Reset";
 		// Btn_Refresh
 		this.Btn_Refresh.Name = "Btn_Refresh";
-		// gb_Naturalscroll
-		this.gb_Naturalscroll.Name = "gb_Naturalscroll";
 		// btn_HoldUp
 		this.btn_HoldUp.Name = "btn_HoldUp";
 		// PCS_Boost
@@ -2112,11 +2110,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.groupBoxScrollSpeedsFifth);
 		this.Controls.Add(this.groupBoxScroll);
 		this.Controls.Add(this.groupBoxSpecialHold);
-		this.Controls.Add(this.SaveSettings);
 		this.Controls.Add(this.RefreshPreview);
 		this.Controls.Add(this.Btn_Reset);
 		this.Controls.Add(this.Btn_Refresh);
-		this.Controls.Add(this.gb_Naturalscroll);
 		this.Controls.Add(this.btn_HoldUp);
 		this.Controls.Add(this.PCS_Boost);
 		this.Controls.Add(this.PCS_Pointer);
