@@ -20,6 +20,8 @@ namespace Tests
     {
         static readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "control-in-process");
         static readonly string Library;
+        /// <summary>The window's install folder: Load starts its helper beside it.</summary>
+        static readonly string InstallFolder = Path.Combine(Folder, "app");
         public const string LoadKey = "-1019254291";
         public const string On = "-1019251180";
         readonly string log = Environment.GetEnvironmentVariable("TRACKPAD_STUB_LOG");
@@ -40,15 +42,16 @@ namespace Tests
             Library = Path.Combine(Path.GetDirectoryName(typeof(MainForm2).Assembly.Location), "libtrackpadstub.so");
             if (!File.Exists(Library))
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libtrackpadstub.so"), Library);
+            ProgramRun.MakeHelper(InstallFolder + "-1019253658", Path.Combine(Folder, "helpers.log"));
         }
 
         /// <summary>
-        /// The first start is done, the helper option is on (so Load starts no helper), the click
-        /// mode is on, the six pointer thresholds are numbers and each slot holds an action name.
+        /// The first start is done, the click mode and the first corner option are on, the six
+        /// pointer thresholds are numbers and each slot holds an action name.
         /// </summary>
         public static Dictionary<string, string> Stored()
         {
-            var values = new Dictionary<string, string> { ["-1019251390"] = "-1019248969", ["-1019248905"] = "-1019251267", ["-1019251872"] = On, ["-1019251758"] = On, ["-1019251967"] = On };
+            var values = new Dictionary<string, string> { ["-1019251390"] = "-1019248969", ["-1019248905"] = "-1019251267", ["-1019251758"] = On, ["-1019251967"] = On };
             string[] thresholds = { "-1019251134", "-1019251322", "-1019251319", "-1019251312", "-1019251301", "-1019251294" };
             for (int i = 0; i < thresholds.Length; i++)
                 values[thresholds[i]] = (11 + i).ToString();
@@ -69,6 +72,7 @@ namespace Tests
                     key.SetValue(value.Key, value.Value);
             logStart = AllCalls().Length;
             Form = new MainForm2();
+            typeof(MainForm2).GetField("AppDirectory", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, InstallFolder);
             Environment.SetEnvironmentVariable("TRACKPAD_STUB_DRIVER", "1");
             try
             {
@@ -78,6 +82,8 @@ namespace Tests
             {
                 Environment.SetEnvironmentVariable("TRACKPAD_STUB_DRIVER", null);
             }
+            if (Get<object>("Slot10") == null)
+                throw new InvalidOperationException("Load did not run to its end");
             Pump(() => Form.Opacity == 1);
         }
 
