@@ -171,11 +171,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.ToolStripMenuItem saveCurrentClipToFileToolStripMenuItem;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuClipDisabled;
 	// Controls the code uses that the designer did not hold.
-	private System.Windows.Forms.Button SaveSettings;
+	private System.Windows.Forms.Button SaveSettings; // the Apply button, buttonApplication
 	private System.Windows.Forms.Button RefreshPreview;
 	private System.Windows.Forms.Button Btn_Reset;
 	private System.Windows.Forms.Button Btn_Refresh;
-	private System.Windows.Forms.Button gb_Naturalscroll;
+	private System.Windows.Forms.Button gb_Naturalscroll; // the Apply button, buttonApplication
 	private System.Windows.Forms.Button btn_HoldUp;
 	private System.Windows.Forms.TrackBar PCS_Boost;
 	private System.Windows.Forms.TrackBar PCS_Pointer;

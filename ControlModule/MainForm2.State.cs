@@ -43,7 +43,8 @@ public sealed partial class MainForm2
 
     // Driver commands for the default and the custom scroll mode.
     private int ScrollModeDefault, ScrollModeCustom;
-    // The typing pause of the keyboard hook: 1 sends 500, 2 sends 600, 0 is off (the click mode).
+    // The click mode (Load and Apply set it, the keyboard hook reads it): a typing key pauses with
+    // 500 in mode 1 and 600 in mode 2; 0 is off.
     private int become_disabled;
     private int ProcessID;
     private bool Is_64Bit = IntPtr.Size == 8;
@@ -68,8 +69,8 @@ public sealed partial class MainForm2
     private System.Threading.Timer mySwitcher;
 
     /// <summary>
-    /// mySwitcher's callback: it runs 700 ms after the last key that paused the feature, and
-    /// the feature runs again.
+    /// mySwitcher's callback: it runs 700 ms after the last key that paused the feature (and
+    /// every 700 ms after that), and the feature runs again.
     /// </summary>
     private void EndTypingPause(object state)
     {
