@@ -22,8 +22,8 @@ namespace Tests
         static readonly string Library;
         /// <summary>The window's install folder: Load starts its helper beside it.</summary>
         static readonly string InstallFolder = Path.Combine(Folder, "app");
-        public const string LoadKey = "-1019254291";
-        public const string On = "-1019251180";
+        const string LoadKey = "-1019254291";
+        const string On = "-1019251180";
         readonly string log = Environment.GetEnvironmentVariable("TRACKPAD_STUB_LOG");
         readonly int logStart;
         public readonly MainForm2 Form;
@@ -49,7 +49,7 @@ namespace Tests
         /// The first start is done, the click mode and the first corner option are on, the six
         /// pointer thresholds are numbers and each slot holds an action name.
         /// </summary>
-        public static Dictionary<string, string> Stored()
+        static Dictionary<string, string> Stored()
         {
             var values = new Dictionary<string, string> { ["-1019251390"] = "-1019248969", ["-1019248905"] = "-1019251267", ["-1019251758"] = On, ["-1019251967"] = On };
             string[] thresholds = { "-1019251134", "-1019251322", "-1019251319", "-1019251312", "-1019251301", "-1019251294" };
@@ -60,15 +60,11 @@ namespace Tests
             return values;
         }
 
-        public ControlModuleWindow() : this(Stored())
-        {
-        }
-
-        public ControlModuleWindow(Dictionary<string, string> stored)
+        public ControlModuleWindow()
         {
             Registry.LocalMachine.DeleteSubKeyTree(LoadKey, false);
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(LoadKey))
-                foreach (var value in stored)
+                foreach (var value in Stored())
                     key.SetValue(value.Key, value.Value);
             logStart = AllCalls().Length;
             Form = new MainForm2();
