@@ -43,8 +43,9 @@ public sealed partial class MainForm2
 
     // Driver commands for the default and the custom scroll mode.
     private int ScrollModeDefault, ScrollModeCustom;
+    // The click mode (Load and Apply set it, the keyboard hook reads it): a typing key pauses with
+    // 500 in mode 1 and 600 in mode 2; 0 is off.
     private int become_disabled;
-    private int bST;
     private int ProcessID;
     private bool Is_64Bit = IntPtr.Size == 8;
     private bool SynapticsActive, SynDaemonAction, SynDaemonKey, HoverScroll;
@@ -66,4 +67,13 @@ public sealed partial class MainForm2
     private HookTarget keyboardHookCallback;
     private static IntPtr hook;
     private System.Threading.Timer mySwitcher;
+
+    /// <summary>
+    /// mySwitcher's callback: it runs 700 ms after the last key that paused the feature (and
+    /// every 700 ms after that), and the feature runs again.
+    /// </summary>
+    private void EndTypingPause(object state)
+    {
+        ModeSwitch = true;
+    }
 }
