@@ -89,7 +89,8 @@ namespace Tests
         public string[] Calls => AllCalls().Skip(logStart).ToArray();
 
         /// <summary>A field of the window: a control by its designer name, or a state field.</summary>
-        public T Get<T>(string name) => (T)typeof(MainForm2).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).GetValue(Form);
+        public T Get<T>(string name) => (T)(typeof(MainForm2).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static)?.GetValue(Form)
+            ?? typeof(MainForm2).GetProperty(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
 
         /// <summary>Runs the window's messages (and so its timers) until the condition holds, or the seconds given pass.</summary>
         public static bool Pump(Func<bool> until, double seconds = 10)
