@@ -1,8 +1,9 @@
-using System.Diagnostics;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using Xunit;
+using static Tests.ControlSettings;
 
 namespace Tests
 {
@@ -12,18 +13,6 @@ namespace Tests
     /// </summary>
     public class ControlModuleDialogTests
     {
-        // Hidden strings show their ids (stubs/HiddenStrings.cs): the setup switch, the key setup
-        // writes, the key Load reads, the first-run marker and its value once shown, the first
-        // slot's name, the custom entry of the action names, and the window title of an
-        // unactivated copy.
-        const string SetupSwitch = "-1019253468";
-        const string SetupKey = "-1019250986";
-        const string LoadKey = "-1019254291";
-        const string FirstRun = "-1019248905";
-        const string FirstRunDone = "-1019251267";
-        const string FirstSlot = "-1019252142";
-        const string CustomEntry = "-1019252570";
-        const string TrialTitle = "^-10192496241-10192495751-10192495751970-1019249567$";
         static readonly string[] SetupHelpers = { "-1019248714", "-1019249516", "app-1019249664", "app-1019253658" };
         // The first slot's dialog title, and its file in the install folder (DefaultPath).
         const string FirstSlotTitle = "363750286";
@@ -37,26 +26,14 @@ namespace Tests
         /// the pointer thresholds, the first-run message done and the custom entry in the first
         /// slot (comboBoxTopLeft).
         /// </summary>
-        static string Setup(ProgramRun run)
-        {
-            string program = run.Install(SetupHelpers);
-            Assert.True(run.Run(program, SetupSwitch) == 0, run.Errors.ToString());
-            string values = File.ReadAllText(run.MachineValues(SetupKey));
-            string[] thresholds = { "-1019251134", "-1019251322", "-1019251319", "-1019251312", "-1019251301", "-1019251294" };
-            for (int i = 0; i < thresholds.Length; i++)
-                values = ControlModuleRun.SetValue(values, thresholds[i], (11 + i).ToString());
-            values = ControlModuleRun.SetValue(values, FirstRun, FirstRunDone);
-            values = ControlModuleRun.SetValue(values, FirstSlot, CustomEntry);
-            run.StoreValues(LoadKey, values);
-            run.Environment["TRACKPAD_STUB_DRIVER"] = "1";
-            return program;
-        }
+        static string Setup(ProgramRun run) =>
+            run.SetUpForLoad(SetupHelpers, new Dictionary<string, string> { [FirstRun] = FirstRunDone, [SlotNames[0]] = ActionNames[9] });
 
         /// <summary>The settings window of the started program, or fails.</summary>
         static string SettingsWindow(ProgramRun run)
         {
-            Assert.True(ProgramRun.WaitForWindow(TrialTitle), "the settings window did not show: " + run.Errors);
-            return Window(TrialTitle);
+            Assert.True(ProgramRun.WaitForWindow("^" + TrialTitle + "$"), "the settings window did not show: " + run.Errors);
+            return Window("^" + TrialTitle + "$");
         }
 
         static string Window(string titlePattern) => ProgramRun.Xdotool("search --onlyvisible --name \"" + titlePattern + "\"").Split('\n')[0].Trim();

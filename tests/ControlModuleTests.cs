@@ -1,20 +1,15 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
+using static Tests.ControlSettings;
 
 namespace Tests
 {
     public class ControlModuleTests
     {
-        // Hidden strings show their ids (stubs/HiddenStrings.cs): the setup switch, the key setup
-        // writes, the key Load reads, and the window title of an unactivated copy whose trial
-        // ends at 0 (1/1/1970).
-        const string SetupSwitch = "-1019253468";
-        const string SetupKey = "-1019250986";
-        const string LoadKey = "-1019254291";
-        const string TrialTitle = "-10192496241-10192495751-10192495751970-1019249567";
         // The helpers setup starts (the last beside the install folder app/), and the one Load starts.
         static readonly string[] SetupHelpers = { "-1019248714", "-1019249516", "app-1019249664" };
         const string LoadHelper = "app-1019253658";
@@ -31,7 +26,7 @@ namespace Tests
                 Assert.True(run.Run(program, SetupSwitch) == 0, run.Errors.ToString());
                 // The helpers run on their own, so their lines come in any order.
                 Assert.Equal(new[] { "-1019248714 -1019248712", "-1019249516 ", "app-1019249664 " }, run.Helpers.OrderBy(line => line));
-                string values = File.ReadAllText(run.MachineValues(SetupKey));
+                string values = File.ReadAllText(run.KeyFile("LocalMachine", SetupKey));
                 Assert.Equal(46, Regex.Matches(values, "<value ").Count);
                 Assert.Equal("-1019251180", ValueOf(values, "-1019251885"));
                 // The ten slots get names of the action list, e.g. the first slot its second name.
@@ -45,17 +40,8 @@ namespace Tests
         {
             using (var run = new ProgramRun())
             {
-                string program = run.Install(SetupHelpers.Concat(new[] { LoadHelper }).ToArray());
-                Assert.True(run.Run(program, SetupSwitch) == 0, run.Errors.ToString());
-                // Load reads the key under another name than setup writes: store setup's values
-                // there, with numbers for the six pointer thresholds.
-                string values = File.ReadAllText(run.MachineValues(SetupKey));
-                string[] thresholds = { "-1019251134", "-1019251322", "-1019251319", "-1019251312", "-1019251301", "-1019251294" };
-                for (int i = 0; i < thresholds.Length; i++)
-                    values = ControlModuleRun.SetValue(values, thresholds[i], (11 + i).ToString());
-                run.StoreValues(LoadKey, values);
+                string program = run.SetUpForLoad(SetupHelpers.Concat(new[] { LoadHelper }).ToArray(), new Dictionary<string, string>());
                 File.Delete(run.HelpersLog);
-                run.Environment["TRACKPAD_STUB_DRIVER"] = "1";
                 using (var process = run.Start(program))
                 {
                     try

@@ -1,20 +1,35 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
-using static Tests.ControlModuleWindow;
+using static Tests.ControlFormInProcess;
+using static Tests.InProcessForm;
 
 namespace Tests
 {
     /// <summary>The settings window's jobs, run through its controls and the events its designer wires.</summary>
     public class ControlModuleWindowTests
     {
+        /// <summary>
+        /// The first start is done, the click mode and the first corner option are on, the six
+        /// pointer thresholds are numbers and each slot holds an action name.
+        /// </summary>
+        static Dictionary<string, string> Stored()
+        {
+            var values = new Dictionary<string, string> { ["-1019251390"] = ControlSettings.Summary, [ControlSettings.FirstRun] = ControlSettings.FirstRunDone, ["-1019251758"] = ControlSettings.On, ["-1019251967"] = ControlSettings.On };
+            ControlSettings.SetThresholds(values);
+            foreach (string slot in ControlSettings.SlotNames)
+                values[slot] = ControlSettings.ActionNames[1];
+            return values;
+        }
+
         [Fact]
         public void TheWindowHidesToTheTrayComesBackByTheIconAndTheMenuAndGrowsAndShrinksWithItsTimers()
         {
-            using (var window = new ControlModuleWindow())
+            using (var window = new ControlFormInProcess(Stored()))
             {
                 MainForm2 form = window.Form;
                 window.Get<Button>("buttonHideToTray").PerformClick();
@@ -47,13 +62,13 @@ namespace Tests
         [Fact]
         public void PresetBoxesStayCheckedAndTheDisabledGroupLocksItsControlsEachEnablingSave()
         {
-            using (var window = new ControlModuleWindow())
+            using (var window = new ControlFormInProcess(Stored()))
             {
                 var save = window.Get<Button>("SaveSettings");
                 Assert.Same(window.Get<Button>("buttonApplication"), save);
                 var preset = window.Get<CheckBox>("checkBoxPresetTwo");
                 save.Enabled = false;
-                Assert.Equal("363744768", Answering(() => preset.Checked = false).Distinct().Single());
+                Assert.Equal("363744768", AnsweringMessageBoxes(() => preset.Checked = false).Distinct().Single());
                 Assert.True(preset.Checked && save.Enabled);
 
                 string[] group =
@@ -75,7 +90,7 @@ namespace Tests
         [Fact]
         public void TheTwoModesStayExclusiveAndOnlyTheSecondOpensTheLevelBox()
         {
-            using (var window = new ControlModuleWindow())
+            using (var window = new ControlFormInProcess(Stored()))
             {
                 var save = window.Get<Button>("SaveSettings");
                 CheckBox one = window.Get<CheckBox>("checkBoxMainLayout"), two = window.Get<CheckBox>("checkBoxModeTwo"), level = window.Get<CheckBox>("checkBoxLevel");
@@ -92,7 +107,7 @@ namespace Tests
         [Fact]
         public void TheTimingIntervalAndKeyCodePresetsTheOptionItemsAndTheMasterSwitchSetTheirStatesAndEnableSave()
         {
-            using (var window = new ControlModuleWindow())
+            using (var window = new ControlFormInProcess(Stored()))
             {
                 var save = window.Get<Button>("SaveSettings");
                 Func<Action, bool> saves = change => { save.Enabled = false; change(); return save.Enabled; };
@@ -127,7 +142,7 @@ namespace Tests
         [Fact]
         public void AKeyDownWhileTheClickModeRunsPausesItRestartsItsTimerAndTellsTheDriver()
         {
-            using (var window = new ControlModuleWindow())
+            using (var window = new ControlFormInProcess(Stored()))
             {
                 int before = window.Calls.Length;
                 // Shift is passed on and changes nothing.
@@ -144,7 +159,7 @@ namespace Tests
         [Fact]
         public void TheLogoTimerResendsTheStoredCornersAndTheShowTimerSendsItsCommandOnceItsBoxIsChecked()
         {
-            using (var window = new ControlModuleWindow())
+            using (var window = new ControlFormInProcess(Stored()))
             {
                 Assert.Contains("ConfigureDevice64(1, 0, 0, 1, 0, 0, 0, 0)", window.Calls);
                 // The timer sends the values Load stored, not the box's state now.
@@ -160,9 +175,9 @@ namespace Tests
         [Fact]
         public void AboutAndHelpShowTheirTextAndTheHomepageAndSupportOpenTheirAddresses()
         {
-            using (var window = new ControlModuleWindow())
+            using (var window = new ControlFormInProcess(Stored()))
             {
-                Assert.Equal(new[] { "363743365", "363743365" }, Answering(() =>
+                Assert.Equal(new[] { "363743365", "363743365" }, AnsweringMessageBoxes(() =>
                 {
                     Raise(window.Get<ToolStripMenuItem>("toolStripMenuAbout"), "OnClick");
                     Raise(window.Get<ToolStripMenuItem>("toolStripMenuHelp"), "OnClick");

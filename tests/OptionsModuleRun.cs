@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Linq;
-using Microsoft.Win32;
 
 namespace Tests
 {
@@ -68,13 +63,6 @@ namespace Tests
         /// <summary>A path next to the program's folder: its install folder joined with a hidden string.</summary>
         public string Installed(string name) => "app" + name;
 
-        string KeyFile(string hive, string key) => Path.Combine(Run.Folder, hive == "CurrentUser" ? ".mono/registry" : "registry", hive, key.ToLowerInvariant(), "values.xml");
-
-        public Dictionary<string, string> Values(string hive, string key) =>
-            File.Exists(KeyFile(hive, key))
-                ? XDocument.Load(KeyFile(hive, key)).Root.Elements("value").ToDictionary(v => (string)v.Attribute("name"), v => v.Value)
-                : new Dictionary<string, string>();
-
         /// <summary>Waits until a running program has stored the value given (Mono writes its registry files a little later).</summary>
         public bool Stores(string key, string name, string value)
         {
@@ -82,7 +70,7 @@ namespace Tests
             {
                 try
                 {
-                    if (Values("LocalMachine", key).TryGetValue(name, out string stored) && stored == value)
+                    if (Run.Values("LocalMachine", key).TryGetValue(name, out string stored) && stored == value)
                         return true;
                 }
                 catch (System.Xml.XmlException)
@@ -93,90 +81,21 @@ namespace Tests
             return false;
         }
 
-        public void Store(string key, Dictionary<string, string> values)
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(KeyFile("LocalMachine", key)));
-            new XElement("values", values.Select(v => new XElement("value", new XAttribute("name", v.Key), new XAttribute("type", "string"), v.Value))).Save(KeyFile("LocalMachine", key));
-        }
-
         public void Dispose() => Run.Dispose();
     }
 
     /// <summary>
-    /// An OptionsForm in the test process, loaded from stored settings. The process keeps one
-    /// registry (MONO_REGISTRY_PATH is read once) and one stand-in log, in a folder of the tests'
-    /// output: the two settings keys are emptied for each form, and the log is read from where
-    /// this form started.
+    /// An OptionsForm in the test process, loaded from stored settings (see InProcessForm): the
+    /// two settings keys are emptied for each form.
     /// </summary>
-    sealed class OptionsFormInProcess : IDisposable
+    sealed class OptionsFormInProcess : InProcessForm<OptionsForm>
     {
-        static readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "options-in-process");
-        static readonly string Log = Path.Combine(Folder, "calls.log");
-        public readonly string InstallFolder = Path.Combine(Folder, "install-" + Guid.NewGuid().ToString("N"));
-        public readonly OptionsForm Form;
-        readonly int logStart;
-
-        static OptionsFormInProcess()
-        {
-            // The folder stays until the next test run, as the runner ends the process.
-            if (Directory.Exists(Folder))
-                Directory.Delete(Folder, true);
-            Directory.CreateDirectory(Folder);
-            if (Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") == null)
-                Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Folder, "registry"));
-            Environment.SetEnvironmentVariable("TRACKPAD_STUB_LOG", Log);
-            // The runner shadow-copies OptionsModule.exe and its config; Mono looks for the mapped
-            // library next to the copy.
-            string shadow = Path.GetDirectoryName(typeof(OptionsForm).Assembly.Location);
-            if (!File.Exists(Path.Combine(shadow, "libtrackpadstub.so")))
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libtrackpadstub.so"), Path.Combine(shadow, "libtrackpadstub.so"));
-        }
-
         public OptionsFormInProcess(Dictionary<string, string> stored, Action<string> files = null)
+            : base(new[] { OptionsSettings.LoadKey, OptionsSettings.ApplyKey }, stored, files, "installDirectory")
         {
-            Registry.LocalMachine.DeleteSubKeyTree(OptionsSettings.LoadKey, false);
-            Registry.LocalMachine.DeleteSubKeyTree(OptionsSettings.ApplyKey, false);
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(OptionsSettings.LoadKey))
-                foreach (var value in stored)
-                    key.SetValue(value.Key, value.Value);
-            files?.Invoke(InstallFolder);
-            logStart = AllCalls().Length;
-            Form = new OptionsForm();
-            typeof(OptionsForm).GetField("installDirectory", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, InstallFolder);
-            WithDriver(Form.Show);
         }
 
         /// <summary>Clicks Apply, which checks the driver again.</summary>
         public void Apply() => WithDriver(Get<Button>("applyButton").PerformClick);
-
-        /// <summary>The driver answers only while the action runs, as the programs that tests start inherit this process's environment.</summary>
-        static void WithDriver(Action action)
-        {
-            Environment.SetEnvironmentVariable("TRACKPAD_STUB_DRIVER", "1");
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("TRACKPAD_STUB_DRIVER", null);
-            }
-        }
-
-        static string[] AllCalls() => File.Exists(Log) ? File.ReadAllLines(Log) : new string[0];
-
-        public string[] Calls => AllCalls().Skip(logStart).ToArray();
-
-        public T Get<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
-
-        public object Field(string name) => typeof(OptionsForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
-
-        public string Stored(string key, string name)
-        {
-            using (RegistryKey found = Registry.LocalMachine.OpenSubKey(key))
-                return found?.GetValue(name) as string;
-        }
-
-        public void Dispose() => Form.Dispose();
     }
 }

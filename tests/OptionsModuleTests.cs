@@ -29,12 +29,12 @@ namespace Tests
                 RunSetup(options);
                 Assert.False(File.Exists(options.Run.PathOf("275657309")) || File.Exists(options.Run.PathOf("275657236")));
                 Assert.Equal(new[] { "275657118 275657312", "275657867 ", "275657899 275657862", "app275658061 " }, options.Run.Helpers.OrderBy(s => s, System.StringComparer.Ordinal));
-                var stored = options.Values("LocalMachine", ApplyKey);
+                var stored = options.Run.Values("LocalMachine", ApplyKey);
                 Assert.Equal(On, stored["275660705"]);
                 Assert.Equal(Off, stored[HelperOption]);
                 Assert.Equal(new[] { 1, 2, 6, 4, 8, 5, 5, 7, 7, 3 }.Select(i => ActionNames[i]), ActionSlots.Select(slot => stored[slot]));
-                Assert.Equal("0", options.Values("CurrentUser", "275657519")["275657677"]);
-                Assert.Equal("275659306", options.Values("CurrentUser", "275657419")["275657391"]);
+                Assert.Equal("0", options.Run.Values("CurrentUser", "275657519")["275657677"]);
+                Assert.Equal("275659306", options.Run.Values("CurrentUser", "275657419")["275657391"]);
             }
         }
 
@@ -46,9 +46,9 @@ namespace Tests
                 RunSetup(options);
                 // Load reads the settings under another hidden name than setup writes them: give
                 // it setup's values there, with a gesture string long enough to index.
-                var stored = options.Values("LocalMachine", ApplyKey);
+                var stored = options.Run.Values("LocalMachine", ApplyKey);
                 stored[Gestures] = GestureString;
-                options.Store(LoadKey, stored);
+                options.Run.Store("LocalMachine", LoadKey, stored);
                 options.Run.WriteFile(WelcomeMarker, "");
                 options.Helper(options.Installed(HelperFile));
                 using (var process = options.Run.Start(options.Program))
@@ -123,14 +123,12 @@ namespace Tests
                 form.Get<CheckBox>("switchCheckBoxC").Checked = true;
                 form.Get<CheckBox>("helperCheckBox").Checked = false;
                 form.Get<ComboBox>("actionComboBox2").SelectedItem = ActionNames[7];
-                int before = form.Calls.Length;
-                form.Apply();
+                var calls = form.CallsOf(form.Apply);
 
-                Assert.Equal(On, form.Stored(ApplyKey, "275660184"));
-                Assert.Equal(Off, form.Stored(ApplyKey, HelperOption));
-                Assert.Equal(ActionNames[7], form.Stored(ApplyKey, ActionSlots[1]));
-                Assert.Equal(string.Join("275654983", "275659306", "275659435", "275659144", "275659144", "275659427", "275659427"), form.Stored(LoadKey, Gestures));
-                var calls = form.Calls.Skip(before).ToArray();
+                Assert.Equal(On, OptionsFormInProcess.Stored(ApplyKey, "275660184"));
+                Assert.Equal(Off, OptionsFormInProcess.Stored(ApplyKey, HelperOption));
+                Assert.Equal(ActionNames[7], OptionsFormInProcess.Stored(ApplyKey, ActionSlots[1]));
+                Assert.Equal(string.Join("275654983", "275659306", "275659435", "275659144", "275659144", "275659427", "275659427"), OptionsFormInProcess.Stored(LoadKey, Gestures));
                 Assert.Equal("ConfigureDevice64(0, 0, 1, 1, 0, 0, 0, 0)", calls[0]);
                 Assert.Contains("SystemParametersInfo(4, 0, [10 20 2], 0)", calls);
                 Assert.Contains("SetDoubleClickTime(300)", calls);

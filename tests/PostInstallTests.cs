@@ -52,7 +52,7 @@ namespace Tests
                 Assert.Contains("set_z(" + code + ")", calls);
                 Assert.Contains(calls, call => call.StartsWith("InstallService(" + service + ", system32\\drivers\\" + driver + ".sys, "));
                 Assert.Equal("AddLowerFilter(" + filter + ")", calls.Last());
-                string registry = Path.Combine(run.Folder, "registry", "LocalMachine", "software", "trackpadplusplus", "values.xml");
+                string registry = run.KeyFile("LocalMachine", @"SOFTWARE\TrackpadPlusPlus");
                 if (version == "003")
                 {
                     string values = File.ReadAllText(registry);
