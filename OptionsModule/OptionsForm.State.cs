@@ -172,9 +172,21 @@ public sealed partial class OptionsForm : Form
         }
     }
 
+    /// <summary>
+    /// The keyboard hook, as its twin in MainForm2: while a click mode is chosen (modeIndex 1 or
+    /// 2), a key-down of a key other than Caps Lock, Shift, Ctrl or Windows sends the driver the
+    /// mode's command (500 or 600). Every key is passed on to the next hook.
+    /// </summary>
     private IntPtr DispatchHookMessage(int nCode, IntPtr wParam, IntPtr lParam)
     {
-        // Every key is passed on to the next hook.
+        if ((modeIndex == 1 || modeIndex == 2) && nCode >= 0 && wParam == (IntPtr)0x0100)
+        {
+            int vkCode = Marshal.ReadInt32(lParam);
+            if (vkCode != 20 && vkCode != 160 && vkCode != 161 && vkCode != 162 && vkCode != 163 && vkCode != 91 && vkCode != 92)
+            {
+                SendDriverCommand(modeIndex == 1 ? 500 : 600);
+            }
+        }
         return CallNextHookEx(hookHandle, nCode, wParam, lParam);
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -54,20 +53,5 @@ namespace Tests
                 Thread.Sleep(250);
             return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
         }
-
-        /// <summary>
-        /// Hands the installed keyboard hook a key-down of the key given, through the native
-        /// stand-in's stub_deliver_key in the very library the window loaded.
-        /// </summary>
-        public static void KeyDown(uint virtualKey) =>
-            Marshal.GetDelegateForFunctionPointer<DeliverKey>(dlsym(dlopen(Library, 2), "stub_deliver_key"))(0x100, virtualKey);
-
-        delegate IntPtr DeliverKey(int message, uint virtualKey);
-
-        [DllImport("libdl.so.2")]
-        static extern IntPtr dlopen(string file, int mode);
-
-        [DllImport("libdl.so.2")]
-        static extern IntPtr dlsym(IntPtr library, string name);
     }
 }

@@ -146,9 +146,9 @@ namespace Tests
             {
                 int before = window.Calls.Length;
                 // Shift is passed on and changes nothing.
-                KeyDown(160);
+                ControlFormInProcess.KeyDown(160);
                 Assert.Equal(new[] { "CallNextHookEx(0, 256)" }, window.Calls.Skip(before));
-                KeyDown(65);
+                ControlFormInProcess.KeyDown(65);
                 Assert.Equal(new[] { "CallNextHookEx(0, 256)", "SendCommand64(500)", "CallNextHookEx(0, 256)" }, window.Calls.Skip(before));
                 Assert.False(window.Get<bool>("ModeSwitch"));
                 // 700 ms after the last key the feature runs again.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -72,6 +73,14 @@ namespace Tests
         }
 
         /// <summary>Runs the form's messages (and so its timers) until the condition holds, or the seconds given pass.</summary>
+        protected delegate IntPtr DeliverKey(int message, uint virtualKey);
+
+        [DllImport("libdl.so.2")]
+        protected static extern IntPtr dlopen(string file, int mode);
+
+        [DllImport("libdl.so.2")]
+        protected static extern IntPtr dlsym(IntPtr library, string name);
+
         public static bool Pump(Func<bool> until, double seconds = 10)
         {
             for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; Thread.Sleep(20))
@@ -164,6 +173,14 @@ namespace Tests
         public T Get<T>(string name) => (T)Field(name);
 
         public void SetField(string name, object value) => typeof(TForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, value);
+
+        /// <summary>
+        /// Hands the installed keyboard hook a key-down of the key given, through the native
+        /// stand-in's stub_deliver_key in the very library the window loaded.
+        /// </summary>
+        public static void KeyDown(uint virtualKey) =>
+            Marshal.GetDelegateForFunctionPointer<DeliverKey>(dlsym(dlopen(Library, 2), "stub_deliver_key"))(0x100, virtualKey);
+
 
         public void Dispose() => Form.Dispose();
     }

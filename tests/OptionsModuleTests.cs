@@ -116,6 +116,20 @@ namespace Tests
         }
 
         [Fact]
+        public void TheKeyboardHookTellsTheDriverTheClickModesCommandAndPassesEveryKeyOn()
+        {
+            var stored = Stored();
+            stored["275660249"] = "275660164";
+            using (var form = new OptionsFormInProcess(stored))
+            {
+                int before = form.Calls.Length;
+                OptionsFormInProcess.KeyDown(160);
+                OptionsFormInProcess.KeyDown(65);
+                Assert.Equal(new[] { "CallNextHookEx(0, 256)", "SendCommand64(600)", "CallNextHookEx(0, 256)" }, form.Calls.Skip(before));
+            }
+        }
+
+        [Fact]
         public void ApplyWritesEverySettingTellsDriverAndSystemStartsTheHelperAndWaitsForAChange()
         {
             using (var form = new OptionsFormInProcess(Stored(), folder => ProgramRun.MakeHelper(folder + HelperFile, folder + "started.txt")))
