@@ -127,22 +127,22 @@ public sealed partial class OptionsForm : Form
     [DllImport("kernel32.dll")]
     private static extern IntPtr GetModuleHandle(string lpModuleName);
 
-    [DllImport("trackpad.dll", EntryPoint = "ConfigureDevice32")]
+    [DllImport("trackpad_driver.dll", EntryPoint = "ConfigureDevice32")]
     private static extern void ConfigureFeatures32(bool a, bool b, bool c, bool d, bool e, bool f, bool g, bool h);
 
-    [DllImport("trackpad.dll", EntryPoint = "ConfigureDevice64")]
+    [DllImport("trackpad_driver.dll", EntryPoint = "ConfigureDevice64")]
     private static extern void ConfigureFeatures64(bool a, bool b, bool c, bool d, bool e, bool f, bool g, bool h);
 
-    [DllImport("trackpad.dll", EntryPoint = "CheckDriver32")]
+    [DllImport("trackpad_driver.dll", EntryPoint = "CheckDriver32")]
     private static extern bool InitializeDriver32();
 
-    [DllImport("trackpad.dll", EntryPoint = "CheckDriver64")]
+    [DllImport("trackpad_driver.dll", EntryPoint = "CheckDriver64")]
     private static extern bool InitializeDriver64();
 
-    [DllImport("trackpad.dll", EntryPoint = "SendCommand32")]
+    [DllImport("trackpad_driver.dll", EntryPoint = "SendCommand32")]
     private static extern void SendDriverCommand32(int command);
 
-    [DllImport("trackpad.dll", EntryPoint = "SendCommand64")]
+    [DllImport("trackpad_driver.dll", EntryPoint = "SendCommand64")]
     private static extern void SendDriverCommand64(int command);
 
     private void SendDriverCommand(int command)
