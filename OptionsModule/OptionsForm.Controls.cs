@@ -63,6 +63,8 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 
 	/// <summary>
 	/// Builds the controls that the Load and Apply code reads and sets; their text is their name.
+	/// A change to any control Apply reads enables Apply: EnableApplyOnPanelA-D serve the window's
+	/// four columns, EnableOnNdCheck the tap box, OnFlagBoxCheckedChanged the boxes with a flag.
 	/// </summary>
 	private void InitializeComponent()
 	{
@@ -165,6 +167,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.levelOptionBox.Location = new System.Drawing.Point(12, 108);
 		this.levelOptionBox.Name = "levelOptionBox";
 		this.levelOptionBox.Text = "levelOptionBox";
+		this.levelOptionBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// gesturesCheckBox
 		// 
@@ -172,6 +175,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gesturesCheckBox.Location = new System.Drawing.Point(12, 132);
 		this.gesturesCheckBox.Name = "gesturesCheckBox";
 		this.gesturesCheckBox.Text = "gesturesCheckBox";
+		this.gesturesCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// gestureOptionBox
 		// 
@@ -186,6 +190,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.tapToggleCheckBox.Location = new System.Drawing.Point(12, 180);
 		this.tapToggleCheckBox.Name = "tapToggleCheckBox";
 		this.tapToggleCheckBox.Text = "tapToggleCheckBox";
+		this.tapToggleCheckBox.CheckedChanged += new System.EventHandler(this.EnableOnNdCheck);
 		// 
 		// tapOffCheckBox
 		// 
@@ -193,6 +198,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.tapOffCheckBox.Location = new System.Drawing.Point(12, 204);
 		this.tapOffCheckBox.Name = "tapOffCheckBox";
 		this.tapOffCheckBox.Text = "tapOffCheckBox";
+		this.tapOffCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// edgeCheckBox
 		// 
@@ -200,6 +206,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.edgeCheckBox.Location = new System.Drawing.Point(12, 228);
 		this.edgeCheckBox.Name = "edgeCheckBox";
 		this.edgeCheckBox.Text = "edgeCheckBox";
+		this.edgeCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// reverseScrollCheckBox
 		// 
@@ -207,6 +214,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.reverseScrollCheckBox.Location = new System.Drawing.Point(12, 252);
 		this.reverseScrollCheckBox.Name = "reverseScrollCheckBox";
 		this.reverseScrollCheckBox.Text = "reverseScrollCheckBox";
+		this.reverseScrollCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// boostCheckBox
 		// 
@@ -214,6 +222,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.boostCheckBox.Location = new System.Drawing.Point(12, 276);
 		this.boostCheckBox.Name = "boostCheckBox";
 		this.boostCheckBox.Text = "boostCheckBox";
+		this.boostCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// fastSwipeCheckBox
 		// 
@@ -221,6 +230,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.fastSwipeCheckBox.Location = new System.Drawing.Point(12, 300);
 		this.fastSwipeCheckBox.Name = "fastSwipeCheckBox";
 		this.fastSwipeCheckBox.Text = "fastSwipeCheckBox";
+		this.fastSwipeCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// helperCheckBox
 		// 
@@ -228,6 +238,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.helperCheckBox.Location = new System.Drawing.Point(12, 324);
 		this.helperCheckBox.Name = "helperCheckBox";
 		this.helperCheckBox.Text = "helperCheckBox";
+		this.helperCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// startupCheckBox
 		// 
@@ -235,6 +246,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.startupCheckBox.Location = new System.Drawing.Point(12, 348);
 		this.startupCheckBox.Name = "startupCheckBox";
 		this.startupCheckBox.Text = "startupCheckBox";
+		this.startupCheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// modeCheckBox
 		// 
@@ -242,6 +254,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.modeCheckBox.Location = new System.Drawing.Point(12, 372);
 		this.modeCheckBox.Name = "modeCheckBox";
 		this.modeCheckBox.Text = "modeCheckBox";
+		this.modeCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// manualApplyCheckBox
 		// 
@@ -249,6 +262,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.manualApplyCheckBox.Location = new System.Drawing.Point(12, 396);
 		this.manualApplyCheckBox.Name = "manualApplyCheckBox";
 		this.manualApplyCheckBox.Text = "manualApplyCheckBox";
+		this.manualApplyCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// largePadCheckBox
 		// 
@@ -256,6 +270,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.largePadCheckBox.Location = new System.Drawing.Point(12, 420);
 		this.largePadCheckBox.Name = "largePadCheckBox";
 		this.largePadCheckBox.Text = "largePadCheckBox";
+		this.largePadCheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// switchCheckBoxA
 		// 
@@ -263,6 +278,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.switchCheckBoxA.Location = new System.Drawing.Point(210, 12);
 		this.switchCheckBoxA.Name = "switchCheckBoxA";
 		this.switchCheckBoxA.Text = "switchCheckBoxA";
+		this.switchCheckBoxA.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
 		// switchCheckBoxB
 		// 
@@ -270,6 +286,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.switchCheckBoxB.Location = new System.Drawing.Point(210, 36);
 		this.switchCheckBoxB.Name = "switchCheckBoxB";
 		this.switchCheckBoxB.Text = "switchCheckBoxB";
+		this.switchCheckBoxB.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
 		// switchCheckBoxC
 		// 
@@ -277,6 +294,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.switchCheckBoxC.Location = new System.Drawing.Point(210, 60);
 		this.switchCheckBoxC.Name = "switchCheckBoxC";
 		this.switchCheckBoxC.Text = "switchCheckBoxC";
+		this.switchCheckBoxC.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
 		// switchCheckBoxD
 		// 
@@ -284,6 +302,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.switchCheckBoxD.Location = new System.Drawing.Point(210, 84);
 		this.switchCheckBoxD.Name = "switchCheckBoxD";
 		this.switchCheckBoxD.Text = "switchCheckBoxD";
+		this.switchCheckBoxD.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
 		// switchCheckBoxE
 		// 
@@ -291,6 +310,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.switchCheckBoxE.Location = new System.Drawing.Point(210, 108);
 		this.switchCheckBoxE.Name = "switchCheckBoxE";
 		this.switchCheckBoxE.Text = "switchCheckBoxE";
+		this.switchCheckBoxE.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
 		// featureCheckBoxA
 		// 
@@ -298,6 +318,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.featureCheckBoxA.Location = new System.Drawing.Point(210, 132);
 		this.featureCheckBoxA.Name = "featureCheckBoxA";
 		this.featureCheckBoxA.Text = "featureCheckBoxA";
+		this.featureCheckBoxA.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
 		// featureCheckBoxB
 		// 
@@ -305,6 +326,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.featureCheckBoxB.Location = new System.Drawing.Point(210, 156);
 		this.featureCheckBoxB.Name = "featureCheckBoxB";
 		this.featureCheckBoxB.Text = "featureCheckBoxB";
+		this.featureCheckBoxB.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
 		// featureCheckBoxC
 		// 
@@ -312,6 +334,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.featureCheckBoxC.Location = new System.Drawing.Point(210, 180);
 		this.featureCheckBoxC.Name = "featureCheckBoxC";
 		this.featureCheckBoxC.Text = "featureCheckBoxC";
+		this.featureCheckBoxC.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// featureCheckBoxD
 		// 
@@ -319,6 +342,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.featureCheckBoxD.Location = new System.Drawing.Point(210, 204);
 		this.featureCheckBoxD.Name = "featureCheckBoxD";
 		this.featureCheckBoxD.Text = "featureCheckBoxD";
+		this.featureCheckBoxD.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// gestureACheckBox
 		// 
@@ -326,6 +350,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gestureACheckBox.Location = new System.Drawing.Point(210, 228);
 		this.gestureACheckBox.Name = "gestureACheckBox";
 		this.gestureACheckBox.Text = "gestureACheckBox";
+		this.gestureACheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// gestureBCheckBox
 		// 
@@ -333,6 +358,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gestureBCheckBox.Location = new System.Drawing.Point(210, 252);
 		this.gestureBCheckBox.Name = "gestureBCheckBox";
 		this.gestureBCheckBox.Text = "gestureBCheckBox";
+		this.gestureBCheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// gestureCCheckBox
 		// 
@@ -340,6 +366,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gestureCCheckBox.Location = new System.Drawing.Point(210, 276);
 		this.gestureCCheckBox.Name = "gestureCCheckBox";
 		this.gestureCCheckBox.Text = "gestureCCheckBox";
+		this.gestureCCheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// gestureDCheckBox
 		// 
@@ -347,6 +374,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gestureDCheckBox.Location = new System.Drawing.Point(210, 300);
 		this.gestureDCheckBox.Name = "gestureDCheckBox";
 		this.gestureDCheckBox.Text = "gestureDCheckBox";
+		this.gestureDCheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// gestureECheckBox
 		// 
@@ -354,6 +382,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gestureECheckBox.Location = new System.Drawing.Point(210, 324);
 		this.gestureECheckBox.Name = "gestureECheckBox";
 		this.gestureECheckBox.Text = "gestureECheckBox";
+		this.gestureECheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// gestureFCheckBox
 		// 
@@ -361,6 +390,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gestureFCheckBox.Location = new System.Drawing.Point(210, 348);
 		this.gestureFCheckBox.Name = "gestureFCheckBox";
 		this.gestureFCheckBox.Text = "gestureFCheckBox";
+		this.gestureFCheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// gestureGCheckBox
 		// 
@@ -368,6 +398,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gestureGCheckBox.Location = new System.Drawing.Point(210, 372);
 		this.gestureGCheckBox.Name = "gestureGCheckBox";
 		this.gestureGCheckBox.Text = "gestureGCheckBox";
+		this.gestureGCheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// gestureHCheckBox
 		// 
@@ -375,6 +406,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gestureHCheckBox.Location = new System.Drawing.Point(210, 396);
 		this.gestureHCheckBox.Name = "gestureHCheckBox";
 		this.gestureHCheckBox.Text = "gestureHCheckBox";
+		this.gestureHCheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// gestureICheckBox
 		// 
@@ -382,6 +414,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.gestureICheckBox.Location = new System.Drawing.Point(210, 420);
 		this.gestureICheckBox.Name = "gestureICheckBox";
 		this.gestureICheckBox.Text = "gestureICheckBox";
+		this.gestureICheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
 		// levelTrackBar
 		// 
@@ -391,6 +424,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.levelTrackBar.Minimum = 1;
 		this.levelTrackBar.Maximum = 3;
 		this.levelTrackBar.Value = 2;
+		this.levelTrackBar.ValueChanged += new System.EventHandler(this.EnableApplyOnPanelC);
 		// 
 		// scrollTrackBar
 		// 
@@ -400,6 +434,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.scrollTrackBar.Minimum = 1;
 		this.scrollTrackBar.Maximum = 3;
 		this.scrollTrackBar.Value = 2;
+		this.scrollTrackBar.ValueChanged += new System.EventHandler(this.EnableApplyOnPanelC);
 		// 
 		// sensitivityTrackBar
 		// 
@@ -409,6 +444,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.sensitivityTrackBar.Minimum = 1;
 		this.sensitivityTrackBar.Maximum = 3;
 		this.sensitivityTrackBar.Value = 2;
+		this.sensitivityTrackBar.ValueChanged += new System.EventHandler(this.EnableApplyOnPanelC);
 		// 
 		// modeComboBox
 		// 
@@ -416,66 +452,87 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.modeComboBox.Name = "modeComboBox";
 		this.modeComboBox.Size = new System.Drawing.Size(150, 21);
 		this.modeComboBox.Items.AddRange(new object[] { StringTable.Get(275660224), StringTable.Get(275660207) });
+		this.modeComboBox.TextChanged += new System.EventHandler(this.EnableApplyOnPanelC);
 		// 
 		// actionComboBox1
 		// 
+		this.actionComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox1.Location = new System.Drawing.Point(570, 12);
 		this.actionComboBox1.Name = "actionComboBox1";
 		this.actionComboBox1.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox1.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// actionComboBox2
 		// 
+		this.actionComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox2.Location = new System.Drawing.Point(570, 40);
 		this.actionComboBox2.Name = "actionComboBox2";
 		this.actionComboBox2.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox2.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// actionComboBox3
 		// 
+		this.actionComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox3.Location = new System.Drawing.Point(570, 68);
 		this.actionComboBox3.Name = "actionComboBox3";
 		this.actionComboBox3.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox3.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// actionComboBox4
 		// 
+		this.actionComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox4.Location = new System.Drawing.Point(570, 96);
 		this.actionComboBox4.Name = "actionComboBox4";
 		this.actionComboBox4.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox4.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// actionComboBox5
 		// 
+		this.actionComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox5.Location = new System.Drawing.Point(570, 124);
 		this.actionComboBox5.Name = "actionComboBox5";
 		this.actionComboBox5.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox5.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// actionComboBox6
 		// 
+		this.actionComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox6.Location = new System.Drawing.Point(570, 152);
 		this.actionComboBox6.Name = "actionComboBox6";
 		this.actionComboBox6.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox6.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// actionComboBox7
 		// 
+		this.actionComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox7.Location = new System.Drawing.Point(570, 180);
 		this.actionComboBox7.Name = "actionComboBox7";
 		this.actionComboBox7.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox7.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// actionComboBox8
 		// 
+		this.actionComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox8.Location = new System.Drawing.Point(570, 208);
 		this.actionComboBox8.Name = "actionComboBox8";
 		this.actionComboBox8.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox8.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// actionComboBox9
 		// 
+		this.actionComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox9.Location = new System.Drawing.Point(570, 236);
 		this.actionComboBox9.Name = "actionComboBox9";
 		this.actionComboBox9.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox9.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// actionComboBox10
 		// 
+		this.actionComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.actionComboBox10.Location = new System.Drawing.Point(570, 264);
 		this.actionComboBox10.Name = "actionComboBox10";
 		this.actionComboBox10.Size = new System.Drawing.Size(170, 21);
+		this.actionComboBox10.SelectedIndexChanged += new System.EventHandler(this.EnableApplyOnPanelD);
 		// 
 		// applyButton
 		// 
@@ -566,5 +623,27 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		((System.ComponentModel.ISupportInitialize)(this.sensitivityTrackBar)).EndInit();
 		this.ResumeLayout(false);
 		this.PerformLayout();
+	}
+
+	/// <summary>
+	/// The boxes whose flags Apply writes: a change copies each box into its flag (so Load, which
+	/// sets the boxes, sets the flags too) and enables Apply.
+	/// </summary>
+	private void OnFlagBoxCheckedChanged(object sender, System.EventArgs e)
+	{
+		applyButton.Enabled = true;
+		featureCEnabled = featureCheckBoxC.Checked;
+		featureDEnabled = featureCheckBoxD.Checked;
+		largePadEnabled = largePadCheckBox.Checked;
+		gestureAEnabled = gestureACheckBox.Checked;
+		gestureBEnabled = gestureBCheckBox.Checked;
+		gestureCEnabled = gestureCCheckBox.Checked;
+		gestureDEnabled = gestureDCheckBox.Checked;
+		gestureEEnabled = gestureECheckBox.Checked;
+		gestureFEnabled = gestureFCheckBox.Checked;
+		gestureGEnabled = gestureGCheckBox.Checked;
+		gestureHEnabled = gestureHCheckBox.Checked;
+		gestureIEnabled = gestureICheckBox.Checked;
+		startupEnabled = startupCheckBox.Checked;
 	}
 }

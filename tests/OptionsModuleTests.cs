@@ -135,11 +135,13 @@ namespace Tests
             using (var form = new OptionsFormInProcess(Stored(), folder => ProgramRun.MakeHelper(folder + HelperFile, folder + "started.txt")))
             {
                 form.Get<CheckBox>("switchCheckBoxC").Checked = true;
+                form.Get<CheckBox>("featureCheckBoxC").Checked = true;
                 form.Get<CheckBox>("helperCheckBox").Checked = false;
                 form.Get<ComboBox>("actionComboBox2").SelectedItem = ActionNames[7];
                 var calls = form.CallsOf(form.Apply);
 
                 Assert.Equal(On, OptionsFormInProcess.Stored(ApplyKey, "275660184"));
+                Assert.Equal(On, OptionsFormInProcess.Stored(ApplyKey, "275660296"));
                 Assert.Equal(Off, OptionsFormInProcess.Stored(ApplyKey, HelperOption));
                 Assert.Equal(ActionNames[7], OptionsFormInProcess.Stored(ApplyKey, ActionSlots[1]));
                 Assert.Equal(string.Join("275654983", "275659306", "275659435", "275659144", "275659144", "275659427", "275659427"), OptionsFormInProcess.Stored(LoadKey, Gestures));
@@ -152,7 +154,7 @@ namespace Tests
                 Assert.True(File.Exists(form.InstallFolder + "started.txt"), "the helper did not start");
 
                 Assert.False(form.Get<Button>("applyButton").Enabled);
-                form.Get<CheckBox>("levelToggleBox").Checked = false;
+                form.Get<CheckBox>("switchCheckBoxA").Checked = true;
                 Assert.True(form.Get<Button>("applyButton").Enabled);
             }
         }
