@@ -182,6 +182,11 @@ namespace Tests
             Marshal.GetDelegateForFunctionPointer<DeliverKey>(dlsym(dlopen(Library, 2), "stub_deliver_key"))(0x100, virtualKey);
 
 
-        public void Dispose() => Form.Dispose();
+        /// <summary>Disposes the form and runs its messages once, so that its window leaves the display before a started program shows its own.</summary>
+        public void Dispose()
+        {
+            Form.Dispose();
+            Application.DoEvents();
+        }
     }
 }
