@@ -179,23 +179,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.Button Btn_Reset;
 	private System.Windows.Forms.Button Btn_Refresh;
 	private System.Windows.Forms.Button btn_HoldUp;
-	private System.Windows.Forms.TrackBar PCS_Boost;
 	private System.Windows.Forms.TrackBar PCS_Pointer;
-	private System.Windows.Forms.TrackBar PCS_Precision;
 	private System.Windows.Forms.TrackBar PCS_ScrollSpeed;
 	private System.Windows.Forms.TrackBar PCS_Dynamic;
 	private System.Windows.Forms.TrackBar Trk_ScrollMin;
 	private System.Windows.Forms.TrackBar Trk_ScrollMax;
 	private System.Windows.Forms.TrackBar Trk_ScrollSpeed;
-	private System.Windows.Forms.TrackBar Toggle_Accel;
-	private System.Windows.Forms.TrackBar Toggle_Sensitivity;
-	private System.Windows.Forms.TrackBar Toggle_Value;
-	private System.Windows.Forms.TrackBar responseTrackBar;
 	private System.Windows.Forms.CheckBox Chk_ScrollMode;
 	private System.Windows.Forms.CheckBox Chk_KeyboardBlock;
 	private System.Windows.Forms.CheckBox Chk_DynamicPointer;
 	private System.Windows.Forms.CheckBox Chk_Precision;
-	private System.Windows.Forms.CheckBox Chk_AdvancedPointer;
 	private System.Windows.Forms.CheckBox Chk_AdvancedCancel;
 	private System.Windows.Forms.CheckBox Chk_AdvancedPrecision;
 	private System.Windows.Forms.CheckBox Chk_ShutdownDelay;
@@ -206,22 +199,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.CheckBox Radio_Bottom;
 	private System.Windows.Forms.CheckBox Radio_Center;
 	private System.Windows.Forms.CheckBox Radio_Enable_Logging;
-	private System.Windows.Forms.CheckBox RadioB_DisableSynDaemon;
-	private System.Windows.Forms.CheckBox RadioB_SynDaemonKey;
 	private System.Windows.Forms.CheckBox rb_Show_True;
 	private System.Windows.Forms.CheckBox rb_Synaptics_Settings;
-	private System.Windows.Forms.CheckBox rb_SlowMotion;
 	private System.Windows.Forms.CheckBox rb_InversionScrollSets;
-	private System.Windows.Forms.CheckBox rb_MouseArray;
-	private System.Windows.Forms.CheckBox rb_UseCustomSpeedSettings;
 	private System.Windows.Forms.CheckBox rb_UseScrollButtons;
-	private System.Windows.Forms.CheckBox cb_DeactivateSmoothScrolling;
-	private System.Windows.Forms.CheckBox cb_Inertia;
 	private System.Windows.Forms.CheckBox csp_Check2;
-	private System.Windows.Forms.CheckBox microsoft_Convert;
-	private System.Windows.Forms.CheckBox Cursor_Speed_Invert;
-	private System.Windows.Forms.CheckBox secondaryModeCheckBox;
-	private System.Windows.Forms.CheckBox edgeZoneCheckBox;
 	private System.Windows.Forms.CheckBox extraOptionCheckBox3;
 	private System.Windows.Forms.CheckBox extraOptionCheckBox4;
 	private System.Windows.Forms.CheckBox featureOption1CheckBox;
@@ -234,7 +216,6 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.CheckBox featureOption8CheckBox;
 	private System.Windows.Forms.CheckBox featureOption9CheckBox;
 	private System.Windows.Forms.CheckBox featureOption10CheckBox;
-	private System.Windows.Forms.ComboBox cb_PreviousCycle;
 
 	public MainForm2()
 	{

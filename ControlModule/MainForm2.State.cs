@@ -11,7 +11,7 @@ public sealed partial class MainForm2
     // The install folder: helpers and the custom-action files live here.
     private string AppDirectory = Trackpad___Control_Module.Tp_tools.InternalExternalTools.custom_profile_save_location;
 
-    // The edition picks the set of action names (ApplyToggles); neither is set in this build.
+    // The edition picks the set of action names (MainFormLoad); neither is set in this build.
     private bool extendedActionSet;
     private bool alternateActionSet;
 

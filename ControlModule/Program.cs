@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 static class Program
 {
-    /// <summary>Runs the settings window; Load (ApplyToggles) handles the setup switch.</summary>
+    /// <summary>Runs the settings window; Load (MainFormLoad) handles the setup switch.</summary>
     [STAThread]
     static void Main()
     {

@@ -181,8 +181,8 @@ namespace Tests
             using (var control = new ControlFormInProcess(Stored()))
             {
                 ControlFormInProcess.StoreDefaults();
-                control.Get<TrackBar>("Toggle_Accel").Value = level;
-                control.Get<CheckBox>("Cursor_Speed_Invert").Checked = inverted;
+                control.Get<TrackBar>("trackBarScroll").Value = level;
+                control.Get<CheckBox>("checkBoxScroll").Checked = inverted;
                 string[] calls = control.CallsOf(control.Apply);
                 Assert.Equal(new[] { "SystemParametersInfo(113, 0, " + speed + ", 0)", "SystemParametersInfo(4, 0, " + values + ", 0)" }, calls.Skip(1).Take(2));
                 Assert.Equal(new[] { "SystemParametersInfo(113, 0, " + speed + ", 0)", "SystemParametersInfo(4, 0, " + values + ", 0)" }, calls.Skip(6).Take(2));
@@ -194,15 +194,15 @@ namespace Tests
         // The flags Load reads, with the box each one shows in.
         static readonly string[,] Flags =
         {
-            { "-1019251885", "microsoft_Convert" }, { "-1019251805", "Cursor_Speed_Invert" }, { "-1019251916", "rb_SlowMotion" },
+            { "-1019251885", "checkBoxSubOption" }, { "-1019251805", "checkBoxScroll" }, { "-1019251916", "checkBoxInvertScrollingDirectionX" },
             { "-1019252278", "featureOption1CheckBox" }, { "-1019251912", "Radio_Enable_Logging" }, { "-1019251892", "rb_InversionScrollSets" },
             { "-1019251872", "rb_Show_True" }, { "-1019251843", "csp_Check2" }, { "-1019252093", "extraOptionCheckBox3" },
-            { "-1019252075", "extraOptionCheckBox4" }, { "-1019251978", "edgeZoneCheckBox" }, { "-1019252165", "rb_UseCustomSpeedSettings" },
+            { "-1019252075", "extraOptionCheckBox4" }, { "-1019252165", "checkBoxKeyboardLayoutAltTab" },
             { "-1019252065", "featureOption2CheckBox" }, { "-1019252050", "featureOption3CheckBox" }, { "-1019252039", "featureOption4CheckBox" },
             { "-1019252024", "featureOption5CheckBox" }, { "-1019251995", "featureOption6CheckBox" }, { "-1019251974", "featureOption7CheckBox" },
             { "-1019252203", "featureOption8CheckBox" }, { "-1019252188", "featureOption9CheckBox" }, { "-1019252169", "featureOption10CheckBox" },
             { "-1019251967", "Radio_Middle" }, { "-1019251957", "Radio_Right" }, { "-1019251949", "Radio_Left" },
-            { "-1019251923", "Radio_Center" }, { "-1019251942", "Radio_Bottom" }, { "-1019252145", "RadioB_DisableSynDaemon" },
+            { "-1019251923", "Radio_Center" }, { "-1019251942", "Radio_Bottom" }, { "-1019252145", "checkBoxModeTwo" },
         };
 
         [Theory]
@@ -216,16 +216,19 @@ namespace Tests
             for (int i = 0; i < SlotNames.Length; i++)
                 stored[SlotNames[i]] = ActionNames[(i + 3 + firstOff) % 10];
             stored["-1019251758"] = firstOff == 0 ? On : "-1019251713";
+            stored["-1019251978"] = firstOff == 0 ? On : Off;
             using (var control = new ControlFormInProcess(stored))
             {
                 for (int i = 0; i < Flags.GetLength(0); i++)
                     Assert.True(control.Get<CheckBox>(Flags[i, 1]).Checked == ((i + firstOff) % 2 == 0), Flags[i, 1]);
                 Assert.Equal(SlotNames.Select((name, i) => ActionNames[(i + 3 + firstOff) % 10]), Combos.Select(combo => control.Get<ComboBox>(combo).SelectedItem));
-                Assert.True(control.Get<CheckBox>("rb_MouseArray").Checked);
-                Assert.Equal(firstOff == 0 ? "Mouse" : "Keyboard", control.Get<ComboBox>("cb_PreviousCycle").Text);
-                Assert.True(control.Get<CheckBox>("secondaryModeCheckBox").Checked != control.Get<CheckBox>("RadioB_DisableSynDaemon").Checked);
+                Assert.Equal(firstOff == 0, control.Get<ToolStripMenuItem>("toolStripMenuTiming").Checked);
+                Assert.True(control.Get<CheckBox>("checkBoxHoldLeft").Checked);
+                // The click mode combo's two entries are hidden strings: they show as their ids.
+                Assert.Equal(firstOff == 0 ? "363755075" : "363755180", control.Get<ComboBox>("comboBoxHoldLeft").Text);
+                Assert.True(control.Get<CheckBox>("checkBoxMainLayout").Checked != control.Get<CheckBox>("checkBoxModeTwo").Checked);
                 // A stored summary (not starting with the off code) turns the touchpad settings on.
-                Assert.True(control.Get<CheckBox>("rb_Synaptics_Settings").Checked && control.Get<TrackBar>("Toggle_Value").Enabled);
+                Assert.True(control.Get<CheckBox>("rb_Synaptics_Settings").Checked && control.Get<TrackBar>("trackBarAccelMouseMoveTime").Enabled);
             }
         }
     }

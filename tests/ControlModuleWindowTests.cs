@@ -127,7 +127,7 @@ namespace Tests
                     Assert.Equal(item.Checked, window.Get<bool>(pair[1]));
                 }
 
-                string[] locked = { "checkBoxSecondaryOption", "Chk_AdvancedPointer", "Chk_AdvancedCancel", "Chk_AdvancedPrecision", "checkBoxInvertScrollingDirectionX", "Chk_DynamicPointer", "checkBoxPanelEleven", "Chk_Precision", "PCS_Boost", "PCS_Pointer", "PCS_Precision", "PCS_ScrollSpeed", "checkBoxShowMonitoringStarted", "PCS_Dynamic" };
+                string[] locked = { "checkBoxSecondaryOption", "checkBoxScroll", "Chk_AdvancedCancel", "Chk_AdvancedPrecision", "checkBoxInvertScrollingDirectionX", "Chk_DynamicPointer", "checkBoxPanelEleven", "Chk_Precision", "trackBarScroll", "PCS_Pointer", "trackBarAccelMouseMoveTime", "PCS_ScrollSpeed", "checkBoxShowMonitoringStarted", "PCS_Dynamic" };
                 var master = window.Get<CheckBox>("checkBoxScrollByRightFingerSwipe");
                 Assert.True(saves(() => master.Checked = false));
                 Assert.DoesNotContain(locked, name => window.Get<Control>(name).Enabled);

@@ -18,7 +18,7 @@ public sealed partial class MainForm2 : Form
         if (checkBoxScrollByRightFingerSwipe.Checked == true)
         {
             checkBoxSecondaryOption.Enabled = true;
-            Chk_AdvancedPointer.Enabled = true;
+            checkBoxScroll.Enabled = true;
             Chk_AdvancedCancel.Enabled = true;
             Chk_AdvancedPrecision.Enabled = true;
             checkBoxInvertScrollingDirectionX.Enabled = true;
@@ -28,9 +28,9 @@ public sealed partial class MainForm2 : Form
             // The cancel option follows the master switch, so it is checked when the switch is
             // turned on and cleared when it is turned off.
             Chk_AdvancedCancel.Checked = true;
-            PCS_Boost.Enabled = true;
+            trackBarScroll.Enabled = true;
             PCS_Pointer.Enabled = true;
-            PCS_Precision.Enabled = true;
+            trackBarAccelMouseMoveTime.Enabled = true;
             PCS_ScrollSpeed.Enabled = true;
             checkBoxShowMonitoringStarted.Enabled = true;
             // The dynamic slider is unlocked only when auto start is already checked. The auto
@@ -45,7 +45,7 @@ public sealed partial class MainForm2 : Form
         }
         else
         {
-            Chk_AdvancedPointer.Enabled = false;
+            checkBoxScroll.Enabled = false;
             checkBoxSecondaryOption.Enabled = false;
             Chk_AdvancedCancel.Enabled = false;
             Chk_AdvancedPrecision.Enabled = false;
@@ -54,9 +54,9 @@ public sealed partial class MainForm2 : Form
             checkBoxPanelEleven.Enabled = false;
             Chk_Precision.Enabled = false;
             Chk_AdvancedCancel.Checked = false;
-            PCS_Boost.Enabled = false;
+            trackBarScroll.Enabled = false;
             PCS_Pointer.Enabled = false;
-            PCS_Precision.Enabled = false;
+            trackBarAccelMouseMoveTime.Enabled = false;
             PCS_ScrollSpeed.Enabled = false;
             checkBoxShowMonitoringStarted.Enabled = false;
             // When switching off, the dynamic slider is always disabled, whatever the state of
@@ -221,11 +221,11 @@ public sealed partial class MainForm2 : Form
     {
         SaveSettings.Enabled = true;
         if (checkBoxSecondaryOption.Checked == true)
-            PCS_Precision.Enabled = true;
+            trackBarAccelMouseMoveTime.Enabled = true;
         else
         {
-            PCS_Precision.Value = 2;
-            PCS_Precision.Enabled = false;
+            trackBarAccelMouseMoveTime.Value = 2;
+            trackBarAccelMouseMoveTime.Enabled = false;
         }
     }
 
@@ -241,9 +241,9 @@ public sealed partial class MainForm2 : Form
         RefreshPreview.Enabled = true;
         Btn_Reset.Enabled = true;
         Btn_Refresh.Enabled = true;
-        PCS_Boost.Enabled = true;
+        trackBarScroll.Enabled = true;
         PCS_Pointer.Enabled = true;
-        PCS_Precision.Enabled = true;
+        trackBarAccelMouseMoveTime.Enabled = true;
         PCS_ScrollSpeed.Enabled = true;
         Chk_ScrollMode.Enabled = true;
         Trk_ScrollMin.Enabled = true;
@@ -260,7 +260,7 @@ public sealed partial class MainForm2 : Form
         Chk_Precision.Enabled = true;
         checkBoxScrollByRightFingerSwipe.Enabled = true;
         checkBoxSecondaryOption.Enabled = true;
-        Chk_AdvancedPointer.Enabled = true;
+        checkBoxScroll.Enabled = true;
         Chk_AdvancedCancel.Enabled = true;
         Chk_AdvancedPrecision.Enabled = true;
         Chk_Precision.Enabled = true;
@@ -369,9 +369,9 @@ public sealed partial class MainForm2 : Form
         RefreshPreview.Enabled = true;
         Btn_Reset.Enabled = true;
         Btn_Refresh.Enabled = true;
-        PCS_Boost.Enabled = true;
+        trackBarScroll.Enabled = true;
         PCS_Pointer.Enabled = true;
-        PCS_Precision.Enabled = true;
+        trackBarAccelMouseMoveTime.Enabled = true;
         PCS_ScrollSpeed.Enabled = true;
         Chk_ScrollMode.Enabled = true;
         Trk_ScrollMin.Enabled = true;
@@ -388,7 +388,7 @@ public sealed partial class MainForm2 : Form
         Chk_Precision.Enabled = true;
         checkBoxScrollByRightFingerSwipe.Enabled = true;
         checkBoxSecondaryOption.Enabled = true;
-        Chk_AdvancedPointer.Enabled = true;
+        checkBoxScroll.Enabled = true;
         Chk_AdvancedCancel.Enabled = true;
         Chk_AdvancedPrecision.Enabled = true;
         Chk_Precision.Enabled = true;
@@ -1398,13 +1398,13 @@ public sealed partial class MainForm2 : Form
         // RestoreSettingsAndExit writes back the mouse speed and thresholds.
         if (checkBoxSubOption.Checked == true)
         {
-            PCS_Boost.Enabled = true;
-            Chk_AdvancedPointer.Enabled = true;
+            trackBarScroll.Enabled = true;
+            checkBoxScroll.Enabled = true;
         }
         else
         {
-            PCS_Boost.Enabled = false;
-            Chk_AdvancedPointer.Enabled = false;
+            trackBarScroll.Enabled = false;
+            checkBoxScroll.Enabled = false;
         }
     }
 }

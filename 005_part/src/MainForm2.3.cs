@@ -178,23 +178,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Btn_Reset = new System.Windows.Forms.Button();
 		this.Btn_Refresh = new System.Windows.Forms.Button();
 		this.btn_HoldUp = new System.Windows.Forms.Button();
-		this.PCS_Boost = new System.Windows.Forms.TrackBar();
 		this.PCS_Pointer = new System.Windows.Forms.TrackBar();
-		this.PCS_Precision = new System.Windows.Forms.TrackBar();
 		this.PCS_ScrollSpeed = new System.Windows.Forms.TrackBar();
 		this.PCS_Dynamic = new System.Windows.Forms.TrackBar();
 		this.Trk_ScrollMin = new System.Windows.Forms.TrackBar();
 		this.Trk_ScrollMax = new System.Windows.Forms.TrackBar();
 		this.Trk_ScrollSpeed = new System.Windows.Forms.TrackBar();
-		this.Toggle_Accel = new System.Windows.Forms.TrackBar();
-		this.Toggle_Sensitivity = new System.Windows.Forms.TrackBar();
-		this.Toggle_Value = new System.Windows.Forms.TrackBar();
-		this.responseTrackBar = new System.Windows.Forms.TrackBar();
 		this.Chk_ScrollMode = new System.Windows.Forms.CheckBox();
 		this.Chk_KeyboardBlock = new System.Windows.Forms.CheckBox();
 		this.Chk_DynamicPointer = new System.Windows.Forms.CheckBox();
 		this.Chk_Precision = new System.Windows.Forms.CheckBox();
-		this.Chk_AdvancedPointer = new System.Windows.Forms.CheckBox();
 		this.Chk_AdvancedCancel = new System.Windows.Forms.CheckBox();
 		this.Chk_AdvancedPrecision = new System.Windows.Forms.CheckBox();
 		this.Chk_ShutdownDelay = new System.Windows.Forms.CheckBox();
@@ -205,22 +198,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Radio_Bottom = new System.Windows.Forms.CheckBox();
 		this.Radio_Center = new System.Windows.Forms.CheckBox();
 		this.Radio_Enable_Logging = new System.Windows.Forms.CheckBox();
-		this.RadioB_DisableSynDaemon = new System.Windows.Forms.CheckBox();
-		this.RadioB_SynDaemonKey = new System.Windows.Forms.CheckBox();
 		this.rb_Show_True = new System.Windows.Forms.CheckBox();
 		this.rb_Synaptics_Settings = new System.Windows.Forms.CheckBox();
-		this.rb_SlowMotion = new System.Windows.Forms.CheckBox();
 		this.rb_InversionScrollSets = new System.Windows.Forms.CheckBox();
-		this.rb_MouseArray = new System.Windows.Forms.CheckBox();
-		this.rb_UseCustomSpeedSettings = new System.Windows.Forms.CheckBox();
 		this.rb_UseScrollButtons = new System.Windows.Forms.CheckBox();
-		this.cb_DeactivateSmoothScrolling = new System.Windows.Forms.CheckBox();
-		this.cb_Inertia = new System.Windows.Forms.CheckBox();
 		this.csp_Check2 = new System.Windows.Forms.CheckBox();
-		this.microsoft_Convert = new System.Windows.Forms.CheckBox();
-		this.Cursor_Speed_Invert = new System.Windows.Forms.CheckBox();
-		this.secondaryModeCheckBox = new System.Windows.Forms.CheckBox();
-		this.edgeZoneCheckBox = new System.Windows.Forms.CheckBox();
 		this.extraOptionCheckBox3 = new System.Windows.Forms.CheckBox();
 		this.extraOptionCheckBox4 = new System.Windows.Forms.CheckBox();
 		this.featureOption1CheckBox = new System.Windows.Forms.CheckBox();
@@ -233,7 +215,6 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.featureOption8CheckBox = new System.Windows.Forms.CheckBox();
 		this.featureOption9CheckBox = new System.Windows.Forms.CheckBox();
 		this.featureOption10CheckBox = new System.Windows.Forms.CheckBox();
-		this.cb_PreviousCycle = new System.Windows.Forms.ComboBox();
 		this.trackBarScroll.BeginInit();
 		this.trackBarMaxMouseMoveDist.BeginInit();
 		this.trackBarAccelMouseMoveTime.BeginInit();
@@ -1952,12 +1933,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Btn_Refresh.Name = "Btn_Refresh";
 		// btn_HoldUp
 		this.btn_HoldUp.Name = "btn_HoldUp";
-		// PCS_Boost
-		this.PCS_Boost.Name = "PCS_Boost";
 		// PCS_Pointer
 		this.PCS_Pointer.Name = "PCS_Pointer";
-		// PCS_Precision
-		this.PCS_Precision.Name = "PCS_Precision";
 		// PCS_ScrollSpeed
 		this.PCS_ScrollSpeed.Name = "PCS_ScrollSpeed";
 		// PCS_Dynamic
@@ -1968,23 +1945,6 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Trk_ScrollMax.Name = "Trk_ScrollMax";
 		// Trk_ScrollSpeed
 		this.Trk_ScrollSpeed.Name = "Trk_ScrollSpeed";
-		// Toggle_Accel
-		this.Toggle_Accel.Name = "Toggle_Accel";
-		this.Toggle_Accel.Minimum = 1;
-		this.Toggle_Accel.Maximum = 3;
-		this.Toggle_Accel.Value = 2;
-		// Toggle_Sensitivity
-		this.Toggle_Sensitivity.Name = "Toggle_Sensitivity";
-		this.Toggle_Sensitivity.Minimum = 1;
-		this.Toggle_Sensitivity.Maximum = 3;
-		this.Toggle_Sensitivity.Value = 2;
-		// Toggle_Value
-		this.Toggle_Value.Name = "Toggle_Value";
-		this.Toggle_Value.Minimum = 1;
-		this.Toggle_Value.Maximum = 3;
-		this.Toggle_Value.Value = 2;
-		// responseTrackBar
-		this.responseTrackBar.Name = "responseTrackBar";
 		// Chk_ScrollMode
 		this.Chk_ScrollMode.Name = "Chk_ScrollMode";
 		// Chk_KeyboardBlock
@@ -1993,8 +1953,6 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Chk_DynamicPointer.Name = "Chk_DynamicPointer";
 		// Chk_Precision
 		this.Chk_Precision.Name = "Chk_Precision";
-		// Chk_AdvancedPointer
-		this.Chk_AdvancedPointer.Name = "Chk_AdvancedPointer";
 		// Chk_AdvancedCancel
 		this.Chk_AdvancedCancel.Name = "Chk_AdvancedCancel";
 		// Chk_AdvancedPrecision
@@ -2003,50 +1961,64 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Chk_ShutdownDelay.Name = "Chk_ShutdownDelay";
 		// Chk_TimedAction
 		this.Chk_TimedAction.Name = "Chk_TimedAction";
+		this.Chk_TimedAction.AutoSize = true;
+		this.Chk_TimedAction.Location = new System.Drawing.Point(955, 276);
+		this.Chk_TimedAction.Text = "Chk_TimedAction";
 		// Radio_Middle
 		this.Radio_Middle.Name = "Radio_Middle";
+		this.Radio_Middle.AutoSize = true;
+		this.Radio_Middle.Location = new System.Drawing.Point(955, 12);
+		this.Radio_Middle.Text = "Radio_Middle";
 		// Radio_Right
 		this.Radio_Right.Name = "Radio_Right";
+		this.Radio_Right.AutoSize = true;
+		this.Radio_Right.Location = new System.Drawing.Point(955, 36);
+		this.Radio_Right.Text = "Radio_Right";
 		// Radio_Left
 		this.Radio_Left.Name = "Radio_Left";
+		this.Radio_Left.AutoSize = true;
+		this.Radio_Left.Location = new System.Drawing.Point(955, 60);
+		this.Radio_Left.Text = "Radio_Left";
 		// Radio_Bottom
 		this.Radio_Bottom.Name = "Radio_Bottom";
+		this.Radio_Bottom.AutoSize = true;
+		this.Radio_Bottom.Location = new System.Drawing.Point(955, 84);
+		this.Radio_Bottom.Text = "Radio_Bottom";
 		// Radio_Center
 		this.Radio_Center.Name = "Radio_Center";
+		this.Radio_Center.AutoSize = true;
+		this.Radio_Center.Location = new System.Drawing.Point(955, 108);
+		this.Radio_Center.Text = "Radio_Center";
 		// Radio_Enable_Logging
 		this.Radio_Enable_Logging.Name = "Radio_Enable_Logging";
-		// RadioB_DisableSynDaemon
-		this.RadioB_DisableSynDaemon.Name = "RadioB_DisableSynDaemon";
-		// RadioB_SynDaemonKey
-		this.RadioB_SynDaemonKey.Name = "RadioB_SynDaemonKey";
+		this.Radio_Enable_Logging.AutoSize = true;
+		this.Radio_Enable_Logging.Location = new System.Drawing.Point(955, 132);
+		this.Radio_Enable_Logging.Text = "Radio_Enable_Logging";
 		// rb_Show_True
 		this.rb_Show_True.Name = "rb_Show_True";
+		this.rb_Show_True.AutoSize = true;
+		this.rb_Show_True.Location = new System.Drawing.Point(955, 180);
+		this.rb_Show_True.Text = "rb_Show_True";
 		// rb_Synaptics_Settings
 		this.rb_Synaptics_Settings.Name = "rb_Synaptics_Settings";
-		// rb_SlowMotion
-		this.rb_SlowMotion.Name = "rb_SlowMotion";
+		this.rb_Synaptics_Settings.AutoSize = true;
+		this.rb_Synaptics_Settings.Location = new System.Drawing.Point(955, 204);
+		this.rb_Synaptics_Settings.Text = "rb_Synaptics_Settings";
 		// rb_InversionScrollSets
 		this.rb_InversionScrollSets.Name = "rb_InversionScrollSets";
-		// rb_MouseArray
-		this.rb_MouseArray.Name = "rb_MouseArray";
-		// rb_UseCustomSpeedSettings
-		this.rb_UseCustomSpeedSettings.Name = "rb_UseCustomSpeedSettings";
+		this.rb_InversionScrollSets.AutoSize = true;
+		this.rb_InversionScrollSets.Location = new System.Drawing.Point(955, 228);
+		this.rb_InversionScrollSets.Text = "rb_InversionScrollSets";
 		// rb_UseScrollButtons
 		this.rb_UseScrollButtons.Name = "rb_UseScrollButtons";
-		// cb_DeactivateSmoothScrolling
-		this.cb_DeactivateSmoothScrolling.Name = "cb_DeactivateSmoothScrolling";
-		// cb_Inertia
-		this.cb_Inertia.Name = "cb_Inertia";
+		this.rb_UseScrollButtons.AutoSize = true;
+		this.rb_UseScrollButtons.Location = new System.Drawing.Point(955, 252);
+		this.rb_UseScrollButtons.Text = "rb_UseScrollButtons";
 		// csp_Check2
 		this.csp_Check2.Name = "csp_Check2";
-		// microsoft_Convert
-		this.microsoft_Convert.Name = "microsoft_Convert";
-		// Cursor_Speed_Invert
-		this.Cursor_Speed_Invert.Name = "Cursor_Speed_Invert";
-		// secondaryModeCheckBox
-		this.secondaryModeCheckBox.Name = "secondaryModeCheckBox";
-		// edgeZoneCheckBox
-		this.edgeZoneCheckBox.Name = "edgeZoneCheckBox";
+		this.csp_Check2.AutoSize = true;
+		this.csp_Check2.Location = new System.Drawing.Point(955, 156);
+		this.csp_Check2.Text = "csp_Check2";
 		// extraOptionCheckBox3
 		this.extraOptionCheckBox3.Name = "extraOptionCheckBox3";
 		// extraOptionCheckBox4
@@ -2071,17 +2043,12 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.featureOption9CheckBox.Name = "featureOption9CheckBox";
 		// featureOption10CheckBox
 		this.featureOption10CheckBox.Name = "featureOption10CheckBox";
-		// cb_PreviousCycle
-		this.cb_PreviousCycle.Name = "cb_PreviousCycle";
-		this.cb_PreviousCycle.Items.AddRange(new object[] {
-			"Mouse",
-			"Keyboard"});
 		// MainForm2
 		this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
 		this.BackColor = System.Drawing.Color.FromArgb(220, 230, 220);
 		this.BackgroundImage = ImageResources.GetImageBckgrdBlck();
-		this.ClientSize = new System.Drawing.Size(955, 633);
+		this.ClientSize = new System.Drawing.Size(1150, 633);
 		this.Controls.Add(this.checkBoxHiddenOption);
 		this.Controls.Add(this.buttonSave);
 		this.Controls.Add(this.groupBoxPresetsTop);
@@ -2110,23 +2077,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.Btn_Reset);
 		this.Controls.Add(this.Btn_Refresh);
 		this.Controls.Add(this.btn_HoldUp);
-		this.Controls.Add(this.PCS_Boost);
 		this.Controls.Add(this.PCS_Pointer);
-		this.Controls.Add(this.PCS_Precision);
 		this.Controls.Add(this.PCS_ScrollSpeed);
 		this.Controls.Add(this.PCS_Dynamic);
 		this.Controls.Add(this.Trk_ScrollMin);
 		this.Controls.Add(this.Trk_ScrollMax);
 		this.Controls.Add(this.Trk_ScrollSpeed);
-		this.Controls.Add(this.Toggle_Accel);
-		this.Controls.Add(this.Toggle_Sensitivity);
-		this.Controls.Add(this.Toggle_Value);
-		this.Controls.Add(this.responseTrackBar);
 		this.Controls.Add(this.Chk_ScrollMode);
 		this.Controls.Add(this.Chk_KeyboardBlock);
 		this.Controls.Add(this.Chk_DynamicPointer);
 		this.Controls.Add(this.Chk_Precision);
-		this.Controls.Add(this.Chk_AdvancedPointer);
 		this.Controls.Add(this.Chk_AdvancedCancel);
 		this.Controls.Add(this.Chk_AdvancedPrecision);
 		this.Controls.Add(this.Chk_ShutdownDelay);
@@ -2137,22 +2097,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.Radio_Bottom);
 		this.Controls.Add(this.Radio_Center);
 		this.Controls.Add(this.Radio_Enable_Logging);
-		this.Controls.Add(this.RadioB_DisableSynDaemon);
-		this.Controls.Add(this.RadioB_SynDaemonKey);
 		this.Controls.Add(this.rb_Show_True);
 		this.Controls.Add(this.rb_Synaptics_Settings);
-		this.Controls.Add(this.rb_SlowMotion);
 		this.Controls.Add(this.rb_InversionScrollSets);
-		this.Controls.Add(this.rb_MouseArray);
-		this.Controls.Add(this.rb_UseCustomSpeedSettings);
 		this.Controls.Add(this.rb_UseScrollButtons);
-		this.Controls.Add(this.cb_DeactivateSmoothScrolling);
-		this.Controls.Add(this.cb_Inertia);
 		this.Controls.Add(this.csp_Check2);
-		this.Controls.Add(this.microsoft_Convert);
-		this.Controls.Add(this.Cursor_Speed_Invert);
-		this.Controls.Add(this.secondaryModeCheckBox);
-		this.Controls.Add(this.edgeZoneCheckBox);
 		this.Controls.Add(this.extraOptionCheckBox3);
 		this.Controls.Add(this.extraOptionCheckBox4);
 		this.Controls.Add(this.featureOption1CheckBox);
@@ -2165,7 +2114,6 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.featureOption8CheckBox);
 		this.Controls.Add(this.featureOption9CheckBox);
 		this.Controls.Add(this.featureOption10CheckBox);
-		this.Controls.Add(this.cb_PreviousCycle);
 		this.DoubleBuffered = true;
 		this.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

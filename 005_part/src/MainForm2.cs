@@ -41,7 +41,7 @@ public sealed partial class MainForm2 : Form
 		BottomBlockCorner = Radio_Bottom.Checked;
 		CenterBlockCorner = Radio_Center.Checked;
 		gb_Naturalscroll.Enabled = false;
-		if (!cb_DeactivateSmoothScrolling.Checked)
+		if (!checkBoxSecondaryOption.Checked)
 		{
 			smoothSetting = "0";
 		}
@@ -119,8 +119,8 @@ public sealed partial class MainForm2 : Form
 		}
 		// Accel slider positions 1, 2 and 3 map to modes 5, 7 and 9. Invert adds 4, giving 9, 11
 		// and 13. accelSetting always records the uninverted mode. The DWORDs are written only
-		// when microsoft_Convert is checked.
-		if (Toggle_Accel.Value == 1)
+		// when checkBoxSubOption is checked.
+		if (trackBarScroll.Value == 1)
 		{
 			// Array layout is two tuning values followed by a fixed 2. Position 1 uses the
 			// smoothness pair.
@@ -131,18 +131,18 @@ public sealed partial class MainForm2 : Form
 	          2u
 	        };
 			uint mode = 5u;
-			if (Cursor_Speed_Invert.Checked)
+			if (checkBoxScroll.Checked)
 			{
 				mode = 9u;
 			}
-			if (microsoft_Convert.Checked)
+			if (checkBoxSubOption.Checked)
 			{
 				SystemParametersInfo(113u, 0u, mode, 0u);
 				SystemParametersInfo(4u, 0u, values, 0u);
 			}
 			accelSetting = "5";
 		}
-		if (Toggle_Accel.Value == 3)
+		if (trackBarScroll.Value == 3)
 		{
 			// Position 3 uses the inertia pair, with mode 9, or 13 when inverted.
 			uint[] values = new uint[] 
@@ -152,18 +152,18 @@ public sealed partial class MainForm2 : Form
 	          2u
 	        };
 			uint mode = 9u;
-			if (Cursor_Speed_Invert.Checked)
+			if (checkBoxScroll.Checked)
 			{
 				mode = 13u;
 			}
-			if (microsoft_Convert.Checked)
+			if (checkBoxSubOption.Checked)
 			{
 				SystemParametersInfo(113u, 0u, mode, 0u);
 				SystemParametersInfo(4u, 0u, values, 0u);
 			}
 			accelSetting = "9";
 		}
-		if (Toggle_Accel.Value == 2)
+		if (trackBarScroll.Value == 2)
 		{
 			uint[] values = new uint[] 
 	        {
@@ -172,11 +172,11 @@ public sealed partial class MainForm2 : Form
 	          2u
 	        };
 			uint mode = 7u;
-			if (Cursor_Speed_Invert.Checked)
+			if (checkBoxScroll.Checked)
 			{
 				mode = 11u;
 			}
-			if (microsoft_Convert.Checked)
+			if (checkBoxSubOption.Checked)
 			{
 				SystemParametersInfo(113u, 0u, mode, 0u);
 				SystemParametersInfo(4u, 0u, values, 0u);
@@ -185,36 +185,36 @@ public sealed partial class MainForm2 : Form
 		}
 		// Sensitivity positions 1, 2 and 3 map to 400, 300 and 200 wheel lines and codes "5", "7"
 		// and "9". Any other slider value leaves the wheel untouched and the code at "0".
-		if (Toggle_Sensitivity.Value == 2)
+		if (trackBarMaxMouseMoveDist.Value == 2)
 		{
 			SetDoubleClickTime(300u);
 			sensitivitySetting = "7";
 		}
-		if (Toggle_Sensitivity.Value == 1)
+		if (trackBarMaxMouseMoveDist.Value == 1)
 		{
 			SetDoubleClickTime(400u);
 			sensitivitySetting = "5";
 		}
-		if (Toggle_Sensitivity.Value == 3)
+		if (trackBarMaxMouseMoveDist.Value == 3)
 		{
 			SetDoubleClickTime(200u);
 			sensitivitySetting = "9";
 		}
 		// Value slider positions 2, 1 and 3 map to codes "1", "2" and "3". The order is not 1:1.
 		// Any other position keeps "0".
-		if (Toggle_Value.Value == 2)
+		if (trackBarAccelMouseMoveTime.Value == 2)
 		{
 			valueSetting = "1";
 		}
-		if (Toggle_Value.Value == 1)
+		if (trackBarAccelMouseMoveTime.Value == 1)
 		{
 			valueSetting = "2";
 		}
-		if (Toggle_Value.Value == 3)
+		if (trackBarAccelMouseMoveTime.Value == 3)
 		{
 			valueSetting = "3";
 		}
-		if (cb_Inertia.Checked)
+		if (checkBoxPanelTen.Checked)
 		{
 			inertiaSetting = "9";
 		}
@@ -228,7 +228,7 @@ public sealed partial class MainForm2 : Form
 		{
 			SystemParametersInfo(30u, 2u, 0u, 0u);
 			SystemParametersInfo(29u, 2u, 0u, 0u);
-			if (Toggle_Accel.Value == 1)
+			if (trackBarScroll.Value == 1)
 			{
 				uint[] values = new uint[] 
 		        {
@@ -237,18 +237,18 @@ public sealed partial class MainForm2 : Form
 		          2u
 		        };
 				uint mode = 5u;
-				if (Cursor_Speed_Invert.Checked)
+				if (checkBoxScroll.Checked)
 				{
 					mode = 9u;
 				}
-				if (microsoft_Convert.Checked)
+				if (checkBoxSubOption.Checked)
 				{
 					SystemParametersInfo(113u, 0u, mode, 0u);
 					SystemParametersInfo(4u, 0u, values, 0u);
 				}
 				accelSetting = "5";
 			}
-			if (Toggle_Accel.Value == 3)
+			if (trackBarScroll.Value == 3)
 			{
 				uint[] values = new uint[] 
 		        {
@@ -257,18 +257,18 @@ public sealed partial class MainForm2 : Form
 		          2u
 		        };
 				uint mode = 9u;
-				if (Cursor_Speed_Invert.Checked)
+				if (checkBoxScroll.Checked)
 				{
 					mode = 13u;
 				}
-				if (microsoft_Convert.Checked)
+				if (checkBoxSubOption.Checked)
 				{
 					SystemParametersInfo(113u, 0u, mode, 0u);
 					SystemParametersInfo(4u, 0u, values, 0u);
 				}
 				accelSetting = "9";
 			}
-			if (Toggle_Accel.Value == 2)
+			if (trackBarScroll.Value == 2)
 			{
 				uint[] values = new uint[] 
 		        {
@@ -277,26 +277,26 @@ public sealed partial class MainForm2 : Form
 		          2u
 		        };
 				uint mode = 7u;
-				if (Cursor_Speed_Invert.Checked)
+				if (checkBoxScroll.Checked)
 				{
 					mode = 11u;
 				}
-				if (microsoft_Convert.Checked)
+				if (checkBoxSubOption.Checked)
 				{
 					SystemParametersInfo(113u, 0u, mode, 0u);
 					SystemParametersInfo(4u, 0u, values, 0u);
 				}
 				accelSetting = "7";
 			}
-			if (Toggle_Sensitivity.Value == 2)
+			if (trackBarMaxMouseMoveDist.Value == 2)
 			{
 				SetDoubleClickTime(300u);
 			}
-			if (Toggle_Sensitivity.Value == 1)
+			if (trackBarMaxMouseMoveDist.Value == 1)
 			{
 				SetDoubleClickTime(400u);
 			}
-			if (Toggle_Sensitivity.Value == 3)
+			if (trackBarMaxMouseMoveDist.Value == 3)
 			{
 				SetDoubleClickTime(200u);
 			}
@@ -404,7 +404,7 @@ public sealed partial class MainForm2 : Form
 			}
 			// smoothSetting starts at "5" and is set to "0" only when the box is unchecked. So "5"
 			// in the saved string means checked.
-			if (cb_DeactivateSmoothScrolling.Checked)
+			if (checkBoxSecondaryOption.Checked)
 			{
 				Refresh(401);
 			}
@@ -414,7 +414,7 @@ public sealed partial class MainForm2 : Form
 				Refresh(400);
 			}
 			// Slow motion scales the pointer by 1.5. Otherwise the factor is 1.0.
-			if (rb_SlowMotion.Checked)
+			if (checkBoxInvertScrollingDirectionX.Checked)
 			{
 				Mouse_Factor = 1.5;
 			}
@@ -469,7 +469,7 @@ public sealed partial class MainForm2 : Form
 			{
 				Refresh(306);
 			}
-			if (cb_DeactivateSmoothScrolling.Checked)
+			if (checkBoxSecondaryOption.Checked)
 			{
 				Refresh(401);
 			}
@@ -478,7 +478,7 @@ public sealed partial class MainForm2 : Form
 				Refresh(201);
 				Refresh(400);
 			}
-			if (rb_SlowMotion.Checked)
+			if (checkBoxInvertScrollingDirectionX.Checked)
 			{
 				Mouse_Factor = 1.5;
 			}
@@ -497,7 +497,7 @@ public sealed partial class MainForm2 : Form
 		}
 		// Every driver flag below is stored as a string, "-1" for on and "0" for off. Each option
 		// writes exactly one of the two.
-		if (Cursor_Speed_Invert.Checked)
+		if (checkBoxScroll.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("ScrollDirection", "-1", RegistryValueKind.String);
 		}
@@ -508,7 +508,7 @@ public sealed partial class MainForm2 : Form
 		// become_disabled is 1 for Mouse and 2 for Keyboard. It is 0 when the mouse array is off.
 		// If the array is checked with any other text, neither the key nor become_disabled is
 		// changed here.
-		if ((rb_MouseArray.Checked && (cb_PreviousCycle.Text == "Mouse")))
+		if ((checkBoxHoldLeft.Checked && (comboBoxHoldLeft.Text == "Mouse")))
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("CycleScrollKeysMutliDir", "-1", RegistryValueKind.String);
 			become_disabled = 1;
@@ -521,12 +521,12 @@ public sealed partial class MainForm2 : Form
 				Refresh(601);
 			}
 		}
-		if ((rb_MouseArray.Checked && (cb_PreviousCycle.Text == "Keyboard")))
+		if ((checkBoxHoldLeft.Checked && (comboBoxHoldLeft.Text == "Keyboard")))
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("CycleScrollKeysMutliDir", "1", RegistryValueKind.String);
 			become_disabled = 2;
 		}
-		if (!rb_MouseArray.Checked)
+		if (!checkBoxHoldLeft.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("CycleScrollKeysMutliDir", "0", RegistryValueKind.String);
 			become_disabled = 0;
@@ -579,11 +579,11 @@ public sealed partial class MainForm2 : Form
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Debug.PanningSlider", "0", RegistryValueKind.String);
 		}
-		if (rb_SlowMotion.Checked)
+		if (checkBoxInvertScrollingDirectionX.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("ShowLogging", "-1", RegistryValueKind.String);
 		}
-		if (!rb_SlowMotion.Checked)
+		if (!checkBoxInvertScrollingDirectionX.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("ShowLogging", "0", RegistryValueKind.String);
 		}
@@ -603,11 +603,11 @@ public sealed partial class MainForm2 : Form
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("HandLockEnabled", "0", RegistryValueKind.String);
 		}
-		if (microsoft_Convert.Checked)
+		if (checkBoxSubOption.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Disable_Timeout", "-1", RegistryValueKind.String);
 		}
-		if (!microsoft_Convert.Checked)
+		if (!checkBoxSubOption.Checked)
 		{
 			// With conversion off, the driver gets the user's desktop mouse values. This overrides
 			// any accel DWORDs written above, because those writes only ran when conversion was
@@ -741,7 +741,7 @@ public sealed partial class MainForm2 : Form
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UseReverseWheelMode", "0", RegistryValueKind.String);
 		}
 		// The force limits are symmetric: ±11 with custom speed settings and ±7 without.
-		if (rb_UseCustomSpeedSettings.Checked)
+		if (checkBoxKeyboardLayoutAltTab.Checked)
 		{
 			FORCE_LOWCUR = 11;
 			FORCE_HIGHCUR = -11;
@@ -755,21 +755,21 @@ public sealed partial class MainForm2 : Form
 		}
 		// SynDaemonAction is set here and read at the end to pick Refresh(661) or Refresh(660).
 		// Moving the final refresh above this block would use a stale value.
-		if (RadioB_DisableSynDaemon.Checked)
+		if (checkBoxModeTwo.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("DisableSynDaemon", "-1", RegistryValueKind.String);
 			SynDaemonAction = false;
-			RadioB_SynDaemonKey.Enabled = true;
-			RadioB_SynDaemonKey.Visible = true;
+			checkBoxLevel.Enabled = true;
+			checkBoxLevel.Visible = true;
 		}
 		else
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("DisableSynDaemon", "0", RegistryValueKind.String);
 			SynDaemonAction = true;
 			// The key option is disabled but left visible when the daemon stays enabled.
-			RadioB_SynDaemonKey.Enabled = false;
+			checkBoxLevel.Enabled = false;
 		}
-		if (RadioB_SynDaemonKey.Checked)
+		if (checkBoxLevel.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("SynDaemonKey", "-1", RegistryValueKind.String);
 			SynDaemonKey = true;

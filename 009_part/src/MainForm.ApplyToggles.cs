@@ -138,9 +138,9 @@ public sealed partial class MainForm2 : Form
         }
 
         bool enabled = OpenStoredSettings().Read(ResourceStrings.Get(-1019251885)) == enabledValue;
-        microsoft_Convert.Checked = enabled;
-        Toggle_Accel.Enabled = enabled;
-        Cursor_Speed_Invert.Enabled = enabled;
+        checkBoxSubOption.Checked = enabled;
+        trackBarScroll.Enabled = enabled;
+        checkBoxScroll.Enabled = enabled;
 
         string toggles = OpenStoredSettings().Read(ResourceStrings.Get(-1019251390));
         // Only the first character of the stored toggle string is tested here. ApplyStoredToggles
@@ -149,10 +149,10 @@ public sealed partial class MainForm2 : Form
         if (toggles[0].ToString() == ResourceStrings.Get(-1019250959))
         {
             rb_Synaptics_Settings.Checked = false;
-            Toggle_Accel.Enabled = false;
-            Toggle_Sensitivity.Enabled = false;
-            Toggle_Value.Enabled = false;
-            responseTrackBar.Enabled = false;
+            trackBarScroll.Enabled = false;
+            trackBarMaxMouseMoveDist.Enabled = false;
+            trackBarAccelMouseMoveTime.Enabled = false;
+            trackBarAccelMouseMoveOn.Enabled = false;
         }
         else
         {
@@ -421,9 +421,9 @@ public sealed partial class MainForm2 : Form
         SystemParametersInfo(30u, 2u, 0u, 0u);
         SystemParametersInfo(29u, 2u, 0u, 0u);
         rb_Synaptics_Settings.Checked = true;
-        Toggle_Sensitivity.Enabled = true;
-        Toggle_Value.Enabled = true;
-        responseTrackBar.Enabled = true;
+        trackBarMaxMouseMoveDist.Enabled = true;
+        trackBarAccelMouseMoveTime.Enabled = true;
+        trackBarAccelMouseMoveOn.Enabled = true;
 
         // Each position in the toggle string holds one setting as a single character. 2 is
         // sensitivity, 4 is tap, 6 is mode, 8 is level and 10 is double-click. An unrecognised
@@ -431,46 +431,46 @@ public sealed partial class MainForm2 : Form
         string sensitivityFlag = toggles[2].ToString();
         if (sensitivityFlag == ResourceStrings.Get(-1019251259))
         {
-            Toggle_Value.Value = 2;
+            trackBarAccelMouseMoveTime.Value = 2;
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251251))
         {
-            Toggle_Value.Value = 1;
+            trackBarAccelMouseMoveTime.Value = 1;
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251243))
         {
-            Toggle_Value.Value = 3;
+            trackBarAccelMouseMoveTime.Value = 3;
         }
 
         string tapFlag = toggles[4].ToString();
-        cb_Inertia.Checked = tapFlag == ResourceStrings.Get(-1019251275);
+        checkBoxPanelTen.Checked = tapFlag == ResourceStrings.Get(-1019251275);
 
         string levelFlag = toggles[8].ToString();
         if (levelFlag == ResourceStrings.Get(-1019251267))
         {
-            Toggle_Accel.Value = 2;
+            trackBarScroll.Value = 2;
         }
         if (levelFlag == ResourceStrings.Get(-1019251142))
         {
-            Toggle_Accel.Value = 1;
+            trackBarScroll.Value = 1;
         }
         if (levelFlag == ResourceStrings.Get(-1019251275))
         {
-            Toggle_Accel.Value = 3;
+            trackBarScroll.Value = 3;
         }
 
         string doubleClickFlag = toggles[10].ToString();
         if (doubleClickFlag == ResourceStrings.Get(-1019251267))
         {
-            Toggle_Sensitivity.Value = 2;
+            trackBarMaxMouseMoveDist.Value = 2;
         }
         if (doubleClickFlag == ResourceStrings.Get(-1019251142))
         {
-            Toggle_Sensitivity.Value = 1;
+            trackBarMaxMouseMoveDist.Value = 1;
         }
         if (doubleClickFlag == ResourceStrings.Get(-1019251275))
         {
-            Toggle_Sensitivity.Value = 3;
+            trackBarMaxMouseMoveDist.Value = 3;
         }
 
         // The sensitivity and tap commands are sent only after the mode command. A tap character
@@ -513,11 +513,11 @@ public sealed partial class MainForm2 : Form
 
         if (settings.Read(ResourceStrings.Get(-1019251805)) == enabledValue)
         {
-            Cursor_Speed_Invert.Checked = true;
+            checkBoxScroll.Checked = true;
         }
         if (settings.Read(ResourceStrings.Get(-1019251916)) == enabledValue)
         {
-            rb_SlowMotion.Checked = true;
+            checkBoxInvertScrollingDirectionX.Checked = true;
         }
         DisableOnBaterry = settings.Read(ResourceStrings.Get(-1019252278)) == enabledValue;
         featureOption1CheckBox.Checked = DisableOnBaterry;
@@ -539,7 +539,7 @@ public sealed partial class MainForm2 : Form
 
         if (settings.Read(ResourceStrings.Get(-1019251978)) == enabledValue)
         {
-            edgeZoneCheckBox.Checked = true;
+            toolStripMenuTiming.Checked = true;
             // These edge limits are set only when the zone is on. When it is off, the fields keep
             // whatever values they already had.
             timingBase = 5400;
@@ -549,18 +549,18 @@ public sealed partial class MainForm2 : Form
         }
         else
         {
-            edgeZoneCheckBox.Checked = false;
+            toolStripMenuTiming.Checked = false;
         }
 
         if (settings.Read(ResourceStrings.Get(-1019252165)) == enabledValue)
         {
-            rb_UseCustomSpeedSettings.Checked = true;
+            checkBoxKeyboardLayoutAltTab.Checked = true;
             FORCE_LOWCUR = 13;
             FORCE_HIGHCUR = -13;
         }
         else
         {
-            rb_UseCustomSpeedSettings.Checked = false;
+            checkBoxKeyboardLayoutAltTab.Checked = false;
             FORCE_LOWCUR = 9;
             FORCE_HIGHCUR = -9;
         }
@@ -585,7 +585,7 @@ public sealed partial class MainForm2 : Form
         featureOption10CheckBox.Checked = UseReverseWheelMode;
 
         // Acceleration scales pointer movement by 1.5. For example, a delta of 10 becomes 15.
-        Mouse_Factor = rb_SlowMotion.Checked ? 1.5 : 1d;
+        Mouse_Factor = checkBoxInvertScrollingDirectionX.Checked ? 1.5 : 1d;
 
         Refresh(rb_InversionScrollSets.Checked ? 801 : 800);
 
@@ -601,22 +601,22 @@ public sealed partial class MainForm2 : Form
         string storedClickMode = settings.Read(ResourceStrings.Get(-1019251758));
         if (storedClickMode == enabledValue)
         {
-            rb_MouseArray.Checked = true;
+            checkBoxHoldLeft.Checked = true;
             // The click mode is stored as enabled, a second value, or disabled. Any other stored
             // value leaves the checkbox, the text and become_disabled untouched.
-            cb_PreviousCycle.Text = cb_PreviousCycle.Items[0].ToString();
+            comboBoxHoldLeft.Text = comboBoxHoldLeft.Items[0].ToString();
             become_disabled = 1;
         }
         if (storedClickMode == ResourceStrings.Get(-1019251713))
         {
-            rb_MouseArray.Checked = true;
-            cb_PreviousCycle.Text = cb_PreviousCycle.Items[1].ToString();
+            checkBoxHoldLeft.Checked = true;
+            comboBoxHoldLeft.Text = comboBoxHoldLeft.Items[1].ToString();
             become_disabled = 2;
         }
         if (storedClickMode == disabledValue)
         {
-            rb_MouseArray.Checked = false;
-            cb_PreviousCycle.Text = cb_PreviousCycle.Items[0].ToString();
+            checkBoxHoldLeft.Checked = false;
+            comboBoxHoldLeft.Text = comboBoxHoldLeft.Items[0].ToString();
         }
 
         Radio_Middle.Checked = settings.Read(ResourceStrings.Get(-1019251967)) == enabledValue;
@@ -629,48 +629,48 @@ public sealed partial class MainForm2 : Form
 
         if (settings.Read(ResourceStrings.Get(-1019252145)) == enabledValue)
         {
-            RadioB_DisableSynDaemon.Checked = true;
-            secondaryModeCheckBox.Checked = false;
+            checkBoxModeTwo.Checked = true;
+            checkBoxMainLayout.Checked = false;
             SynDaemonAction = false;
             Refresh(660);
         }
         else
         {
-            RadioB_DisableSynDaemon.Checked = false;
-            secondaryModeCheckBox.Checked = true;
+            checkBoxModeTwo.Checked = false;
+            checkBoxMainLayout.Checked = true;
             SynDaemonAction = true;
             Refresh(661);
         }
 
         // Speed depends on the level and the details option. For example, level 2 gives 7, or 11
         // with details. Each level also has its own pair of thresholds.
-        if (microsoft_Convert.Checked)
+        if (checkBoxSubOption.Checked)
         {
-            if (Toggle_Accel.Value == 1)
+            if (trackBarScroll.Value == 1)
             {
-                ApplyPointerSpeed(Cursor_Speed_Invert.Checked ? 9u : 5u, slowThreshold1, slowThreshold2);
+                ApplyPointerSpeed(checkBoxScroll.Checked ? 9u : 5u, slowThreshold1, slowThreshold2);
             }
-            if (Toggle_Accel.Value == 3)
+            if (trackBarScroll.Value == 3)
             {
-                ApplyPointerSpeed(Cursor_Speed_Invert.Checked ? 13u : 9u, fastThreshold1, fastThreshold2);
+                ApplyPointerSpeed(checkBoxScroll.Checked ? 13u : 9u, fastThreshold1, fastThreshold2);
             }
-            if (Toggle_Accel.Value == 2)
+            if (trackBarScroll.Value == 2)
             {
-                ApplyPointerSpeed(Cursor_Speed_Invert.Checked ? 11u : 7u, normalThreshold1, normalThreshold2);
+                ApplyPointerSpeed(checkBoxScroll.Checked ? 11u : 7u, normalThreshold1, normalThreshold2);
             }
         }
 
         // A higher trackbar value means a shorter double-click time. Value 3 gives 200 ms and
         // value 1 gives 400 ms.
-        if (Toggle_Sensitivity.Value == 2)
+        if (trackBarMaxMouseMoveDist.Value == 2)
         {
             SetDoubleClickTime(300u);
         }
-        if (Toggle_Sensitivity.Value == 1)
+        if (trackBarMaxMouseMoveDist.Value == 1)
         {
             SetDoubleClickTime(400u);
         }
-        if (Toggle_Sensitivity.Value == 3)
+        if (trackBarMaxMouseMoveDist.Value == 3)
         {
             SetDoubleClickTime(200u);
         }
@@ -680,15 +680,15 @@ public sealed partial class MainForm2 : Form
         // sensitivity to 2 after it was applied above.
         if (modeFlag == offFlag)
         {
-            cb_DeactivateSmoothScrolling.Checked = false;
+            checkBoxSecondaryOption.Checked = false;
             Refresh(201);
             Refresh(400);
-            Toggle_Value.Value = 2;
-            Toggle_Value.Enabled = false;
+            trackBarAccelMouseMoveTime.Value = 2;
+            trackBarAccelMouseMoveTime.Enabled = false;
         }
         if (modeFlag == ResourceStrings.Get(-1019251142))
         {
-            cb_DeactivateSmoothScrolling.Checked = true;
+            checkBoxSecondaryOption.Checked = true;
             Refresh(401);
         }
     }

@@ -52,7 +52,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// The apply button stays disabled until a control changes again, which prevents applying
 		// the same state twice.
 		this.gb_Naturalscroll.Enabled = false;
-		if (!this.cb_DeactivateSmoothScrolling.Checked)
+		if (!this.checkBoxSecondaryOption.Checked)
 		{
 			tapState = ResourceStrings.Get(-1019250959);
 		}
@@ -130,9 +130,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// The level trackbar runs 1 to 3, meaning low, high and medium. Any other value leaves the
 		// speed unchanged and levelState at its default. The three-element array is the pair of
 		// acceleration thresholds plus the acceleration flag 2, as SystemParametersInfo action 4
-		// expects. Action 113 sets the pointer speed from wParam, where checking Cursor_Speed_Invert
+		// expects. Action 113 sets the pointer speed from wParam, where checking checkBoxScroll
 		// adds 4: low 5 to 9, medium 7 to 11, high 9 to 13.
-		if (this.Toggle_Accel.Value == 1)
+		if (this.trackBarScroll.Value == 1)
 		{
 			uint[] array = new uint[]
 			{
@@ -141,21 +141,21 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				2u
 			};
 			uint wParam = 5u;
-			if (this.Cursor_Speed_Invert.Checked)
+			if (this.checkBoxScroll.Checked)
 			{
 				wParam = 9u;
 			}
-			// Speed and acceleration reach the system only when microsoft_Convert is checked.
+			// Speed and acceleration reach the system only when checkBoxSubOption is checked.
 			// levelState is still recorded, so the saved summary can show a level that was not
 			// applied.
-			if (this.microsoft_Convert.Checked)
+			if (this.checkBoxSubOption.Checked)
 			{
 				SystemParametersInfo(113u, 0u, wParam, 0u);
 				SystemParametersInfo(4u, 0u, array, 0u);
 			}
 			levelState = ResourceStrings.Get(-1019251142);
 		}
-		if (this.Toggle_Accel.Value == 3)
+		if (this.trackBarScroll.Value == 3)
 		{
 			uint[] array2 = new uint[]
 			{
@@ -164,18 +164,18 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				2u
 			};
 			uint wParam2 = 9u;
-			if (this.Cursor_Speed_Invert.Checked)
+			if (this.checkBoxScroll.Checked)
 			{
 				wParam2 = 13u;
 			}
-			if (this.microsoft_Convert.Checked)
+			if (this.checkBoxSubOption.Checked)
 			{
 				SystemParametersInfo(113u, 0u, wParam2, 0u);
 				SystemParametersInfo(4u, 0u, array2, 0u);
 			}
 			levelState = ResourceStrings.Get(-1019251275);
 		}
-		if (this.Toggle_Accel.Value == 2)
+		if (this.trackBarScroll.Value == 2)
 		{
 			// In this pass the medium level uses 2 as its second threshold, not mediumThreshold2.
 			// The pass inside the custom-pointer branch below uses mediumThreshold2.
@@ -186,11 +186,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				2u
 			};
 			uint wParam3 = 7u;
-			if (this.Cursor_Speed_Invert.Checked)
+			if (this.checkBoxScroll.Checked)
 			{
 				wParam3 = 11u;
 			}
-			if (this.microsoft_Convert.Checked)
+			if (this.checkBoxSubOption.Checked)
 			{
 				SystemParametersInfo(113u, 0u, wParam3, 0u);
 				SystemParametersInfo(4u, 0u, array3, 0u);
@@ -199,34 +199,34 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 		// Double-click time in milliseconds: 1 is 400, 2 is 300, 3 is 200, so a higher trackbar
 		// value means a faster click.
-		if (this.Toggle_Sensitivity.Value == 2)
+		if (this.trackBarMaxMouseMoveDist.Value == 2)
 		{
 			SetDoubleClickTime(300u);
 			clickState = ResourceStrings.Get(-1019251267);
 		}
-		if (this.Toggle_Sensitivity.Value == 1)
+		if (this.trackBarMaxMouseMoveDist.Value == 1)
 		{
 			SetDoubleClickTime(400u);
 			clickState = ResourceStrings.Get(-1019251142);
 		}
-		if (this.Toggle_Sensitivity.Value == 3)
+		if (this.trackBarMaxMouseMoveDist.Value == 3)
 		{
 			SetDoubleClickTime(200u);
 			clickState = ResourceStrings.Get(-1019251275);
 		}
-		if (this.Toggle_Value.Value == 2)
+		if (this.trackBarAccelMouseMoveTime.Value == 2)
 		{
 			sensitivityState = ResourceStrings.Get(-1019251259);
 		}
-		if (this.Toggle_Value.Value == 1)
+		if (this.trackBarAccelMouseMoveTime.Value == 1)
 		{
 			sensitivityState = ResourceStrings.Get(-1019251251);
 		}
-		if (this.Toggle_Value.Value == 3)
+		if (this.trackBarAccelMouseMoveTime.Value == 3)
 		{
 			sensitivityState = ResourceStrings.Get(-1019251243);
 		}
-		if (this.cb_Inertia.Checked)
+		if (this.checkBoxPanelTen.Checked)
 		{
 			palmState = ResourceStrings.Get(-1019251275);
 		}
@@ -241,7 +241,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			SystemParametersInfo(30u, 2u, 0u, 0u);
 			SystemParametersInfo(29u, 2u, 0u, 0u);
-			if (this.Toggle_Accel.Value == 1)
+			if (this.trackBarScroll.Value == 1)
 			{
 				uint[] array4 = new uint[]
 				{
@@ -250,18 +250,18 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					2u
 				};
 				uint wParam4 = 5u;
-				if (this.Cursor_Speed_Invert.Checked)
+				if (this.checkBoxScroll.Checked)
 				{
 					wParam4 = 9u;
 				}
-				if (this.microsoft_Convert.Checked)
+				if (this.checkBoxSubOption.Checked)
 				{
 					SystemParametersInfo(113u, 0u, wParam4, 0u);
 					SystemParametersInfo(4u, 0u, array4, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251142);
 			}
-			if (this.Toggle_Accel.Value == 3)
+			if (this.trackBarScroll.Value == 3)
 			{
 				uint[] array5 = new uint[]
 				{
@@ -270,18 +270,18 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					2u
 				};
 				uint wParam5 = 9u;
-				if (this.Cursor_Speed_Invert.Checked)
+				if (this.checkBoxScroll.Checked)
 				{
 					wParam5 = 13u;
 				}
-				if (this.microsoft_Convert.Checked)
+				if (this.checkBoxSubOption.Checked)
 				{
 					SystemParametersInfo(113u, 0u, wParam5, 0u);
 					SystemParametersInfo(4u, 0u, array5, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251275);
 			}
-			if (this.Toggle_Accel.Value == 2)
+			if (this.trackBarScroll.Value == 2)
 			{
 				uint[] array6 = new uint[]
 				{
@@ -290,26 +290,26 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					2u
 				};
 				uint wParam6 = 7u;
-				if (this.Cursor_Speed_Invert.Checked)
+				if (this.checkBoxScroll.Checked)
 				{
 					wParam6 = 11u;
 				}
-				if (this.microsoft_Convert.Checked)
+				if (this.checkBoxSubOption.Checked)
 				{
 					SystemParametersInfo(113u, 0u, wParam6, 0u);
 					SystemParametersInfo(4u, 0u, array6, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251267);
 			}
-			if (this.Toggle_Sensitivity.Value == 2)
+			if (this.trackBarMaxMouseMoveDist.Value == 2)
 			{
 				SetDoubleClickTime(300u);
 			}
-			if (this.Toggle_Sensitivity.Value == 1)
+			if (this.trackBarMaxMouseMoveDist.Value == 1)
 			{
 				SetDoubleClickTime(400u);
 			}
-			if (this.Toggle_Sensitivity.Value == 3)
+			if (this.trackBarMaxMouseMoveDist.Value == 3)
 			{
 				SetDoubleClickTime(200u);
 			}
@@ -409,7 +409,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				this.Refresh(306);
 			}
 			// Turning tap off sends two commands, 201 and then 400. Turning it on sends only 401.
-			if (this.cb_DeactivateSmoothScrolling.Checked)
+			if (this.checkBoxSecondaryOption.Checked)
 			{
 				this.Refresh(401);
 			}
@@ -419,7 +419,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				this.Refresh(400);
 			}
 			// Mouse_Factor is a multiplier: 1.5 when boost is on, 1.0 when it is off.
-			if (this.rb_SlowMotion.Checked)
+			if (this.checkBoxInvertScrollingDirectionX.Checked)
 			{
 				this.Mouse_Factor = 1.5;
 			}
@@ -474,7 +474,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			{
 				this.Refresh(306);
 			}
-			if (this.cb_DeactivateSmoothScrolling.Checked)
+			if (this.checkBoxSecondaryOption.Checked)
 			{
 				this.Refresh(401);
 			}
@@ -483,7 +483,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				this.Refresh(201);
 				this.Refresh(400);
 			}
-			if (this.rb_SlowMotion.Checked)
+			if (this.checkBoxInvertScrollingDirectionX.Checked)
 			{
 				this.Mouse_Factor = 1.5;
 			}
@@ -503,7 +503,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// Each option below is saved under the same LocalMachine key as one of two string values,
 		// on or off. Every option is written on every apply, so a key that has been deleted gets
 		// recreated.
-		if (this.Cursor_Speed_Invert.Checked)
+		if (this.checkBoxScroll.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251805), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -513,7 +513,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 		// The mode is saved only when the selector text matches one of two entries. With the box
 		// checked and any other text, neither the mode value nor become_disabled changes.
-		if (this.rb_MouseArray.Checked && this.cb_PreviousCycle.Text == ResourceStrings.Get(-1019251781))
+		if (this.checkBoxHoldLeft.Checked && this.comboBoxHoldLeft.Text == ResourceStrings.Get(-1019251781))
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 			this.become_disabled = 1;
@@ -526,12 +526,12 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				this.Refresh(601);
 			}
 		}
-		if (this.rb_MouseArray.Checked && this.cb_PreviousCycle.Text == ResourceStrings.Get(-1019251744))
+		if (this.checkBoxHoldLeft.Checked && this.comboBoxHoldLeft.Text == ResourceStrings.Get(-1019251744))
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251713), Microsoft.Win32.RegistryValueKind.String);
 			this.become_disabled = 2;
 		}
-		if (!this.rb_MouseArray.Checked)
+		if (!this.checkBoxHoldLeft.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 			this.become_disabled = 0;
@@ -584,11 +584,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251923), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.rb_SlowMotion.Checked)
+		if (this.checkBoxInvertScrollingDirectionX.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251916), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.rb_SlowMotion.Checked)
+		if (!this.checkBoxInvertScrollingDirectionX.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251916), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -608,14 +608,14 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251892), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.microsoft_Convert.Checked)
+		if (this.checkBoxSubOption.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251885), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
 		// Unchecking enable restores the current user's stored speed and acceleration, the same
 		// restore the custom-pointer-off branch does, so after this the system holds the user's
 		// own settings.
-		if (!this.microsoft_Convert.Checked)
+		if (!this.checkBoxSubOption.Checked)
 		{
 			Utility.ModifyRegistry.ModifyRegistry modifyRegistry3 = new Utility.ModifyRegistry.ModifyRegistry();
 			modifyRegistry3.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
@@ -746,7 +746,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 		// Step size is symmetric: plus and minus 13 with the box checked, plus and minus 9
 		// without.
-		if (this.rb_UseCustomSpeedSettings.Checked)
+		if (this.checkBoxKeyboardLayoutAltTab.Checked)
 		{
 			this.FORCE_LOWCUR = 13;
 			this.FORCE_HIGHCUR = -13;
@@ -758,7 +758,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			this.FORCE_HIGHCUR = -9;
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252165), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.RadioB_DisableSynDaemon.Checked)
+		if (this.checkBoxModeTwo.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252145), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 			this.SynDaemonAction = false;
