@@ -16,9 +16,12 @@ namespace Tests
             var stored = Stored();
             stored["-1019251967"] = On;
             stored["-1019251892"] = On;
+            stored["-1019252093"] = On;
+            stored["-1019252065"] = On;
             using (var control = new ControlFormInProcess(stored))
             {
                 ControlFormInProcess.StoreDefaults();
+                control.Get<CheckBox>("featureOption2CheckBox").Checked = false;
                 // This process maps no Windows paths (no MONO_IOMAP): the custom file lies at the
                 // path the code names, backslash and all (a helper's start maps its path).
                 File.WriteAllLines(control.InstallFolder + @"\Key_44_CustomSlot.txt", new[] { "program", "arguments" });
@@ -38,13 +41,13 @@ namespace Tests
                 }, calls);
                 Assert.Equal("5x1x0x0x7x7", ControlFormInProcess.Stored(ControlFormInProcess.DefaultsKey, "Apply_Settings"));
                 Assert.Equal(new[] { ActionNames[9] }.Concat(ActionNames.Skip(1)), AppliedSlotNames.Select(name => ControlFormInProcess.Stored(ControlFormInProcess.DriverKey, name)));
-                Assert.Equal(new[] { "-1", "0", "-1" }, new[] { "OneFingerPanningEnabled", "Compatibility.U_Key", "HandLockEnabled" }.Select(name => ControlFormInProcess.Stored(ControlFormInProcess.DriverKey, name)));
+                Assert.Equal(new[] { "-1", "0", "-1", "-1", "0" }, new[] { "OneFingerPanningEnabled", "Compatibility.U_Key", "HandLockEnabled", "Disable_Right_Click_Timeout", "UseTriggerAreaToolTraySupport" }.Select(name => ControlFormInProcess.Stored(ControlFormInProcess.DriverKey, name)));
                 Assert.Equal(new[] { "program", "arguments" }, new[] { "CustomKeysKey44", "CustomTextKey44" }.Select(control.Field));
                 Assert.Contains("WS_Mouse.exe ", control.Helpers(2));
                 // Apply waits for a change: a second click does nothing until a control changes.
                 Assert.False(apply.Enabled);
                 Assert.Empty(control.CallsOf(control.Apply));
-                control.Get<ComboBox>("comboBoxTopLeft").SelectedIndex = 1;
+                control.Get<CheckBox>("Chk_TimedAction").Checked = true;
                 Assert.True(apply.Enabled);
             }
         }

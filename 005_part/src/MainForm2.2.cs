@@ -647,6 +647,24 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
+    // Copies the boxes that show a stored flag into the flags Apply writes.
+    private void OnFlagBoxCheckedChanged(object sender, EventArgs e)
+    {
+        SaveSettings.Enabled = true;
+        DisableOnBaterry = featureOption1CheckBox.Checked;
+        DisableRightClickTimeout = extraOptionCheckBox3.Checked;
+        UseHKCUMouseValues = extraOptionCheckBox4.Checked;
+        UseTriggerAreaToolTraySupport = featureOption2CheckBox.Checked;
+        UseLeftEdgePanningSupport = featureOption3CheckBox.Checked;
+        UseRightEdgePanningSupport = featureOption4CheckBox.Checked;
+        UseBottomEdgePanningSupport = featureOption5CheckBox.Checked;
+        UseRightClickToolSupport = featureOption6CheckBox.Checked;
+        UseDoubleClickOneFingerPanSupport = featureOption7CheckBox.Checked;
+        UseClickWhileTapTooSupport = featureOption8CheckBox.Checked;
+        UseMacPanningSupport = featureOption9CheckBox.Checked;
+        UseReverseWheelMode = featureOption10CheckBox.Checked;
+    }
+
     private void OnPanelEightChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;

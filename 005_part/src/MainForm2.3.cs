@@ -1964,85 +1964,145 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Chk_TimedAction.AutoSize = true;
 		this.Chk_TimedAction.Location = new System.Drawing.Point(955, 276);
 		this.Chk_TimedAction.Text = "Chk_TimedAction";
+		this.Chk_TimedAction.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// Radio_Middle
 		this.Radio_Middle.Name = "Radio_Middle";
 		this.Radio_Middle.AutoSize = true;
 		this.Radio_Middle.Location = new System.Drawing.Point(955, 12);
 		this.Radio_Middle.Text = "Radio_Middle";
+		this.Radio_Middle.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// Radio_Right
 		this.Radio_Right.Name = "Radio_Right";
 		this.Radio_Right.AutoSize = true;
 		this.Radio_Right.Location = new System.Drawing.Point(955, 36);
 		this.Radio_Right.Text = "Radio_Right";
+		this.Radio_Right.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// Radio_Left
 		this.Radio_Left.Name = "Radio_Left";
 		this.Radio_Left.AutoSize = true;
 		this.Radio_Left.Location = new System.Drawing.Point(955, 60);
 		this.Radio_Left.Text = "Radio_Left";
+		this.Radio_Left.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// Radio_Bottom
 		this.Radio_Bottom.Name = "Radio_Bottom";
 		this.Radio_Bottom.AutoSize = true;
 		this.Radio_Bottom.Location = new System.Drawing.Point(955, 84);
 		this.Radio_Bottom.Text = "Radio_Bottom";
+		this.Radio_Bottom.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// Radio_Center
 		this.Radio_Center.Name = "Radio_Center";
 		this.Radio_Center.AutoSize = true;
 		this.Radio_Center.Location = new System.Drawing.Point(955, 108);
 		this.Radio_Center.Text = "Radio_Center";
+		this.Radio_Center.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// Radio_Enable_Logging
 		this.Radio_Enable_Logging.Name = "Radio_Enable_Logging";
 		this.Radio_Enable_Logging.AutoSize = true;
 		this.Radio_Enable_Logging.Location = new System.Drawing.Point(955, 132);
 		this.Radio_Enable_Logging.Text = "Radio_Enable_Logging";
+		this.Radio_Enable_Logging.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// rb_Show_True
 		this.rb_Show_True.Name = "rb_Show_True";
 		this.rb_Show_True.AutoSize = true;
 		this.rb_Show_True.Location = new System.Drawing.Point(955, 180);
 		this.rb_Show_True.Text = "rb_Show_True";
+		this.rb_Show_True.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// rb_Synaptics_Settings
 		this.rb_Synaptics_Settings.Name = "rb_Synaptics_Settings";
 		this.rb_Synaptics_Settings.AutoSize = true;
 		this.rb_Synaptics_Settings.Location = new System.Drawing.Point(955, 204);
 		this.rb_Synaptics_Settings.Text = "rb_Synaptics_Settings";
+		this.rb_Synaptics_Settings.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// rb_InversionScrollSets
 		this.rb_InversionScrollSets.Name = "rb_InversionScrollSets";
 		this.rb_InversionScrollSets.AutoSize = true;
 		this.rb_InversionScrollSets.Location = new System.Drawing.Point(955, 228);
 		this.rb_InversionScrollSets.Text = "rb_InversionScrollSets";
+		this.rb_InversionScrollSets.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// rb_UseScrollButtons
 		this.rb_UseScrollButtons.Name = "rb_UseScrollButtons";
 		this.rb_UseScrollButtons.AutoSize = true;
 		this.rb_UseScrollButtons.Location = new System.Drawing.Point(955, 252);
 		this.rb_UseScrollButtons.Text = "rb_UseScrollButtons";
+		this.rb_UseScrollButtons.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// csp_Check2
 		this.csp_Check2.Name = "csp_Check2";
 		this.csp_Check2.AutoSize = true;
 		this.csp_Check2.Location = new System.Drawing.Point(955, 156);
 		this.csp_Check2.Text = "csp_Check2";
+		this.csp_Check2.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
 		// extraOptionCheckBox3
 		this.extraOptionCheckBox3.Name = "extraOptionCheckBox3";
+		this.extraOptionCheckBox3.AutoSize = true;
+		this.extraOptionCheckBox3.Location = new System.Drawing.Point(955, 300);
+		this.extraOptionCheckBox3.Text = "extraOptionCheckBox3";
+		this.extraOptionCheckBox3.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// extraOptionCheckBox4
 		this.extraOptionCheckBox4.Name = "extraOptionCheckBox4";
+		this.extraOptionCheckBox4.AutoSize = true;
+		this.extraOptionCheckBox4.Location = new System.Drawing.Point(955, 324);
+		this.extraOptionCheckBox4.Text = "extraOptionCheckBox4";
+		this.extraOptionCheckBox4.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption1CheckBox
 		this.featureOption1CheckBox.Name = "featureOption1CheckBox";
+		this.featureOption1CheckBox.AutoSize = true;
+		this.featureOption1CheckBox.Location = new System.Drawing.Point(955, 348);
+		this.featureOption1CheckBox.Text = "featureOption1CheckBox";
+		this.featureOption1CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption2CheckBox
 		this.featureOption2CheckBox.Name = "featureOption2CheckBox";
+		this.featureOption2CheckBox.AutoSize = true;
+		this.featureOption2CheckBox.Location = new System.Drawing.Point(955, 372);
+		this.featureOption2CheckBox.Text = "featureOption2CheckBox";
+		this.featureOption2CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption3CheckBox
 		this.featureOption3CheckBox.Name = "featureOption3CheckBox";
+		this.featureOption3CheckBox.AutoSize = true;
+		this.featureOption3CheckBox.Location = new System.Drawing.Point(955, 396);
+		this.featureOption3CheckBox.Text = "featureOption3CheckBox";
+		this.featureOption3CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption4CheckBox
 		this.featureOption4CheckBox.Name = "featureOption4CheckBox";
+		this.featureOption4CheckBox.AutoSize = true;
+		this.featureOption4CheckBox.Location = new System.Drawing.Point(955, 420);
+		this.featureOption4CheckBox.Text = "featureOption4CheckBox";
+		this.featureOption4CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption5CheckBox
 		this.featureOption5CheckBox.Name = "featureOption5CheckBox";
+		this.featureOption5CheckBox.AutoSize = true;
+		this.featureOption5CheckBox.Location = new System.Drawing.Point(955, 444);
+		this.featureOption5CheckBox.Text = "featureOption5CheckBox";
+		this.featureOption5CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption6CheckBox
 		this.featureOption6CheckBox.Name = "featureOption6CheckBox";
+		this.featureOption6CheckBox.AutoSize = true;
+		this.featureOption6CheckBox.Location = new System.Drawing.Point(955, 468);
+		this.featureOption6CheckBox.Text = "featureOption6CheckBox";
+		this.featureOption6CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption7CheckBox
 		this.featureOption7CheckBox.Name = "featureOption7CheckBox";
+		this.featureOption7CheckBox.AutoSize = true;
+		this.featureOption7CheckBox.Location = new System.Drawing.Point(955, 492);
+		this.featureOption7CheckBox.Text = "featureOption7CheckBox";
+		this.featureOption7CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption8CheckBox
 		this.featureOption8CheckBox.Name = "featureOption8CheckBox";
+		this.featureOption8CheckBox.AutoSize = true;
+		this.featureOption8CheckBox.Location = new System.Drawing.Point(955, 516);
+		this.featureOption8CheckBox.Text = "featureOption8CheckBox";
+		this.featureOption8CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption9CheckBox
 		this.featureOption9CheckBox.Name = "featureOption9CheckBox";
+		this.featureOption9CheckBox.AutoSize = true;
+		this.featureOption9CheckBox.Location = new System.Drawing.Point(955, 540);
+		this.featureOption9CheckBox.Text = "featureOption9CheckBox";
+		this.featureOption9CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// featureOption10CheckBox
 		this.featureOption10CheckBox.Name = "featureOption10CheckBox";
+		this.featureOption10CheckBox.AutoSize = true;
+		this.featureOption10CheckBox.Location = new System.Drawing.Point(955, 564);
+		this.featureOption10CheckBox.Text = "featureOption10CheckBox";
+		this.featureOption10CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// MainForm2
 		this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
