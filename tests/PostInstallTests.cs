@@ -64,13 +64,15 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void MissingDriverFileEndsTheSetupQuietly()
+        [Theory]
+        [InlineData("003")]
+        [InlineData("004")]
+        public void MissingDriverFileEndsTheSetupWithExitCode1(string version)
         {
             using (var run = WithDevice("0003:05AC:0278.0001"))
             {
                 Directory.CreateDirectory(run.PathOf(InstallFolder));
-                Assert.Equal(0, run.Run("PostInstall.exe", "004"));
+                Assert.Equal(1, run.Run("PostInstall.exe", version));
                 Assert.DoesNotContain(run.Calls, call => call.StartsWith("InstallService") || call.StartsWith("AddLowerFilter"));
             }
         }

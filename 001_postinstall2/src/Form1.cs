@@ -280,12 +280,12 @@ namespace postinstall2
 				// install folder before the model number is passed to the native library.
 				if (v == 42)
 				{
-					File.Create("C:\\Program Files\\TrackpadPlusPlus\\stub_00");
+					File.Create("C:\\Program Files\\TrackpadPlusPlus\\stub_00").Close();
 				}
 				
 				if (v == 46)
 				{
-					File.Create("C:\\Program Files\\TrackpadPlusPlus\\stub_18");
+					File.Create("C:\\Program Files\\TrackpadPlusPlus\\stub_18").Close();
 				}
 				// An unsupported model is refused here, before anything is copied, registered or
 				// attached. The process exits with code 0 even in this case, so a caller cannot
@@ -306,15 +306,19 @@ namespace postinstall2
 				  set_z32(v);
 				}
 				
-				// The overwrite flag replaces a driver binary that is already there. Any copy
-				// failure is swallowed, so the service and filter steps still run even if the file
-				// in the drivers folder is missing or stale.
-				try{File.Copy("C:\\Program Files\\TrackpadPlusPlus\\mt_trackpad.sys", "C:\\Windows\\system32\\drivers\\mt_trackpad.sys", true);}catch(Exception){}
-				// Only a 64-bit process registers the service in this method. The image path is
-				// given relative to the Windows directory.
+				// The overwrite flag replaces a driver binary that is already there. A copy
+				// failure falls into the catch below, so no service or filter is installed for a
+				// missing or stale driver.
+				File.Copy("C:\\Program Files\\TrackpadPlusPlus\\mt_trackpad.sys", "C:\\Windows\\system32\\drivers\\mt_trackpad.sys", true);
+				// The service is registered through the library of the process's size. The image
+				// path is given relative to the Windows directory.
 				if(IntPtr.Size == 8)
 				{
 				  InstallService("mt_trackpad", "system32\\drivers\\mt_trackpad.sys", "Alternate Force Touch Driver for Apple Trackpad");
+				}
+				else
+				{
+				  InstallService32("mt_trackpad", "system32\\drivers\\mt_trackpad.sys", "Alternate Force Touch Driver for Apple Trackpad");
 				}
 				
 				String HardwareID ="";
@@ -342,10 +346,10 @@ namespace postinstall2
             }
 			catch (Exception e)
             {
-				// Any exception from the native calls or file access ends the setup silently with
-				// exit code 0. No message is shown and no partial step is undone.
+				// Any exception from the native calls or file access ends the setup with exit
+				// code 1. No message is shown and no partial step is undone.
 				Close();
-				Environment.Exit(0);
+				Environment.Exit(1);
             }
 
         }

@@ -332,15 +332,14 @@ namespace postinstall2
 
 
 
-                // Writes a marker file for one specific model. File.Create returns an open stream
-                // that is never disposed, so the file handle stays held until the process exits.
+                // Writes a marker file for one specific model, and closes its stream at once.
                 if (z == 42)
                 {
-                    System.IO.File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_00");
+                    System.IO.File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_00").Close();
                 }
                 if (z == 46)
                 {
-                    System.IO.File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_18");
+                    System.IO.File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_18").Close();
                 }
 
                 // Nothing matched: the user is told the hardware is unsupported, and the process
@@ -365,16 +364,9 @@ namespace postinstall2
                     }
 
                     // Overwrites any existing copy in the system drivers folder. Any failure, such
-                    // as missing rights or the file being in use, is ignored, and setup carries on
-                    // with whatever file is already there.
-                    try
-                    {
-                        System.IO.File.Copy(@"C:\Program Files\TrackpadPlusPlus\trackpad_plus_plus_x64_ALLSCROLL.sys", @"C:\Windows\system32\drivers\trackpad_plus_plus_x64_ALLSCROLL.sys", true);
-                    }
-                    catch (Exception)
-                    {
-
-                    }
+                    // as missing rights or the file being in use, falls into the catch below, and
+                    // no service or filter is installed for it.
+                    System.IO.File.Copy(@"C:\Program Files\TrackpadPlusPlus\trackpad_plus_plus_x64_ALLSCROLL.sys", @"C:\Windows\system32\drivers\trackpad_plus_plus_x64_ALLSCROLL.sys", true);
 
 
                     //Install service
@@ -413,10 +405,10 @@ namespace postinstall2
             }
             catch (Exception )
             {
-                // Any exception, including a DLL that fails to load, ends the process silently
-                // with code 0, so the installer sees no error.
+                // Any exception, including a DLL that fails to load, ends the process with code
+                // 1, so the installer sees the error.
                 Close();
-                System.Environment.Exit(0);
+                System.Environment.Exit(1);
             }
         }
 

@@ -251,8 +251,10 @@ namespace postinstall2
             	RegistryKey key;
             	key = Registry.LocalMachine.CreateSubKey("Software\\TrackpadPlusPlus\\");
             	key.SetValue("BUILD", "24b", RegistryValueKind.String);
+            	key.Close();
                 key = Registry.LocalMachine.CreateSubKey("Software\\TrackpadPlusPlus\\");
             	key.SetValue("HW", "HAS", RegistryValueKind.String);
+            	key.Close();
             }
             
             // With no supported device, the user is told and the process exits with code 0. The
@@ -308,11 +310,11 @@ namespace postinstall2
 	        System.Environment.Exit(0);
           } catch (Exception)
           {
-          	// Any exception from the copy, the registry writes or the native calls is swallowed.
-          	// The process still exits with 0, so callers cannot tell failure from success, and
-          	// steps after the failing one are skipped.
+          	// Any exception from the copy, the registry writes or the native calls skips the
+          	// steps after the failing one, and the process exits with 1, so callers can tell
+          	// failure from success.
           	Close();
-          	System.Environment.Exit(0);
+          	System.Environment.Exit(1);
           }
        }
     }

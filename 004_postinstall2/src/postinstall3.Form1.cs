@@ -276,11 +276,10 @@ namespace postinstall2
                     }
                 }
                 // z == 0x2a is the code for Pid_0278. For that device an empty marker file is
-                // created in the install folder. File.Create returns an open stream that is never
-                // disposed here, so the handle stays open until the process exits.
+                // created in the install folder, and its stream closed at once.
                 if (z == 0x2a)
                 {
-                    File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_00");
+                    File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_00").Close();
                 }
                 // Zero means no path matched any listed product id. The user is told the hardware
                 // is unsupported and the process exits before any driver file is copied or
@@ -302,14 +301,18 @@ namespace postinstall2
                 }
                 // The overwrite flag is true, so an existing ft_trackpad.sys is replaced. If the
                 // source file is missing, File.Copy throws and the catch below ends the process
-                // without registering anything.
+                // with exit code 1 without registering anything.
                 File.Copy(@"C:\Program Files\TrackpadPlusPlus\ft_trackpad.sys", @"C:\Windows\system32\drivers\ft_trackpad.sys", true);
                 if (IntPtr.Size == 8)
                 {
-                    // The service is registered only in a 64-bit process; there is no 32-bit
-                    // branch for InstallService32. The path is relative to the Windows directory,
-                    // matching the file copied just above.
+                    // The service is registered through the library of the process's size. The
+                    // path is relative to the Windows directory, matching the file copied just
+                    // above.
                     Driverman3.InstallService("FT_TRACKPAD", @"system32\drivers\ft_trackpad.sys", "Alternate Force Touch Driver for Apple Trackpad");
+                }
+                else
+                {
+                    Driverman3.InstallService32("FT_TRACKPAD", @"system32\drivers\ft_trackpad.sys", "Alternate Force Touch Driver for Apple Trackpad");
                 }
                 // An empty hardware id is passed with start index 0. What FindHardwareID matches
                 // with it is decided inside the native library, and AddLowerFilter runs only when
@@ -334,8 +337,10 @@ namespace postinstall2
             }
             catch (Exception)
             {
+                // A failed step ends the setup with exit code 1, so the installer can tell it
+                // from success.
                 base.Close();
-                Environment.Exit(0);
+                Environment.Exit(1);
             }
         }
 
