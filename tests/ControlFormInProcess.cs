@@ -39,8 +39,10 @@ namespace Tests
         static string HelpersLogOf(string installFolder) => installFolder + "-helpers.log";
 
         /// <summary>Apply's six stored defaults, given the numbers 20 to 25.</summary>
-        public static void StoreDefaults() => Store(DefaultsKey, new[] { "FOUR_FINGER_SENSITIVITY_DEF", "THREE_FINGER_SENSITIVITY_DEF", "FOUR_FINGER_SMOOTHNESS_DEF", "THREE_FINGER_SMOOTHNESS_DEF", "INERTIA_SPEED_DEF", "INERTIA_SMOOTHNESS_DEF" }
-            .Select((name, i) => new { name, value = (20 + i).ToString() }).ToDictionary(v => v.name, v => v.value));
+        public static Dictionary<string, string> Defaults => new[] { "FOUR_FINGER_SENSITIVITY_DEF", "THREE_FINGER_SENSITIVITY_DEF", "FOUR_FINGER_SMOOTHNESS_DEF", "THREE_FINGER_SMOOTHNESS_DEF", "INERTIA_SPEED_DEF", "INERTIA_SMOOTHNESS_DEF" }
+            .Select((name, i) => new { name, value = (20 + i).ToString() }).ToDictionary(v => v.name, v => v.value);
+
+        public static void StoreDefaults() => Store(DefaultsKey, Defaults);
 
         /// <summary>Clicks the Apply button, with the driver answering its check.</summary>
         public void Apply() => WithDriver(Get<Button>("buttonApplication").PerformClick);

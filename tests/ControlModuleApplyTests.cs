@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static Tests.ControlSettings;
@@ -53,6 +54,41 @@ namespace Tests
         }
 
         [Fact]
+        public void ApplyWithTheTouchpadSettingsAndPointerValuesOffHandsTheSystemTheUsersOwnThresholdsAndAcceleration()
+        {
+            using (var run = new ProgramRun())
+            {
+                string program = run.Install();
+                var stored = Stored();
+                stored["-1019251885"] = Off;
+                stored["-1019251872"] = On;
+                run.Store("LocalMachine", LoadKey, stored);
+                run.Store("LocalMachine", ControlFormInProcess.DefaultsKey, ControlFormInProcess.Defaults);
+                run.Store("CurrentUser", @"Control Panel\Desktop", new Dictionary<string, string> { ["MouseThreshold1"] = "6", ["MouseThreshold2"] = "10", ["MouseSpeed"] = "1", ["WheelScrollLines"] = "3" });
+                run.Environment["TRACKPAD_STUB_DRIVER"] = "1";
+                using (var process = run.Start(program))
+                {
+                    try
+                    {
+                        Assert.True(ProgramRun.WaitForWindow("^" + TrialTitle + "$"), "the settings window did not show: " + run.Errors);
+                        // The touchpad settings box off, then Apply (its text is hidden: its id).
+                        Assert.True(ProgramRun.ClickWindow("rb_Synaptics_Settings"));
+                        Assert.True(ProgramRun.ClickWindow("363735569"));
+                        for (int i = 0; i < 40 && run.Calls.Count(call => call == "SendCommand64(661)") < 2; i++)
+                            Thread.Sleep(250);
+                        // Once where the touchpad settings are off, once where the pointer values are.
+                        Assert.Equal(new[] { "SystemParametersInfo(4, 0, [6 10 1], 0)", "SystemParametersInfo(4, 0, [6 10 1], 0)" }, run.Calls.Where(call => call.StartsWith("SystemParametersInfo(4,")));
+                    }
+                    finally
+                    {
+                        if (!process.HasExited)
+                            process.Kill();
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void TheActivationRowPutsThePlaceholderBackRefusesAndCountsWrongKeysAndClosesPastTheLimit()
         {
             const string Placeholder = "Enter Licence Key";
@@ -92,7 +128,7 @@ namespace Tests
                 var stored = Stored();
                 stored["-1019251872"] = On;
                 run.Store("LocalMachine", LoadKey, stored);
-                run.Store("CurrentUser", @"SOFTWARE\AccuPoint", new Dictionary<string, string> { ["CursorMutiplier"] = "3", ["MouseTreshold1"] = "6", ["MouseSpeed"] = "1", ["MousePrecisionPoint"] = "10" });
+                run.Store("CurrentUser", @"SOFTWARE\AccuPoint", new Dictionary<string, string> { ["CursorMutiplier"] = "3", ["MouseTreshold1"] = "6", ["MouseTreshold2"] = "7", ["MouseSpeed"] = "1", ["MousePrecisionPoint"] = "10" });
                 run.Environment["TRACKPAD_STUB_DRIVER"] = "1";
                 string blockerPath = Path.Combine(run.Folder, "TrackPadBlockerService");
                 File.Copy("/bin/sleep", blockerPath);
@@ -112,7 +148,7 @@ namespace Tests
                 Assert.Equal(new[]
                 {
                     "SystemParametersInfo(30, 4, 0, 0)", "SystemParametersInfo(29, 4, 0, 0)", "SetCursorMultiplier64(3)",
-                    "SystemParametersInfo(113, 0, 10, 0)", "SystemParametersInfo(4, 0, [6 6 1], 0)",
+                    "SystemParametersInfo(113, 0, 10, 0)", "SystemParametersInfo(4, 0, [6 7 1], 0)",
                     "SendCommand64(601)", "SendCommand64(700)", "SendCommand64(0)",
                 }, run.Calls.Skip(run.Calls.Length - 8));
             }

@@ -21,9 +21,12 @@ public sealed partial class DpiCheckForm : Form
 
         // The picture is laid out for 96 DPI (100% scaling); at any other horizontal DPI it is
         // hidden rather than shown scaled or clipped.
-        if (this.CreateGraphics().DpiX != 96)
+        using (var graphics = this.CreateGraphics())
         {
-            pictureBox1.Visible = false;
+            if (graphics.DpiX != 96)
+            {
+                pictureBox1.Visible = false;
+            }
         }
        
     }

@@ -168,7 +168,7 @@ public sealed partial class MainForm2 : Form
         SetCursorMultiplier(Convert.ToUInt32(myRgistry1.Read("CursorMutiplier")));
         // SPI_SETMOUSE takes three values: two thresholds and an acceleration level. They are
         // built in that order from the stored values.
-        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
+        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold2")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
         uint y = Convert.ToUInt32(myRgistry1.Read("MousePrecisionPoint"));
 
         // The pointer speed (SPI_SETMOUSESPEED, 113) and the thresholds (SPI_SETMOUSE, 4) are
@@ -502,7 +502,7 @@ public sealed partial class MainForm2 : Form
         myRgistry1.BaseRegistryKey = Registry.CurrentUser;
         myRgistry1.SubKey = @"SOFTWARE\AccuPoint";
         SetCursorMultiplier(Convert.ToUInt32(myRgistry1.Read("CursorMutiplier")));
-        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
+        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold2")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
         uint y = Convert.ToUInt32(myRgistry1.Read("MousePrecisionPoint"));
 
         SystemParametersInfo(113, 0, y, 0);
@@ -1123,9 +1123,9 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemOne(object sender, EventArgs e)
     {
-        // SelectedItem is dereferenced directly, so this throws if nothing is selected. Only the
-        // entry equal to Custom[9] opens the dialog.
-        if (comboBoxTopLeft.SelectedItem.ToString() == Custom[9].ToString())
+        // Only the entry equal to Custom[9] opens the dialog; nothing selected has nothing to
+        // save.
+        if (comboBoxTopLeft.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750286) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1138,7 +1138,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemTwo(object sender, EventArgs e)
     {
-        if (comboBoxHoldLeftApp.SelectedItem.ToString() == Custom[9].ToString())
+        if (comboBoxHoldLeftApp.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749916) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1151,7 +1151,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemThree(object sender, EventArgs e)
     {
-        if (comboBoxHoldLeftMain.SelectedItem.ToString() == Custom[9].ToString())
+        if (comboBoxHoldLeftMain.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750049) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1164,7 +1164,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemFour(object sender, EventArgs e)
     {
-        if (comboBoxTopMiddle.SelectedItem.ToString() == Custom[9].ToString())
+        if (comboBoxTopMiddle.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749727) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1177,7 +1177,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemFive(object sender, EventArgs e)
     {
-        if (comboBoxHoldLeftMacro.SelectedItem.ToString() == Custom[9].ToString())
+        if (comboBoxHoldLeftMacro.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750089) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1190,7 +1190,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemSix(object sender, EventArgs e)
     {
-        if (comboBoxHoldRightMain.SelectedItem.ToString() == Custom[9].ToString())
+        if (comboBoxHoldRightMain.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749527) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1203,7 +1203,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemSeven(object sender, EventArgs e)
     {
-        if (comboBoxSpecialMiddle.SelectedItem.ToString() == Custom[9].ToString())
+        if (comboBoxSpecialMiddle.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363751237) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1216,7 +1216,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemEight(object sender, EventArgs e)
     {
-        if (comboBoxHoldRightMacro.SelectedItem.ToString() == Custom[9].ToString())
+        if (comboBoxHoldRightMacro.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363751231) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1229,7 +1229,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemNine(object sender, EventArgs e)
     {
-        if (comboBoxSpecialLeft.SelectedItem.ToString() == Custom[9].ToString())
+        if (comboBoxSpecialLeft.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749884) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1242,7 +1242,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemTen(object sender, EventArgs e)
     {
-        if (comboBoxSpecialApp.SelectedItem.ToString() == Custom[9].ToString())
+        if (comboBoxSpecialApp.SelectedItem?.ToString() == Custom[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749378) }.ShowDialog(this);
             SaveSettings.Enabled = true;

@@ -51,14 +51,17 @@ public sealed partial class MainForm2 : Form
 		}
 		else
 		{
-			new Process
+			using (Process mouseHelper = new Process
 			{
 				StartInfo = 
 				{
 					FileName = AppDirectory + @"\Tools\WS_Mouse.exe",
 					WindowStyle = ProcessWindowStyle.Hidden
 				}
-			}.Start();
+			})
+			{
+				mouseHelper.Start();
+			}
 		}
 		ModifyRegistry registry = new ModifyRegistry
 		{
@@ -323,8 +326,8 @@ public sealed partial class MainForm2 : Form
 			uint[] values = new uint[] 
 	    {
 	      Convert.ToUInt32(desktopRegistry.Read("MouseThreshold1")),
-	      Convert.ToUInt32(desktopRegistry.Read("MouseThreshold1")),
-	      Convert.ToUInt32(desktopRegistry.Read("MouseThreshold2"))
+	      Convert.ToUInt32(desktopRegistry.Read("MouseThreshold2")),
+	      Convert.ToUInt32(desktopRegistry.Read("MouseSpeed"))
 	    };
 			uint mouseSpeed = Convert.ToUInt32(desktopRegistry.Read("MouseSpeed"));
 			SystemParametersInfo(113u, 0u, mouseSpeed, 0u);
@@ -621,8 +624,8 @@ public sealed partial class MainForm2 : Form
 			uint[] values = new uint[] 
 	    {
 	      Convert.ToUInt32(mouseRegistry.Read("MouseThreshold1")),
-	      Convert.ToUInt32(mouseRegistry.Read("MouseThreshold1")),
-	      Convert.ToUInt32(mouseRegistry.Read("MouseThreshold2"))
+	      Convert.ToUInt32(mouseRegistry.Read("MouseThreshold2")),
+	      Convert.ToUInt32(mouseRegistry.Read("MouseSpeed"))
 	    };
 			uint mouseSpeed = Convert.ToUInt32(mouseRegistry.Read("MouseSpeed"));
 			SystemParametersInfo(113u, 0u, mouseSpeed, 0u);

@@ -64,14 +64,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 		else
 		{
-			new System.Diagnostics.Process
+			using (System.Diagnostics.Process helper = new System.Diagnostics.Process
 			{
 				StartInfo = 
 				{
 					FileName = this.AppDirectory + ResourceStrings.Get(-1019253658),
 					WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden
 				}
-			}.Start();
+			})
+			{
+				helper.Start();
+			}
 		}
 		Utility.ModifyRegistry.ModifyRegistry modifyRegistry = new Utility.ModifyRegistry.ModifyRegistry();
 		modifyRegistry.BaseRegistryKey = Microsoft.Win32.Registry.LocalMachine;
@@ -319,8 +322,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		else
 		{
 			// With custom pointer off, speed, thresholds and double-click time are put back from
-			// the current user's stored values, and reads that return null convert to 0. The first
-			// threshold value is read into both threshold slots.
+			// the current user's stored values, and reads that return null convert to 0.
 			SystemParametersInfo(30u, 4u, 0u, 0u);
 			SystemParametersInfo(29u, 4u, 0u, 0u);
 			Utility.ModifyRegistry.ModifyRegistry modifyRegistry2 = new Utility.ModifyRegistry.ModifyRegistry();
@@ -330,8 +332,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			uint[] array7 = new uint[]
 			{
 				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251444))),
-				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251444))),
-				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251430)))
+				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251430))),
+				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251403)))
 			};
 			uint wParam7 = System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251403)));
 			SystemParametersInfo(113u, 0u, wParam7, 0u);
@@ -624,8 +626,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			uint[] array8 = new uint[]
 			{
 				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251444))),
-				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251444))),
-				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251430)))
+				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251430))),
+				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251403)))
 			};
 			uint wParam8 = System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251403)));
 			SystemParametersInfo(113u, 0u, wParam8, 0u);
