@@ -1035,7 +1035,7 @@ public sealed partial class OptionsForm : Form
             if (File.Exists(StringTable.Get(275647062)) == false)
             {
                 MessageBox.Show(StringTable.Get(275646981), StringTable.Get(275647310), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                File.Create(StringTable.Get(275647062));
+                File.Create(StringTable.Get(275647062)).Close();
             }
 
             // The form is shown explicitly on first run, and welcomeShown records that this

@@ -62,13 +62,16 @@ using System.Windows.Forms;
             }
             else
             {
-                new Process
+                using (Process helper = new Process
                 {
                     StartInfo =
                     {
                         FileName    = this.installDirectory + StringTable.aad(275653665), WindowStyle = ProcessWindowStyle.Hidden
                     }
-                }.Start();
+                })
+                {
+                    helper.Start();
+                }
             }
             // Each preset is read from the machine-wide key. Convert.ToUInt32 throws on text that
             // is not a whole number or that falls outside 0 to 4294967295, so only a missing or
