@@ -121,12 +121,12 @@ namespace postinstall2
 
                 // A value of 0 means no listed device was found, and that leads to the
                 // unsupported-hardware exit below.
-                int z = 0;
+                int model = 0;
 
                 string[] devicePaths = Hid.Win32.Win32Hid.DevicePaths;
 
-                // Sorting makes the scan order stable. Because each match overwrites z, the last
-                // matching path in sorted order decides the final value.
+                // Sorting makes the scan order stable. Because each match overwrites model, the
+                // last matching path in sorted order decides the final value.
                 Array.Sort<string>(devicePaths);
 
                 foreach (string devicePath in devicePaths)
@@ -136,215 +136,215 @@ namespace postinstall2
                     // the order of these checks matters.
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0223".ToLowerInvariant()))
                     {
-                        z = 1;
+                        model = 1;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0224".ToLowerInvariant()))
                     {
-                        z = 2;
+                        model = 2;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0225".ToLowerInvariant()))
                     {
-                        z = 3;
+                        model = 3;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0230".ToLowerInvariant()))
                     {
-                        z = 4;
+                        model = 4;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0231".ToLowerInvariant()))
                     {
-                        z = 5;
+                        model = 5;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0232".ToLowerInvariant()))
                     {
-                        z = 6;
+                        model = 6;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0236".ToLowerInvariant()))
                     {
-                        z = 7;
+                        model = 7;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0237".ToLowerInvariant()))
                     {
-                        z = 8;
+                        model = 8;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0238".ToLowerInvariant()))
                     {
-                        z = 9;
+                        model = 9;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_023F".ToLowerInvariant()))
                     {
-                        z = 10;
+                        model = 10;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0240".ToLowerInvariant()))
                     {
-                        z = 11;
+                        model = 11;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0241".ToLowerInvariant()))
                     {
-                        z = 12;
+                        model = 12;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0242".ToLowerInvariant()))
                     {
-                        z = 13;
+                        model = 13;
 
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0243".ToLowerInvariant()))
                     {
-                        z = 14;
+                        model = 14;
 
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0244".ToLowerInvariant()))
                     {
-                        z = 15;
+                        model = 15;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0245".ToLowerInvariant()))
                     {
-                        z = 16;
+                        model = 16;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0246".ToLowerInvariant()))
                     {
-                        z = 17;
+                        model = 17;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0247".ToLowerInvariant()))
                     {
-                        z = 18;
+                        model = 18;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0249".ToLowerInvariant()))
                     {
-                        z = 19;
+                        model = 19;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024A".ToLowerInvariant()))
                     {
-                        z = 20;
+                        model = 20;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024B".ToLowerInvariant()))
                     {
-                        z = 21;                        
+                        model = 21;                        
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024c".ToLowerInvariant()))
                     {
-                        z = 22;
+                        model = 22;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024d".ToLowerInvariant()))
                     {
-                        z = 23;
+                        model = 23;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024e".ToLowerInvariant()))
                     {
-                        z = 24;
+                        model = 24;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0252".ToLowerInvariant()))
                     {
-                        z = 25;
+                        model = 25;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0253".ToLowerInvariant()))
                     {
-                        z = 26;
+                        model = 26;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0254".ToLowerInvariant()))
                     {
-                        z = 27;
+                        model = 27;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0259".ToLowerInvariant()))
                     {
-                        z = 28;
+                        model = 28;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_025A".ToLowerInvariant()))
                     {
-                        z = 29;
+                        model = 29;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_025B".ToLowerInvariant()))
                     {
-                        z = 30;
+                        model = 30;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0262".ToLowerInvariant()))
                     {
-                        z = 31;
+                        model = 31;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0263".ToLowerInvariant()))
                     {
-                        z = 32;
+                        model = 32;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0264".ToLowerInvariant()))
                     {
-                        z = 33;
+                        model = 33;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0290".ToLowerInvariant()))
                     {
-                        z = 34;
+                        model = 34;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0291".ToLowerInvariant()))
                     {
-                        z = 35;
+                        model = 35;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0272".ToLowerInvariant()))
                     {
-                        z = 36;
+                        model = 36;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0273".ToLowerInvariant()))
                     {
-                        z = 37;
+                        model = 37;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0275".ToLowerInvariant()))
                     {
-                        z = 38;
+                        model = 38;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0276".ToLowerInvariant()))
                     {
-                        z = 40;
+                        model = 40;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0277".ToLowerInvariant()))
                     {
-                        z = 41;
+                        model = 41;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0278".ToLowerInvariant()))
                     {
-                        z = 42;
+                        model = 42;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0279".ToLowerInvariant()))
                     {
-                        z = 43;
+                        model = 43;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027a".ToLowerInvariant()))
                     {
-                        z = 44;
+                        model = 44;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027b".ToLowerInvariant()))
                     {
-                        z = 45;
+                        model = 45;
                     }
 
                     // These checks repeat IDs that were already tested above. Because they come
-                    // later, a 027a path ends with z = 97 and a 027b path ends with z = 98, not 44
-                    // or 45.
+                    // later, a 027a path ends with model = 97 and a 027b path ends with
+                    // model = 98, not 44 or 45.
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027a".ToLowerInvariant()))
                     {
-                        z = 97;
+                        model = 97;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027b".ToLowerInvariant()))
                     {
-                        z = 98;
+                        model = 98;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_027c".ToLowerInvariant()))
                     {
-                        z = 99;
+                        model = 99;
                     }
                 }
 
 
 
                 // Writes a marker file for one specific model, and closes its stream at once.
-                if (z == 42)
+                if (model == 42)
                 {
                     System.IO.File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_00").Close();
                 }
-                if (z == 46)
+                if (model == 46)
                 {
                     System.IO.File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_18").Close();
                 }
 
                 // Nothing matched: the user is told the hardware is unsupported, and the process
                 // exits with code 0 before any driver is installed.
-                if (z == 0)
+                if (model == 0)
                 {
                     MessageBox.Show("Your trackpad hardware is not fully supported yet.\n\nPlease contact support@trackpad-vendor.example");
                     System.Environment.Exit(0);
@@ -356,11 +356,11 @@ namespace postinstall2
                     
                     if (IntPtr.Size == 8)
                     {
-                        Driverman9.set_z(z);
+                        Driverman9.set_z(model);
                     }
                     else
                     {
-                        Driverman9.set_z32(z);
+                        Driverman9.set_z32(model);
                     }
 
                     // Overwrites any existing copy in the system drivers folder. Any failure, such

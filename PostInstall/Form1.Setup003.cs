@@ -117,137 +117,137 @@ namespace postinstall2
             
             // A value of 0 means no listed device was seen and aborts the install below. Values 1
             // to 38 each stand for one product ID in the list.
-            int idv = 0;
+            int model = 0;
 
             string[] DevicePaths = Win32Hid.DevicePaths;
             // The paths are sorted so the scan order is stable. When several supported devices are
-            // present, the last matching path in sorted order sets idv.
+            // present, the last matching path in sorted order sets model.
             Array.Sort(DevicePaths);
             foreach(string path in DevicePaths) {
               // Matching is a case-insensitive substring test on the device path. Within one path,
               // a later check overwrites an earlier one.
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0223".ToLowerInvariant())){
-                idv = 1;
+                model = 1;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0224".ToLowerInvariant())){
-                idv = 2;
+                model = 2;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0225".ToLowerInvariant())){
-                idv = 3;
+                model = 3;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0230".ToLowerInvariant())){
-                idv = 4;
+                model = 4;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0231".ToLowerInvariant())){
-                idv = 5;
+                model = 5;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0232".ToLowerInvariant())){
-                idv = 6;
+                model = 6;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0236".ToLowerInvariant())){
-                idv = 7;
+                model = 7;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0237".ToLowerInvariant())){
-                idv = 8;
+                model = 8;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0238".ToLowerInvariant())){
-                idv = 9;
+                model = 9;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_023F".ToLowerInvariant())){
-                idv = 10;
+                model = 10;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0240".ToLowerInvariant())){
-                idv = 11;
+                model = 11;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0241".ToLowerInvariant())){
-                idv = 12;
+                model = 12;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0242".ToLowerInvariant())){
-                idv = 13;
+                model = 13;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0243".ToLowerInvariant())){
-                idv = 14;
+                model = 14;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0244".ToLowerInvariant())){
-                idv = 15;
+                model = 15;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0245".ToLowerInvariant())){
-                idv = 16;
+                model = 16;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0246".ToLowerInvariant())){
-                idv = 17;
+                model = 17;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0247".ToLowerInvariant())){
-                idv = 18;
+                model = 18;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0249".ToLowerInvariant())){
-                idv = 19;
+                model = 19;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_024A".ToLowerInvariant())){
-                idv = 20;
+                model = 20;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_024B".ToLowerInvariant())){
-                idv = 21;
+                model = 21;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_024c".ToLowerInvariant())){
-                idv = 22;
+                model = 22;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_024d".ToLowerInvariant())){
-                idv = 23;
+                model = 23;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_024e".ToLowerInvariant())){
-                idv = 24;
+                model = 24;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0252".ToLowerInvariant())){
-                idv = 25;
+                model = 25;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0253".ToLowerInvariant())){
-                idv = 26;
+                model = 26;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0254".ToLowerInvariant())){
-                idv = 27;
+                model = 27;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0259".ToLowerInvariant())){
-                idv = 28;
+                model = 28;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_025A".ToLowerInvariant())){
-                idv = 29;
+                model = 29;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_025B".ToLowerInvariant())){
-                idv = 30;
+                model = 30;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0262".ToLowerInvariant())){
-                idv = 31;
+                model = 31;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0263".ToLowerInvariant())){
-                idv = 32;
+                model = 32;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0264".ToLowerInvariant())){
-                idv = 33;
+                model = 33;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0290".ToLowerInvariant())){
-                idv = 34;
+                model = 34;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0291".ToLowerInvariant())){
-                idv = 35;
+                model = 35;
               }
               
-              // These three IDs were added after 0290/0291 but get higher numbers, so idv does not
+              // These three IDs were added after 0290/0291 but get higher numbers, so model does not
               // follow PID order. Renumbering would change the value handed to set_z.
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0272".ToLowerInvariant())){
-                idv = 36;
+                model = 36;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0273".ToLowerInvariant())){
-                idv = 37;
+                model = 37;
               }
               if (path.ToLowerInvariant().Contains("Vid_05ac&Pid_0274".ToLowerInvariant())){
-                idv = 38;
+                model = 38;
               }
             }
             
             // Only models 34 and 35 get the BUILD and HW marker values under HKLM. Writing there
             // needs administrative rights, and a failure here falls into the catch below.
-            if (idv == 34 || idv == 35){
+            if (model == 34 || model == 35){
             	RegistryKey key;
             	key = Registry.LocalMachine.CreateSubKey("Software\\TrackpadPlusPlus\\");
             	key.SetValue("BUILD", "24b", RegistryValueKind.String);
@@ -259,7 +259,7 @@ namespace postinstall2
             
             // With no supported device, the user is told and the process exits with code 0. The
             // service is never installed and no filter is added.
-            if (idv == 0){
+            if (model == 0){
 				MessageBox.Show("Your trackpad hardware is not yet fully supported.\n\nPlease contact support@vendor.example to solve the problem!");
 				System.Environment.Exit(0);
             } else {
@@ -267,11 +267,11 @@ namespace postinstall2
               // and the filter is attached.
               if (System.IntPtr.Size == 8)
               {
-                  Driverman.set_z(idv);
+                  Driverman.set_z(model);
               }
               else
               {
-                  Driverman.set_z32(idv);
+                  Driverman.set_z32(model);
               }
             }
             

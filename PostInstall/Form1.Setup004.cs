@@ -88,10 +88,10 @@ namespace postinstall2
                 {
                     Driverman3.StartCSetupDIMgr32(0);
                 }
-                int z = 0;
+                int model = 0;
                 // Sorting the device paths fixes the scan order, and because every match below
-                // overwrites z, the last matching path in sorted order decides the model. With two
-                // supported trackpads attached, for example Pid_0223 and Pid_0262, z ends as
+                // overwrites model, the last matching path in sorted order decides it. With two
+                // supported trackpads attached, for example Pid_0223 and Pid_0262, model ends as
                 // whichever path sorts later, not the larger code.
                 string[] devicePaths = Hid.Win32.Win32Hid.DevicePaths;
                 Array.Sort<string>(devicePaths);
@@ -102,63 +102,63 @@ namespace postinstall2
                     // "vid_05ac&pid_xxxx", so a path only needs to contain that fragment anywhere.
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0223".ToLowerInvariant()))
                     {
-                        z = 1;
+                        model = 1;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0224".ToLowerInvariant()))
                     {
-                        z = 2;
+                        model = 2;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0225".ToLowerInvariant()))
                     {
-                        z = 3;
+                        model = 3;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0230".ToLowerInvariant()))
                     {
-                        z = 4;
+                        model = 4;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0231".ToLowerInvariant()))
                     {
-                        z = 5;
+                        model = 5;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0232".ToLowerInvariant()))
                     {
-                        z = 6;
+                        model = 6;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0236".ToLowerInvariant()))
                     {
-                        z = 7;
+                        model = 7;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0237".ToLowerInvariant()))
                     {
-                        z = 8;
+                        model = 8;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0238".ToLowerInvariant()))
                     {
-                        z = 9;
+                        model = 9;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_023F".ToLowerInvariant()))
                     {
-                        z = 10;
+                        model = 10;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0240".ToLowerInvariant()))
                     {
-                        z = 11;
+                        model = 11;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0241".ToLowerInvariant()))
                     {
-                        z = 12;
+                        model = 12;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0242".ToLowerInvariant()))
                     {
-                        z = 13;
+                        model = 13;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0243".ToLowerInvariant()))
                     {
-                        z = 14;
+                        model = 14;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0244".ToLowerInvariant()))
                     {
-                        z = 15;
+                        model = 15;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0245".ToLowerInvariant()))
                     {
@@ -168,123 +168,123 @@ namespace postinstall2
                         // 0x1e. The native side receives only this number, so reordering entries
                         // or inserting one in the middle changes the code sent for every device
                         // after it.
-                        z = 0x10;
+                        model = 0x10;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0246".ToLowerInvariant()))
                     {
-                        z = 0x11;
+                        model = 0x11;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0247".ToLowerInvariant()))
                     {
-                        z = 0x12;
+                        model = 0x12;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0249".ToLowerInvariant()))
                     {
-                        z = 0x13;
+                        model = 0x13;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024A".ToLowerInvariant()))
                     {
-                        z = 20;
+                        model = 20;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024B".ToLowerInvariant()))
                     {
-                        z = 0x15;
+                        model = 0x15;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024c".ToLowerInvariant()))
                     {
-                        z = 0x16;
+                        model = 0x16;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024d".ToLowerInvariant()))
                     {
-                        z = 0x17;
+                        model = 0x17;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024e".ToLowerInvariant()))
                     {
-                        z = 0x18;
+                        model = 0x18;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0252".ToLowerInvariant()))
                     {
-                        z = 0x19;
+                        model = 0x19;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0253".ToLowerInvariant()))
                     {
-                        z = 0x1a;
+                        model = 0x1a;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0254".ToLowerInvariant()))
                     {
-                        z = 0x1b;
+                        model = 0x1b;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0259".ToLowerInvariant()))
                     {
-                        z = 0x1c;
+                        model = 0x1c;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_025A".ToLowerInvariant()))
                     {
-                        z = 0x1d;
+                        model = 0x1d;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_025B".ToLowerInvariant()))
                     {
-                        z = 30;
+                        model = 30;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0262".ToLowerInvariant()))
                     {
-                        z = 0x1f;
+                        model = 0x1f;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0263".ToLowerInvariant()))
                     {
-                        z = 0x20;
+                        model = 0x20;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0264".ToLowerInvariant()))
                     {
-                        z = 0x21;
+                        model = 0x21;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0290".ToLowerInvariant()))
                     {
-                        z = 0x22;
+                        model = 0x22;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0291".ToLowerInvariant()))
                     {
-                        z = 0x23;
+                        model = 0x23;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0272".ToLowerInvariant()))
                     {
-                        z = 0x24;
+                        model = 0x24;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0273".ToLowerInvariant()))
                     {
-                        z = 0x25;
+                        model = 0x25;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0275".ToLowerInvariant()))
                     {
-                        z = 0x26;
+                        model = 0x26;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0276".ToLowerInvariant()))
                     {
-                        z = 40;
+                        model = 40;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0277".ToLowerInvariant()))
                     {
-                        z = 0x29;
+                        model = 0x29;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0278".ToLowerInvariant()))
                     {
-                        z = 0x2a;
+                        model = 0x2a;
                     }
                     if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0279".ToLowerInvariant()))
                     {
-                        z = 0x2b;
+                        model = 0x2b;
                     }
                 }
-                // z == 0x2a is the code for Pid_0278. For that device an empty marker file is
+                // model == 0x2a is the code for Pid_0278. For that device an empty marker file is
                 // created in the install folder, and its stream closed at once.
-                if (z == 0x2a)
+                if (model == 0x2a)
                 {
                     File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_00").Close();
                 }
                 // Zero means no path matched any listed product id. The user is told the hardware
                 // is unsupported and the process exits before any driver file is copied or
                 // registered.
-                if (z == 0)
+                if (model == 0)
                 {
                     MessageBox.Show("Your trackpad hardware is not fully supported yet.\n\nPlease contact support@vendor.example");
                     Environment.Exit(0);
@@ -293,11 +293,11 @@ namespace postinstall2
                 {
                     // set_z runs before the service is installed and the filter is attached, so
                     // the native helper already knows the model when those calls are made.
-                    Driverman3.set_z(z);
+                    Driverman3.set_z(model);
                 }
                 else
                 {
-                    Driverman3.set_z32(z);
+                    Driverman3.set_z32(model);
                 }
                 // The overwrite flag is true, so an existing ft_trackpad.sys is replaced. If the
                 // source file is missing, File.Copy throws and the catch below ends the process

@@ -82,12 +82,12 @@ namespace postinstall2
 			
 				// Zero means no listed VID and PID pair was seen. The code below treats zero as
 				// unsupported hardware.
-				Int32 v = 0;
+				Int32 model = 0;
 				
 				string[] list = Win32Hid.DevicePaths;
 				// Sorting makes the result repeatable when several matching devices are attached.
 				// The checks below never break out of the loop, so the last matching path in
-				// sorted order decides v.
+				// sorted order decides model.
 				Array.Sort(list);
 				foreach(string device in list)
 				{
@@ -97,200 +97,200 @@ namespace postinstall2
                         // matches several entries, the one listed last wins.
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0223".ToLowerInvariant()))
                         {
-                            v = 1;
+                            model = 1;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0224".ToLowerInvariant()))
                         {
-                            v = 2;
+                            model = 2;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0225".ToLowerInvariant()))
                         {
-                            v = 3;
+                            model = 3;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0230".ToLowerInvariant()))
                         {
-                            v = 4;
+                            model = 4;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0231".ToLowerInvariant()))
                         {
-                            v = 5;
+                            model = 5;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0232".ToLowerInvariant()))
                         {
-                            v = 6;
+                            model = 6;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0236".ToLowerInvariant()))
                         {
-                            v = 7;
+                            model = 7;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0237".ToLowerInvariant()))
                         {
-                            v = 8;
+                            model = 8;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0238".ToLowerInvariant()))
                         {
-                            v = 9;
+                            model = 9;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_023F".ToLowerInvariant()))
                         {
-                            v = 10;
+                            model = 10;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0240".ToLowerInvariant()))
                         {
-                            v = 11;
+                            model = 11;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0241".ToLowerInvariant()))
                         {
-                            v = 12;
+                            model = 12;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0242".ToLowerInvariant()))
                         {
-                            v = 13;
+                            model = 13;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0243".ToLowerInvariant()))
                         {
-                            v = 14;
+                            model = 14;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0244".ToLowerInvariant()))
                         {
-                            v = 15;
+                            model = 15;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0245".ToLowerInvariant()))
                         {
-                            v = 16;
+                            model = 16;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0246".ToLowerInvariant()))
                         {
-                            v = 17;
+                            model = 17;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0247".ToLowerInvariant()))
                         {
-                            v = 18;
+                            model = 18;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0249".ToLowerInvariant()))
                         {
-                            v = 19;
+                            model = 19;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_024A".ToLowerInvariant()))
                         {
-                            v = 20;
+                            model = 20;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_024B".ToLowerInvariant()))
                         {
-                            v = 21;
+                            model = 21;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_024c".ToLowerInvariant()))
                         {
-                            v = 22;
+                            model = 22;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_024d".ToLowerInvariant()))
                         {
-                            v = 23;
+                            model = 23;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_024e".ToLowerInvariant()))
                         {
-                            v = 24;
+                            model = 24;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0252".ToLowerInvariant()))
                         {
-                            v = 25;
+                            model = 25;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0253".ToLowerInvariant()))
                         {
-                            v = 26;
+                            model = 26;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0254".ToLowerInvariant()))
                         {
-                            v = 27;
+                            model = 27;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0259".ToLowerInvariant()))
                         {
-                            v = 28;
+                            model = 28;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_025A".ToLowerInvariant()))
                         {
-                            v = 29;
+                            model = 29;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_025B".ToLowerInvariant()))
                         {
-                            v = 30;
+                            model = 30;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0262".ToLowerInvariant()))
                         {
-                            v = 31;
+                            model = 31;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0263".ToLowerInvariant()))
                         {
-                            v = 32;
+                            model = 32;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0264".ToLowerInvariant()))
                         {
-                            v = 33;
+                            model = 33;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0290".ToLowerInvariant()))
                         {
-                            v = 34;
+                            model = 34;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0291".ToLowerInvariant()))
                         {
-                            v = 35;
+                            model = 35;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0272".ToLowerInvariant()))
                         {
-                            v = 36;
+                            model = 36;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0273".ToLowerInvariant()))
                         {
-                            v = 37;
+                            model = 37;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0275".ToLowerInvariant()))
                         {
-                            v = 38;
+                            model = 38;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0276".ToLowerInvariant()))
                         {
-                            v = 40;
+                            model = 40;
                         }
                         if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0277".ToLowerInvariant()))
                         {
-                            v = 41;
+                            model = 41;
                         }
 		                if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0278".ToLowerInvariant()))
                         {
-                            v = 42;
+                            model = 42;
                         }
 		                if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_0279".ToLowerInvariant()))
                         {
-                            v = 43;
+                            model = 43;
                         }
 		                if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_027a".ToLowerInvariant()))
                         {
-                            v = 44;
+                            model = 44;
                         }
 		                if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_027b".ToLowerInvariant()))
                         {
-                            v = 45;
+                            model = 45;
                         }
 		                if (device.ToLowerInvariant().Contains("Vid_05ac&Pid_027c".ToLowerInvariant()))
                         {
-                            v = 46;
+                            model = 46;
                         }
 				}
 				// The flag files are written only for models 42 and 46. They are placed in the
 				// install folder before the model number is passed to the native library.
-				if (v == 42)
+				if (model == 42)
 				{
 					File.Create("C:\\Program Files\\TrackpadPlusPlus\\stub_00").Close();
 				}
 				
-				if (v == 46)
+				if (model == 46)
 				{
 					File.Create("C:\\Program Files\\TrackpadPlusPlus\\stub_18").Close();
 				}
 				// An unsupported model is refused here, before anything is copied, registered or
 				// attached. The process exits with code 0 even in this case, so a caller cannot
 				// tell it apart from success by the exit code.
-				if (v == 0)
+				if (model == 0)
 				{
 					System.Windows.Forms.MessageBox.Show("Your trackpad hardware is not fully supported yet.\n\nPlease contact support@trackpad.example");
 					Environment.Exit(0);
@@ -299,11 +299,11 @@ namespace postinstall2
 				// case has already exited, so it is never zero here.
 				if(IntPtr.Size == 8)
 				{
-				  set_z(v);
+				  set_z(model);
 				}
 				else
 				{
-				  set_z32(v);
+				  set_z32(model);
 				}
 				
 				// The overwrite flag replaces a driver binary that is already there. A copy
