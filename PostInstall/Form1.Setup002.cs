@@ -13,7 +13,7 @@ namespace postinstall2
     /// </summary>
     public partial class Form1 : Form
     {
-        /// <summary>The native entry points of version 002, kept apart from the other versions' twins.</summary>
+        /// <summary>The native entry points that Setup002 calls.</summary>
         static class Driverman9
         {
             /// <summary>

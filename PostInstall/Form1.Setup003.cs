@@ -12,7 +12,7 @@ namespace postinstall2
 
     public partial class Form1 : Form
     {
-        /// <summary>The native entry points of version 003, kept apart from the other versions' twins.</summary>
+        /// <summary>The native entry points that Setup003 calls.</summary>
         static class Driverman
         {
             [DllImport(@"driverman.dll", CharSet = CharSet.Ansi)]

@@ -12,7 +12,7 @@ namespace postinstall2
 
     public partial class Form1 : Form
     {
-        /// <summary>The native entry points of version 004, kept apart from the other versions' twins.</summary>
+        /// <summary>The native entry points that Setup004 calls.</summary>
         static class Driverman3
         {
             [DllImport("driverman3.dll", EntryPoint="StartCSetupDIMgr")]
