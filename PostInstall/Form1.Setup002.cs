@@ -378,19 +378,19 @@ namespace postinstall2
                     }
                     
 
-                    string bHID = "";
+                    string hardwareID = "";
                     if (IntPtr.Size == 8)
                     {
                         // The filter is added only when the native hardware-ID search reports a
                         // match, starting the search at index 0.
-                        if (Driverman9.FindHardwareID(bHID, 0))
+                        if (Driverman9.FindHardwareID(hardwareID, 0))
                         {
                             Driverman9.AddLowerFilter("trackpad_plus_plus_x64_ALLSCROLL");
                         }
                     }
                     else
                     {
-                        if (Driverman9.FindHardwareID32(bHID, 0))
+                        if (Driverman9.FindHardwareID32(hardwareID, 0))
                         {
                             // In a 32-bit process the filter is registered under a different name
                             // from the 64-bit service.

@@ -287,19 +287,19 @@ namespace postinstall2
                 Driverman.InstallService32("MT_TRACKPAD", @"system32\drivers\mt_trackpad.sys", "Alternate Multitouch Driver for Apple Trackpad");
             }
 
-			string driverjunk = "";
+			string hardwareID = "";
 
             // A lower filter is added only when FindHardwareID reports a match. The string
             // AddLowerFilter returns is not used.
             if (System.IntPtr.Size == 8)
             {
-              if (Driverman.FindHardwareID(driverjunk, 0)){
+              if (Driverman.FindHardwareID(hardwareID, 0)){
                 Driverman.AddLowerFilter("mt_trackpad");
               }
             }
 			else
 			{
-			  if (Driverman.FindHardwareID32(driverjunk, 0)){
+			  if (Driverman.FindHardwareID32(hardwareID, 0)){
 				Driverman.AddLowerFilter32("mt_trackpad");
 			  }
 			}

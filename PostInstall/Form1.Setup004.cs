@@ -70,9 +70,9 @@ namespace postinstall2
         private void Setup004()
         {
             // en-US is forced on the thread for formatting and resources before the form is built.
-            CultureInfo info = new CultureInfo("en-US");
-            Thread.CurrentThread.CurrentCulture = info;
-            Thread.CurrentThread.CurrentUICulture = info;
+            CultureInfo customCulture = new CultureInfo("en-US");
+            Thread.CurrentThread.CurrentCulture = customCulture;
+            Thread.CurrentThread.CurrentUICulture = customCulture;
             this.InitializeComponent004();
             try
             {
@@ -95,72 +95,72 @@ namespace postinstall2
                 // whichever path sorts later, not the larger code.
                 string[] devicePaths = Hid.Win32.Win32Hid.DevicePaths;
                 Array.Sort<string>(devicePaths);
-                foreach (string str2 in devicePaths)
+                foreach (string devicePath in devicePaths)
                 {
                     // Both sides are lowercased, so the mixed case in the literals (023F, 024c,
                     // 025A) does not matter. Each test is a substring match on
                     // "vid_05ac&pid_xxxx", so a path only needs to contain that fragment anywhere.
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0223".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0223".ToLowerInvariant()))
                     {
                         model = 1;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0224".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0224".ToLowerInvariant()))
                     {
                         model = 2;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0225".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0225".ToLowerInvariant()))
                     {
                         model = 3;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0230".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0230".ToLowerInvariant()))
                     {
                         model = 4;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0231".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0231".ToLowerInvariant()))
                     {
                         model = 5;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0232".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0232".ToLowerInvariant()))
                     {
                         model = 6;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0236".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0236".ToLowerInvariant()))
                     {
                         model = 7;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0237".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0237".ToLowerInvariant()))
                     {
                         model = 8;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0238".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0238".ToLowerInvariant()))
                     {
                         model = 9;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_023F".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_023F".ToLowerInvariant()))
                     {
                         model = 10;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0240".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0240".ToLowerInvariant()))
                     {
                         model = 11;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0241".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0241".ToLowerInvariant()))
                     {
                         model = 12;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0242".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0242".ToLowerInvariant()))
                     {
                         model = 13;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0243".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0243".ToLowerInvariant()))
                     {
                         model = 14;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0244".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0244".ToLowerInvariant()))
                     {
                         model = 15;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0245".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0245".ToLowerInvariant()))
                     {
                         // The codes run 1 through 0x2b (43) in table order, not in product-id
                         // order: Pid_0290 and 0291 take 0x22 and 0x23 before Pid_0272 gets 0x24.
@@ -170,107 +170,107 @@ namespace postinstall2
                         // after it.
                         model = 0x10;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0246".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0246".ToLowerInvariant()))
                     {
                         model = 0x11;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0247".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0247".ToLowerInvariant()))
                     {
                         model = 0x12;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0249".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0249".ToLowerInvariant()))
                     {
                         model = 0x13;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024A".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024A".ToLowerInvariant()))
                     {
                         model = 20;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024B".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024B".ToLowerInvariant()))
                     {
                         model = 0x15;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024c".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024c".ToLowerInvariant()))
                     {
                         model = 0x16;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024d".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024d".ToLowerInvariant()))
                     {
                         model = 0x17;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_024e".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024e".ToLowerInvariant()))
                     {
                         model = 0x18;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0252".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0252".ToLowerInvariant()))
                     {
                         model = 0x19;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0253".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0253".ToLowerInvariant()))
                     {
                         model = 0x1a;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0254".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0254".ToLowerInvariant()))
                     {
                         model = 0x1b;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0259".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0259".ToLowerInvariant()))
                     {
                         model = 0x1c;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_025A".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_025A".ToLowerInvariant()))
                     {
                         model = 0x1d;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_025B".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_025B".ToLowerInvariant()))
                     {
                         model = 30;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0262".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0262".ToLowerInvariant()))
                     {
                         model = 0x1f;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0263".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0263".ToLowerInvariant()))
                     {
                         model = 0x20;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0264".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0264".ToLowerInvariant()))
                     {
                         model = 0x21;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0290".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0290".ToLowerInvariant()))
                     {
                         model = 0x22;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0291".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0291".ToLowerInvariant()))
                     {
                         model = 0x23;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0272".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0272".ToLowerInvariant()))
                     {
                         model = 0x24;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0273".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0273".ToLowerInvariant()))
                     {
                         model = 0x25;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0275".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0275".ToLowerInvariant()))
                     {
                         model = 0x26;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0276".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0276".ToLowerInvariant()))
                     {
                         model = 40;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0277".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0277".ToLowerInvariant()))
                     {
                         model = 0x29;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0278".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0278".ToLowerInvariant()))
                     {
                         model = 0x2a;
                     }
-                    if (str2.ToLowerInvariant().Contains("Vid_05ac&Pid_0279".ToLowerInvariant()))
+                    if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0279".ToLowerInvariant()))
                     {
                         model = 0x2b;
                     }
