@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using System.Threading;
 using Microsoft.Win32.SafeHandles;
 using System.IO;
 using Hid.Win32;
@@ -344,7 +343,7 @@ namespace postinstall2
 				Close();
 				Environment.Exit(0);
             }
-			catch (Exception e)
+			catch (Exception)
             {
 				// Any exception from the native calls or file access ends the setup with exit
 				// code 1. No message is shown and no partial step is undone.
