@@ -18,7 +18,7 @@ namespace postinstall2
             base.SuspendLayout();
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(350, 0x2f);
+            base.ClientSize = new Size(350, 47);
             this.Name = "Form1";
             base.Opacity = 0.0;
             this.Text = "PostInstall2 for Trackpad++";

@@ -162,25 +162,23 @@ namespace postinstall2
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0245".ToLowerInvariant()))
                     {
-                        // The codes run 1 through 0x2b (43) in table order, not in product-id
-                        // order: Pid_0290 and 0291 take 0x22 and 0x23 before Pid_0272 gets 0x24.
-                        // Hex and decimal literals are mixed, for example 20 is 0x14 and 30 is
-                        // 0x1e. The native side receives only this number, so reordering entries
-                        // or inserting one in the middle changes the code sent for every device
-                        // after it.
-                        model = 0x10;
+                        // The codes run 1 through 43 in table order, not in product-id order:
+                        // Pid_0290 and 0291 take 34 and 35 before Pid_0272 gets 36. The native
+                        // side receives only this number, so reordering entries or inserting one
+                        // in the middle changes the code sent for every device after it.
+                        model = 16;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0246".ToLowerInvariant()))
                     {
-                        model = 0x11;
+                        model = 17;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0247".ToLowerInvariant()))
                     {
-                        model = 0x12;
+                        model = 18;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0249".ToLowerInvariant()))
                     {
-                        model = 0x13;
+                        model = 19;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024A".ToLowerInvariant()))
                     {
@@ -188,39 +186,39 @@ namespace postinstall2
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024B".ToLowerInvariant()))
                     {
-                        model = 0x15;
+                        model = 21;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024c".ToLowerInvariant()))
                     {
-                        model = 0x16;
+                        model = 22;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024d".ToLowerInvariant()))
                     {
-                        model = 0x17;
+                        model = 23;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_024e".ToLowerInvariant()))
                     {
-                        model = 0x18;
+                        model = 24;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0252".ToLowerInvariant()))
                     {
-                        model = 0x19;
+                        model = 25;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0253".ToLowerInvariant()))
                     {
-                        model = 0x1a;
+                        model = 26;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0254".ToLowerInvariant()))
                     {
-                        model = 0x1b;
+                        model = 27;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0259".ToLowerInvariant()))
                     {
-                        model = 0x1c;
+                        model = 28;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_025A".ToLowerInvariant()))
                     {
-                        model = 0x1d;
+                        model = 29;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_025B".ToLowerInvariant()))
                     {
@@ -228,35 +226,35 @@ namespace postinstall2
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0262".ToLowerInvariant()))
                     {
-                        model = 0x1f;
+                        model = 31;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0263".ToLowerInvariant()))
                     {
-                        model = 0x20;
+                        model = 32;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0264".ToLowerInvariant()))
                     {
-                        model = 0x21;
+                        model = 33;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0290".ToLowerInvariant()))
                     {
-                        model = 0x22;
+                        model = 34;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0291".ToLowerInvariant()))
                     {
-                        model = 0x23;
+                        model = 35;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0272".ToLowerInvariant()))
                     {
-                        model = 0x24;
+                        model = 36;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0273".ToLowerInvariant()))
                     {
-                        model = 0x25;
+                        model = 37;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0275".ToLowerInvariant()))
                     {
-                        model = 0x26;
+                        model = 38;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0276".ToLowerInvariant()))
                     {
@@ -264,20 +262,20 @@ namespace postinstall2
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0277".ToLowerInvariant()))
                     {
-                        model = 0x29;
+                        model = 41;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0278".ToLowerInvariant()))
                     {
-                        model = 0x2a;
+                        model = 42;
                     }
                     if (devicePath.ToLowerInvariant().Contains("Vid_05ac&Pid_0279".ToLowerInvariant()))
                     {
-                        model = 0x2b;
+                        model = 43;
                     }
                 }
-                // model == 0x2a is the code for Pid_0278. For that device an empty marker file is
+                // model == 42 is the code for Pid_0278. For that device an empty marker file is
                 // created in the install folder, and its stream closed at once.
-                if (model == 0x2a)
+                if (model == 42)
                 {
                     File.Create(@"C:\Program Files\TrackpadPlusPlus\stub_00").Close();
                 }
@@ -353,7 +351,7 @@ namespace postinstall2
             base.SuspendLayout();
             this.AutoScaleDimensions = new SizeF(6.0f, 13.0f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(350, 0x2f);
+            base.ClientSize = new Size(350, 47);
             this.Name = "Form1";
             this.Opacity = 0.0;
             this.Text = "PostInstall2 for Trackpad++";
