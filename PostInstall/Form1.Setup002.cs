@@ -111,7 +111,7 @@ namespace postinstall2
                 if (IntPtr.Size == 8)
                 {
                     // Starts the native setup manager with bPresentOnly set to 0. It must run
-                    // before any other native call in this constructor.
+                    // before any other native call in this setup.
                     Driverman9.StartCSetupDIMgr(0);
                 }
                 else
