@@ -4,8 +4,8 @@ public sealed partial class MainForm
     private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
-        this.Input_1 = new System.Windows.Forms.TextBox();
-        this.Input_2 = new System.Windows.Forms.TextBox();
+        this.Input_Program = new System.Windows.Forms.TextBox();
+        this.Input_Arguments = new System.Windows.Forms.TextBox();
         this.What_to_do_label_1 = new System.Windows.Forms.Label();
         this.What_to_do_label_2 = new System.Windows.Forms.Label();
         this.Save_key = new System.Windows.Forms.Button();
@@ -20,11 +20,11 @@ public sealed partial class MainForm
         this.What_to_do_label_1.Location = new System.Drawing.Point(12, 12);
         this.What_to_do_label_1.Name = "What_to_do_label_1";
         this.What_to_do_label_1.Text = "What_to_do_label_1";
-        // Input_1
-        this.Input_1.Location = new System.Drawing.Point(12, 32);
-        this.Input_1.Name = "Input_1";
-        this.Input_1.Size = new System.Drawing.Size(300, 20);
-        this.Input_1.TabIndex = 0;
+        // Input_Program
+        this.Input_Program.Location = new System.Drawing.Point(12, 32);
+        this.Input_Program.Name = "Input_Program";
+        this.Input_Program.Size = new System.Drawing.Size(300, 20);
+        this.Input_Program.TabIndex = 0;
         // Remember_Button
         this.Remember_Button.Location = new System.Drawing.Point(318, 30);
         this.Remember_Button.Name = "Remember_Button";
@@ -37,11 +37,11 @@ public sealed partial class MainForm
         this.What_to_do_label_2.Location = new System.Drawing.Point(12, 62);
         this.What_to_do_label_2.Name = "What_to_do_label_2";
         this.What_to_do_label_2.Text = "What_to_do_label_2";
-        // Input_2
-        this.Input_2.Location = new System.Drawing.Point(12, 82);
-        this.Input_2.Name = "Input_2";
-        this.Input_2.Size = new System.Drawing.Size(426, 20);
-        this.Input_2.TabIndex = 2;
+        // Input_Arguments
+        this.Input_Arguments.Location = new System.Drawing.Point(12, 82);
+        this.Input_Arguments.Name = "Input_Arguments";
+        this.Input_Arguments.Size = new System.Drawing.Size(426, 20);
+        this.Input_Arguments.TabIndex = 2;
         // Save_key
         this.Save_key.Location = new System.Drawing.Point(192, 112);
         this.Save_key.Name = "Save_key";
@@ -63,8 +63,8 @@ public sealed partial class MainForm
         this.pictureBox2.TabStop = false;
         // MainForm
         this.ClientSize = new System.Drawing.Size(520, 147);
-        this.Controls.Add(this.Input_1);
-        this.Controls.Add(this.Input_2);
+        this.Controls.Add(this.Input_Program);
+        this.Controls.Add(this.Input_Arguments);
         this.Controls.Add(this.What_to_do_label_1);
         this.Controls.Add(this.What_to_do_label_2);
         this.Controls.Add(this.Save_key);

@@ -10,8 +10,8 @@ public sealed partial class MainForm : Form
 {
     // ReSharper disable once InconsistentNaming
     private IContainer components;
-    private TextBox Input_1;
-    private TextBox Input_2;
+    private TextBox Input_Program;
+    private TextBox Input_Arguments;
     private Label What_to_do_label_1;
     private Label What_to_do_label_2;
     private Button Save_key;
@@ -40,7 +40,7 @@ public sealed partial class MainForm : Form
         open_file_picker.InitialDirectory = User_first_Start_Path;
         if (open_file_picker.ShowDialog(this) == DialogResult.OK)
         {
-            Input_1.Text = open_file_picker.FileName;
+            Input_Program.Text = open_file_picker.FileName;
         }
     }
 
@@ -50,8 +50,8 @@ public sealed partial class MainForm : Form
         // line 2 its arguments, as Apply and Load read them.
         using (TextWriter writer = new StreamWriter(DefaultPath + @"\" + Text + ".txt"))
         {
-            writer.WriteLine(Input_1.Text);
-            writer.WriteLine(Input_2.Text);
+            writer.WriteLine(Input_Program.Text);
+            writer.WriteLine(Input_Arguments.Text);
         }
         Close();
     }

@@ -10,7 +10,7 @@ sealed class DeviceFile
 {
 
     private SafeFileHandle m_hDevice;
-    private OverlappedBuffer _Thread;
+    private OverlappedBuffer _Overlapped;
     private ManualResetEvent _Event;
     private bool IsAsync;
 
@@ -50,8 +50,8 @@ sealed class DeviceFile
     #endregion Imports
 
     /// <summary>
-    /// When isAsync is false, no overlapped buffer or event is created, so _Thread and _Event stay
-    /// null for synchronous handles.
+    /// When isAsync is false, no overlapped buffer or event is created, so _Overlapped and _Event
+    /// stay null for synchronous handles.
     /// </summary>
     public DeviceFile(string deviceName, bool isAsync)
     {
@@ -59,7 +59,7 @@ sealed class DeviceFile
         FileOptions fileOptions = FileOptions.None;
         if (isAsync)
         {
-            _Thread = new OverlappedBuffer();
+            _Overlapped = new OverlappedBuffer();
             _Event = new ManualResetEvent(false);
             // Asynchronous maps to FILE_FLAG_OVERLAPPED, after which every DeviceIoControl on this
             // handle needs an overlapped structure.

@@ -18,11 +18,11 @@ sealed class OverlappedBuffer
         _buffer = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NativeOverlapped)));
         // Field offsets are read from the marshalled layout at run time rather than hard-coded, so
         // they hold for both 32- and 64-bit layouts.
-        _firstOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.xd(363750650)).ToInt32();
-        _secondOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.xd(363750632)).ToInt32();
-        _thirdOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.xd(363750597)).ToInt32();
-        _fourthOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.xd(363752245)).ToInt32();
-        _fifthOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.xd(363752228)).ToInt32();
+        _firstOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.Decode(363750650)).ToInt32();
+        _secondOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.Decode(363750632)).ToInt32();
+        _thirdOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.Decode(363750597)).ToInt32();
+        _fourthOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.Decode(363752245)).ToInt32();
+        _fifthOffset = Marshal.OffsetOf(typeof(NativeOverlapped), StringDecoder.Decode(363752228)).ToInt32();
     }
 
     /// <summary>

@@ -25,12 +25,12 @@ public struct DeviceInfo
         // set, and only null falls through.
         if (DisplayName != null)
         {
-            return String.Format(StringDecoder.xd(363750540), Id, DisplayName);
+            return String.Format(StringDecoder.Decode(363750540), Id, DisplayName);
         }
         if (Nickname != null)
         {
-            return String.Format(StringDecoder.xd(363750540), Id, Nickname);
+            return String.Format(StringDecoder.Decode(363750540), Id, Nickname);
         }
-        return String.Format(StringDecoder.xd(363750540), Id, Name);
+        return String.Format(StringDecoder.Decode(363750540), Id, Name);
     }
 }

@@ -15,13 +15,13 @@ public partial struct TrackpadRequest
     /// <summary>
     /// The first argument is stored as RequestId and is printed as the IOCTL code by ToString.
     /// </summary>
-    public TrackpadRequest(uint mT_TRACKPAD_IOCTL_CODE, MT_TRACKPAD_REQUEST_TYPE dwRequestType, MT_TRACKPAD_REQUEST_PARAMS MTRequest, MT_TRACKPAD_TIMESTAMP MTTimestamp, byte[] ucResponseBuffer)
+    public TrackpadRequest(uint ioctlCode, MT_TRACKPAD_REQUEST_TYPE requestType, MT_TRACKPAD_REQUEST_PARAMS parameters, MT_TRACKPAD_TIMESTAMP timestamp, byte[] payload)
     {
-        RequestId = mT_TRACKPAD_IOCTL_CODE;
-        RequestType = dwRequestType;
-        Parameters = MTRequest;
-        Timestamp = MTTimestamp;
-        Payload = ucResponseBuffer;
+        RequestId = ioctlCode;
+        RequestType = requestType;
+        Parameters = parameters;
+        Timestamp = timestamp;
+        Payload = payload;
     }
 
     public override string ToString()
@@ -39,9 +39,9 @@ public partial struct TrackpadRequest
 public sealed class TrackpadRequestsEventArgs : EventArgs
 {
     public List<TrackpadRequest> Requests;
-    public TrackpadRequestsEventArgs(List<TrackpadRequest> mTSHARE_REQUEST_Packet)
+    public TrackpadRequestsEventArgs(List<TrackpadRequest> requests)
     {
-        Requests = mTSHARE_REQUEST_Packet;
+        Requests = requests;
 
     }
 }
