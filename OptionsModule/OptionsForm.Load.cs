@@ -1,3 +1,5 @@
+#region
+
 using System;
 using System.Collections;
 using System.Drawing;
@@ -9,6 +11,9 @@ using Microsoft.Win32;
 using ComponentFactory.Krypton.Toolkit;
 using Utility.ModifyRegistry;
 using WindowsInput;
+using WindowsInput.Native;
+
+#endregion
 
 public sealed partial class OptionsForm : Form
 {
