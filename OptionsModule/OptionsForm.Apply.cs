@@ -24,12 +24,12 @@ using System.Windows.Forms;
             // Each part defaults to the same table entry and is then overwritten by whichever
             // branch matches. Parts that no branch reaches keep this default in the string saved
             // below.
-            string modePart   = StringTable.aad(275659144);
-            string speedPart  = StringTable.aad(275659144);
-            string edgePart   = StringTable.aad(275659144);
-            string tapPart    = StringTable.aad(275659306);
-            string levelPart  = StringTable.aad(275659144);
-            string scrollPart = StringTable.aad(275659144);
+            string modePart   = StringTable.Get(275659144);
+            string speedPart  = StringTable.Get(275659144);
+            string edgePart   = StringTable.Get(275659144);
+            string tapPart    = StringTable.Get(275659306);
+            string levelPart  = StringTable.Get(275659144);
+            string scrollPart = StringTable.Get(275659144);
             // A 4-byte pointer means a 32-bit process, so ConfigureFeatures32 is used there and ConfigureFeatures64 otherwise. The
             // same split is made again when the results are checked further down.
             if (IntPtr.Size == 4)
@@ -51,14 +51,14 @@ using System.Windows.Forms;
             this.applyButton.Enabled = false;
             if (!this.tapToggleCheckBox.Checked)
             {
-                tapPart = StringTable.aad(275659144);
+                tapPart = StringTable.Get(275659144);
             }
             // When helperCheckBox is checked the helper process is stopped; otherwise a new instance is
             // started hidden. Process.Start throws if the file under installDirectory is absent, and that stops
             // the rest of the apply.
             if (this.helperCheckBox.Checked)
             {
-                this.KillProcessByName(StringTable.aad(275659215));
+                this.KillProcessByName(StringTable.Get(275659215));
             }
             else
             {
@@ -66,7 +66,7 @@ using System.Windows.Forms;
                 {
                     StartInfo =
                     {
-                        FileName    = this.installDirectory + StringTable.aad(275653665), WindowStyle = ProcessWindowStyle.Hidden
+                        FileName    = this.installDirectory + StringTable.Get(275653665), WindowStyle = ProcessWindowStyle.Hidden
                     }
                 })
                 {
@@ -78,60 +78,60 @@ using System.Windows.Forms;
             // empty value falls back to the default.
             Utility.ModifyRegistry.ModifyRegistry element = new Utility.ModifyRegistry.ModifyRegistry();
             element.BaseRegistryKey = Microsoft.Win32.Registry.LocalMachine;
-            element.SubKey          = StringTable.aad(275654276);
-            if (element.Read(StringTable.aad(275659314)) != null && element.Read(StringTable.aad(275659314)) != string.Empty)
+            element.SubKey          = StringTable.Get(275654276);
+            if (element.Read(StringTable.Get(275659314)) != null && element.Read(StringTable.Get(275659314)) != string.Empty)
             {
-                mediumPrimary = Convert.ToUInt32(element.Read(StringTable.aad(275659314)));
+                mediumPrimary = Convert.ToUInt32(element.Read(StringTable.Get(275659314)));
             }
             else
             {
-                MessageBox.Show(StringTable.aad(275659323));
+                MessageBox.Show(StringTable.Get(275659323));
             }
-            if (element.Read(StringTable.aad(275659510)) != null && element.Read(StringTable.aad(275659510)) != string.Empty)
+            if (element.Read(StringTable.Get(275659510)) != null && element.Read(StringTable.Get(275659510)) != string.Empty)
             {
-                mediumSecondary = Convert.ToUInt32(element.Read(StringTable.aad(275659510)));
-            }
-            else
-            {
-                MessageBox.Show(StringTable.aad(275659323));
-            }
-            if (element.Read(StringTable.aad(275659519)) != null && element.Read(StringTable.aad(275659519)) != string.Empty)
-            {
-                lowPrimary = Convert.ToUInt32(element.Read(StringTable.aad(275659519)));
+                mediumSecondary = Convert.ToUInt32(element.Read(StringTable.Get(275659510)));
             }
             else
             {
-                MessageBox.Show(StringTable.aad(275659323));
+                MessageBox.Show(StringTable.Get(275659323));
             }
-            if (element.Read(StringTable.aad(275659456)) != null && element.Read(StringTable.aad(275659456)) != string.Empty)
+            if (element.Read(StringTable.Get(275659519)) != null && element.Read(StringTable.Get(275659519)) != string.Empty)
             {
-                lowSecondary = Convert.ToUInt32(element.Read(StringTable.aad(275659456)));
-            }
-            else
-            {
-                MessageBox.Show(StringTable.aad(275659323));
-            }
-            if (element.Read(StringTable.aad(275659465)) != null && element.Read(StringTable.aad(275659465)) != string.Empty)
-            {
-                highPrimary = Convert.ToUInt32(element.Read(StringTable.aad(275659465)));
+                lowPrimary = Convert.ToUInt32(element.Read(StringTable.Get(275659519)));
             }
             else
             {
-                MessageBox.Show(StringTable.aad(275659323));
+                MessageBox.Show(StringTable.Get(275659323));
             }
-            if (element.Read(StringTable.aad(275659474)) != null && element.Read(StringTable.aad(275659474)) != string.Empty)
+            if (element.Read(StringTable.Get(275659456)) != null && element.Read(StringTable.Get(275659456)) != string.Empty)
             {
-                highSecondary = Convert.ToUInt32(element.Read(StringTable.aad(275659474)));
+                lowSecondary = Convert.ToUInt32(element.Read(StringTable.Get(275659456)));
             }
             else
             {
-                MessageBox.Show(StringTable.aad(275659323));
+                MessageBox.Show(StringTable.Get(275659323));
+            }
+            if (element.Read(StringTable.Get(275659465)) != null && element.Read(StringTable.Get(275659465)) != string.Empty)
+            {
+                highPrimary = Convert.ToUInt32(element.Read(StringTable.Get(275659465)));
+            }
+            else
+            {
+                MessageBox.Show(StringTable.Get(275659323));
+            }
+            if (element.Read(StringTable.Get(275659474)) != null && element.Read(StringTable.Get(275659474)) != string.Empty)
+            {
+                highSecondary = Convert.ToUInt32(element.Read(StringTable.Get(275659474)));
+            }
+            else
+            {
+                MessageBox.Show(StringTable.Get(275659323));
             }
             // The level track bar uses 1 for low, 2 for medium and 3 for high, and the branches
             // are written in the order 1, 3, 2. The base size is 5, 7 or 9 and grows by 4 when
             // levelOptionBox is checked, so low goes from 5 to 9, medium from 7 to 11 and high
             // from 9 to 13.
-            if (this.levelTrackBar.Value == 1U)
+            if (this.levelTrackBar.Value == 1)
             {
                 // The third element is always 2 in every preset array built here.
                 uint[] array = new uint[]
@@ -150,9 +150,9 @@ using System.Windows.Forms;
                     SystemParametersInfo(this.pointerSpeedAction, 0U, size, 0U);
                     SystemParametersInfo(this.pointerParamsAction, 0U, array, 0U);
                 }
-                levelPart = StringTable.aad(275659306);
+                levelPart = StringTable.Get(275659306);
             }
-            if (this.levelTrackBar.Value == 3U)
+            if (this.levelTrackBar.Value == 3)
             {
                 uint[] array2 = new uint[]
                 {
@@ -168,9 +168,9 @@ using System.Windows.Forms;
                     SystemParametersInfo(this.pointerSpeedAction, 0U, size2, 0U);
                     SystemParametersInfo(this.pointerParamsAction, 0U, array2, 0U);
                 }
-                levelPart = StringTable.aad(275659483);
+                levelPart = StringTable.Get(275659483);
             }
-            if (this.levelTrackBar.Value == 2U)
+            if (this.levelTrackBar.Value == 2)
             {
                 uint[] array3 = new uint[]
                 {
@@ -186,47 +186,47 @@ using System.Windows.Forms;
                     SystemParametersInfo(this.pointerSpeedAction, 0U, size3, 0U);
                     SystemParametersInfo(this.pointerParamsAction, 0U, array3, 0U);
                 }
-                levelPart = StringTable.aad(275659427);
+                levelPart = StringTable.Get(275659427);
             }
             // The scroll position maps inversely to the value sent: 1 sends 400, 2 sends 300 and 3
             // sends 200. The gesturesCheckBox branch below repeats this mapping, so any change must be made in
             // both places.
-            if (this.scrollTrackBar.Value == 2U)
+            if (this.scrollTrackBar.Value == 2)
             {
                 ApplyScrollRate(300U);
-                scrollPart = StringTable.aad(275659427);
+                scrollPart = StringTable.Get(275659427);
             }
-            if (this.scrollTrackBar.Value == 1U)
+            if (this.scrollTrackBar.Value == 1)
             {
                 ApplyScrollRate(400U);
-                scrollPart = StringTable.aad(275659306);
+                scrollPart = StringTable.Get(275659306);
             }
-            if (this.scrollTrackBar.Value == 3U)
+            if (this.scrollTrackBar.Value == 3)
             {
                 ApplyScrollRate(200U);
-                scrollPart = StringTable.aad(275659483);
+                scrollPart = StringTable.Get(275659483);
             }
             // Positions outside 1 to 3 leave speedPart at its default, and then none of the speed
             // comparisons further down match.
-            if (this.sensitivityTrackBar.Value == 2U)
+            if (this.sensitivityTrackBar.Value == 2)
             {
-                speedPart = StringTable.aad(275659435);
+                speedPart = StringTable.Get(275659435);
             }
-            if (this.sensitivityTrackBar.Value == 1U)
+            if (this.sensitivityTrackBar.Value == 1)
             {
-                speedPart = StringTable.aad(275659443);
+                speedPart = StringTable.Get(275659443);
             }
-            if (this.sensitivityTrackBar.Value == 3U)
+            if (this.sensitivityTrackBar.Value == 3)
             {
-                speedPart = StringTable.aad(275659451);
+                speedPart = StringTable.Get(275659451);
             }
             if (this.edgeCheckBox.Checked)
             {
-                edgePart = StringTable.aad(275659483);
+                edgePart = StringTable.Get(275659483);
             }
             else
             {
-                edgePart = StringTable.aad(275659144);
+                edgePart = StringTable.Get(275659144);
             }
             // When gesturesCheckBox is checked, the level and scroll values are sent a second time after resetActionFirst and
             // resetActionSecond are set to 2, so the touchpad ends up with the preset values. This branch uses
@@ -235,7 +235,7 @@ using System.Windows.Forms;
             {
                 SystemParametersInfo(this.resetActionFirst, 2U, 0U, 0U);
                 SystemParametersInfo(this.resetActionSecond, 2U, 0U, 0U);
-                if (this.levelTrackBar.Value == 1U)
+                if (this.levelTrackBar.Value == 1)
                 {
                     uint[] array4 = new uint[]
                     {
@@ -251,9 +251,9 @@ using System.Windows.Forms;
                         SystemParametersInfo(this.pointerSpeedAction, 0U, size4, 0U);
                         SystemParametersInfo(this.pointerParamsAction, 0U, array4, 0U);
                     }
-                    levelPart = StringTable.aad(275659306);
+                    levelPart = StringTable.Get(275659306);
                 }
-                if (this.levelTrackBar.Value == 3U)
+                if (this.levelTrackBar.Value == 3)
                 {
                     uint[] array5 = new uint[]
                     {
@@ -269,9 +269,9 @@ using System.Windows.Forms;
                         SystemParametersInfo(this.pointerSpeedAction, 0U, size5, 0U);
                         SystemParametersInfo(this.pointerParamsAction, 0U, array5, 0U);
                     }
-                    levelPart = StringTable.aad(275659483);
+                    levelPart = StringTable.Get(275659483);
                 }
-                if (this.levelTrackBar.Value == 2U)
+                if (this.levelTrackBar.Value == 2)
                 {
                     uint[] array6 = new uint[]
                     {
@@ -287,25 +287,25 @@ using System.Windows.Forms;
                         SystemParametersInfo(this.pointerSpeedAction, 0U, size6, 0U);
                         SystemParametersInfo(this.pointerParamsAction, 0U, array6, 0U);
                     }
-                    levelPart = StringTable.aad(275659427);
+                    levelPart = StringTable.Get(275659427);
                 }
-                if (this.scrollTrackBar.Value == 2U)
+                if (this.scrollTrackBar.Value == 2)
                 {
                     ApplyScrollRate(300U);
                 }
-                if (this.scrollTrackBar.Value == 1U)
+                if (this.scrollTrackBar.Value == 1)
                 {
                     ApplyScrollRate(400U);
                 }
-                if (this.scrollTrackBar.Value == 3U)
+                if (this.scrollTrackBar.Value == 3)
                 {
                     ApplyScrollRate(200U);
                 }
-                modePart = StringTable.aad(275659306);
+                modePart = StringTable.Get(275659306);
                 // CreateSubKey opens the key, or creates it if it does not exist. Writing under
                 // LocalMachine needs administrative rights, otherwise it throws
                 // UnauthorizedAccessException.
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275652698), (object)StringTable.aad(275659306), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275652698), StringTable.Get(275659306), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
@@ -317,20 +317,20 @@ using System.Windows.Forms;
                 SystemParametersInfo(this.resetActionSecond, 4U, 0U, 0U);
                 Utility.ModifyRegistry.ModifyRegistry utility = new Utility.ModifyRegistry.ModifyRegistry();
                 utility.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
-                utility.SubKey          = StringTable.aad(275659395);
-                ApplyScrollRate(Convert.ToUInt32(utility.Read(StringTable.aad(275659621))));
+                utility.SubKey          = StringTable.Get(275659395);
+                ApplyScrollRate(Convert.ToUInt32(utility.Read(StringTable.Get(275659621))));
                 uint[] data = new uint[]
                 {
-                    Convert.ToUInt32(utility.Read(StringTable.aad(275659644))), Convert.ToUInt32(utility.Read(StringTable.aad(275659644))), Convert.ToUInt32(utility.Read(StringTable.aad(275659594)))
+                    Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659594)))
                 };
-                uint size7 = Convert.ToUInt32(utility.Read(StringTable.aad(275659611)));
+                uint size7 = Convert.ToUInt32(utility.Read(StringTable.Get(275659611)));
                 if (this.levelToggleBox.Checked)
                 {
                     SystemParametersInfo(this.pointerSpeedAction, 0U, size7, 0U);
                     SystemParametersInfo(this.pointerParamsAction, 0U, data, 0U);
                 }
-                modePart = StringTable.aad(275659144);
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275652698), (object)StringTable.aad(275659144), Microsoft.Win32.RegistryValueKind.String);
+                modePart = StringTable.Get(275659144);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275652698), StringTable.Get(275659144), Microsoft.Win32.RegistryValueKind.String);
                 // Both arms of each driverActive test make the same call, so SendDriverCommand(601) and then SendDriverCommand(700)
                 // always run here.
                 this.modeIndex = 0;
@@ -356,29 +356,29 @@ using System.Windows.Forms;
             // the count of six.
             new Utility.ModifyRegistry.ModifyRegistry
             {
-                BaseRegistryKey = Microsoft.Win32.Registry.LocalMachine, SubKey = StringTable.aad(275654276)
-            }.Write(StringTable.aad(275659570), (object)(string.Concat(new string[] {
+                BaseRegistryKey = Microsoft.Win32.Registry.LocalMachine, SubKey = StringTable.Get(275654276)
+            }.Write(StringTable.Get(275659570), string.Concat(new string[] {
                 modePart,
-                StringTable.aad(275654983),
+                StringTable.Get(275654983),
                 speedPart,
-                StringTable.aad(275654983),
+                StringTable.Get(275654983),
                 edgePart,
-                StringTable.aad(275654983),
+                StringTable.Get(275654983),
                 tapPart,
-                StringTable.aad(275654983),
+                StringTable.Get(275654983),
                 levelPart,
-                StringTable.aad(275654983),
+                StringTable.Get(275654983),
                 scrollPart
-            })));
+            }));
             // This uses the same 32- or 64-bit split as the first call. A false result only shows
             // a message, and the remaining settings are still applied.
             if (IntPtr.Size == 4)
             {
                 if (!InitializeDriver32())
                 {
-                    MessageBox.Show(StringTable.aad(275659534));
+                    MessageBox.Show(StringTable.Get(275659534));
                 }
-                if (modePart == StringTable.aad(275659144))
+                if (modePart == StringTable.Get(275659144))
                 {
                     this.SendDriverCommand(this.gestureOffCode);
                 }
@@ -388,32 +388,32 @@ using System.Windows.Forms;
                 }
                 // Each speed choice pairs a tapZoneMode value with a SendDriverCommand code (5 with 205, 6 with 206, 4
                 // with 204). The two must change together.
-                if (speedPart == StringTable.aad(275659435))
+                if (speedPart == StringTable.Get(275659435))
                 {
                     this.tapZoneMode = 5;
                     this.SendDriverCommand(205);
                 }
-                if (speedPart == StringTable.aad(275659443))
+                if (speedPart == StringTable.Get(275659443))
                 {
                     this.tapZoneMode = 6;
                     this.SendDriverCommand(206);
                 }
-                if (speedPart == StringTable.aad(275659451))
+                if (speedPart == StringTable.Get(275659451))
                 {
                     this.tapZoneMode = 4;
                     this.SendDriverCommand(204);
                 }
                 // The edge comparisons are independent ifs. At most one of them matches, because
                 // edgePart holds a single value.
-                if (edgePart == StringTable.aad(275659144))
+                if (edgePart == StringTable.Get(275659144))
                 {
                     this.SendDriverCommand(300);
                 }
-                if (edgePart == StringTable.aad(275659483))
+                if (edgePart == StringTable.Get(275659483))
                 {
                     this.SendDriverCommand(303);
                 }
-                if (edgePart == StringTable.aad(275659443))
+                if (edgePart == StringTable.Get(275659443))
                 {
                     this.SendDriverCommand(306);
                 }
@@ -454,9 +454,9 @@ using System.Windows.Forms;
                 // copied to the other.
                 if (!InitializeDriver64())
                 {
-                    MessageBox.Show(StringTable.aad(275659985));
+                    MessageBox.Show(StringTable.Get(275659985));
                 }
-                if (modePart == StringTable.aad(275659144))
+                if (modePart == StringTable.Get(275659144))
                 {
                     this.SendDriverCommand(this.gestureOffCode);
                 }
@@ -464,30 +464,30 @@ using System.Windows.Forms;
                 {
                     this.SendDriverCommand(this.gestureOnCode);
                 }
-                if (speedPart == StringTable.aad(275659435))
+                if (speedPart == StringTable.Get(275659435))
                 {
                     this.tapZoneMode = 5;
                     this.SendDriverCommand(205);
                 }
-                if (speedPart == StringTable.aad(275659443))
+                if (speedPart == StringTable.Get(275659443))
                 {
                     this.tapZoneMode = 6;
                     this.SendDriverCommand(206);
                 }
-                if (speedPart == StringTable.aad(275659451))
+                if (speedPart == StringTable.Get(275659451))
                 {
                     this.tapZoneMode = 4;
                     this.SendDriverCommand(204);
                 }
-                if (edgePart == StringTable.aad(275659144))
+                if (edgePart == StringTable.Get(275659144))
                 {
                     this.SendDriverCommand(300);
                 }
-                if (edgePart == StringTable.aad(275659483))
+                if (edgePart == StringTable.Get(275659483))
                 {
                     this.SendDriverCommand(303);
                 }
-                if (edgePart == StringTable.aad(275659443))
+                if (edgePart == StringTable.Get(275659443))
                 {
                     this.SendDriverCommand(306);
                 }
@@ -521,17 +521,17 @@ using System.Windows.Forms;
             }
             if (this.levelOptionBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660264), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660264), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660264), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660264), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             // modeComboBox.Text is compared against two fixed entries. When modeCheckBox is checked and the text
             // matches neither, no value is written and modeIndex keeps whatever value it had before.
-            if (this.modeCheckBox.Checked && this.modeComboBox.Text == StringTable.aad(275660224))
+            if (this.modeCheckBox.Checked && this.modeComboBox.Text == StringTable.Get(275660224))
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660249), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660249), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
                 this.modeIndex = 1;
                 if (!this.driverActive)
                 {
@@ -542,14 +542,14 @@ using System.Windows.Forms;
                     this.SendDriverCommand(601);
                 }
             }
-            if (this.modeCheckBox.Checked && this.modeComboBox.Text == StringTable.aad(275660207))
+            if (this.modeCheckBox.Checked && this.modeComboBox.Text == StringTable.Get(275660207))
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660249), (object)StringTable.aad(275660164), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660249), StringTable.Get(275660164), Microsoft.Win32.RegistryValueKind.String);
                 this.modeIndex = 2;
             }
             if (!this.modeCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660249), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660249), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
                 this.modeIndex = 0;
                 if (!this.driverActive)
                 {
@@ -564,67 +564,67 @@ using System.Windows.Forms;
             // always reflects the current apply and is never left over from an earlier one.
             if (this.switchCheckBoxA.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660174), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660174), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (!this.switchCheckBoxA.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660174), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660174), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.switchCheckBoxB.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660176), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660176), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (!this.switchCheckBoxB.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660176), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660176), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.switchCheckBoxC.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660184), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660184), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (!this.switchCheckBoxC.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660184), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660184), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.switchCheckBoxD.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660385), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660385), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (!this.switchCheckBoxD.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660385), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660385), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.switchCheckBoxE.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660394), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660394), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (!this.switchCheckBoxE.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660394), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660394), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.boostCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660403), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660403), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (!this.boostCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660403), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660403), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.featureCheckBoxA.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660359), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660359), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (!this.featureCheckBoxA.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660359), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660359), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.reverseScrollCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660363), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660363), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.levelToggleBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660376), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660376), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             // With levelToggleBox unchecked, the current user's values are always sent, even when
             // an earlier branch skipped sending. Missing or non-numeric values throw here too.
@@ -632,13 +632,13 @@ using System.Windows.Forms;
             {
                 Utility.ModifyRegistry.ModifyRegistry utility = new Utility.ModifyRegistry.ModifyRegistry();
                 utility.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
-                utility.SubKey          = StringTable.aad(275659395);
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660376), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                utility.SubKey          = StringTable.Get(275659395);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660376), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
                 uint[] data2 = new uint[]
                 {
-                    Convert.ToUInt32(utility.Read(StringTable.aad(275659644))), Convert.ToUInt32(utility.Read(StringTable.aad(275659644))), Convert.ToUInt32(utility.Read(StringTable.aad(275659594)))
+                    Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659594)))
                 };
-                uint size8 = Convert.ToUInt32(utility.Read(StringTable.aad(275659611)));
+                uint size8 = Convert.ToUInt32(utility.Read(StringTable.Get(275659611)));
                 SystemParametersInfo(this.pointerSpeedAction, 0U, size8, 0U);
                 SystemParametersInfo(this.pointerParamsAction, 0U, data2, 0U);
             }
@@ -646,121 +646,121 @@ using System.Windows.Forms;
             // checked state further up. Both cases are still covered.
             if (!this.reverseScrollCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660363), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660363), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.helperCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660335), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660335), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (!this.helperCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660335), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660335), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.featureCheckBoxB.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660346), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660346), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             if (!this.featureCheckBoxB.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660346), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660346), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             // The gesture flags from featureCEnabled through gestureIEnabled are each saved in one of two states, in the
             // same way as the checkboxes.
             if (this.featureCEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660296), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660296), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660296), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660296), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.featureDEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660306), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660306), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660306), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660306), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.gestureAEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660516), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660516), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660516), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660516), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.gestureBEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660533), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660533), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660533), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660533), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.gestureCEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660486), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660486), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660486), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660486), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.gestureDEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660503), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660503), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660503), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660503), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.gestureEEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660450), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660450), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660450), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660450), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.largePadEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660477), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660477), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660477), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660477), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.gestureFEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660417), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660417), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660417), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660417), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.gestureGEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660434), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660434), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660434), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660434), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.gestureHEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660643), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660643), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660643), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660643), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.gestureIEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660668), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660668), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660668), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660668), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             // swipeStepUp and swipeStepDown are always kept as opposites: 9 and -9 when fastSwipeCheckBox is checked, 7 and -7
             // otherwise.
@@ -769,36 +769,36 @@ using System.Windows.Forms;
                 this.swipeStepUp = 9;
                 this.swipeStepDown = -9;
                 this.fastSwipe = true;
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660608), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660608), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
                 this.swipeStepUp = 7;
                 this.swipeStepDown = -7;
                 this.fastSwipe = false;
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660608), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660608), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             if (this.advancedCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660628), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660628), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
                 this.basicMode              = false;
                 this.detailCheckBox.Enabled = true;
                 this.detailCheckBox.Visible = true;
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660628), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660628), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
                 this.basicMode              = true;
                 this.detailCheckBox.Enabled = false;
             }
             if (this.detailCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660633), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660633), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
                 this.seSelected = true;
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660633), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660633), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
                 this.seSelected = false;
             }
             // SelectedItem is null when nothing is selected, and the ToString call then throws. An
@@ -814,88 +814,88 @@ using System.Windows.Forms;
             this.actionHandler8 = this.actionMap[this.actionComboBox8.SelectedItem.ToString()];
             this.actionHandler9 = this.actionMap[this.actionComboBox9.SelectedItem.ToString()];
             this.actionHandler10 = this.actionMap[this.actionComboBox10.SelectedItem.ToString()];
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660585), (object)this.actionComboBox1.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660605), (object)this.actionComboBox2.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660545), (object)this.actionComboBox3.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660565), (object)this.actionComboBox4.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660569), (object)this.actionComboBox5.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660781), (object)this.actionComboBox6.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660785), (object)this.actionComboBox7.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660741), (object)this.actionComboBox8.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660745), (object)this.actionComboBox9.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660765), (object)this.actionComboBox10.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660585), this.actionComboBox1.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660605), this.actionComboBox2.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660545), this.actionComboBox3.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660565), this.actionComboBox4.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660569), this.actionComboBox5.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660781), this.actionComboBox6.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660785), this.actionComboBox7.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660741), this.actionComboBox8.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660745), this.actionComboBox9.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660765), this.actionComboBox10.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
             // The == on SelectedItem compares object references, so this matches only the exact
             // item stored at actionNames[9], not another item with equal text. actionNames must hold at least ten
             // items.
-            if (this.actionComboBox1.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275654810)))
+            if (this.actionComboBox1.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275654810)))
             {
                 // Only the first two lines of the file are used. ReadLine returns null when the
                 // file has fewer lines, and a null is then stored. An exception between opening
                 // and Close leaves the file open.
-                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275654810));
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275654810));
                 this.customCommand1 = textReader.ReadLine();
                 this.customParameters1 = textReader.ReadLine();
                 textReader.Close();
             }
-            if (this.actionComboBox2.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275654933)))
+            if (this.actionComboBox2.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275654933)))
             {
-                System.IO.TextReader textReader2 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275654933));
+                System.IO.TextReader textReader2 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275654933));
                 this.customCommand2 = textReader2.ReadLine();
                 this.customParameters2 = textReader2.ReadLine();
                 textReader2.Close();
             }
-            if (this.actionComboBox3.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655101)))
+            if (this.actionComboBox3.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655101)))
             {
-                System.IO.TextReader textReader3 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655101));
+                System.IO.TextReader textReader3 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655101));
                 this.customCommand3 = textReader3.ReadLine();
                 this.customParameters3 = textReader3.ReadLine();
                 textReader3.Close();
             }
-            if (this.actionComboBox4.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655207)))
+            if (this.actionComboBox4.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655207)))
             {
-                System.IO.TextReader textReader4 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655207));
+                System.IO.TextReader textReader4 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655207));
                 this.customCommand4 = textReader4.ReadLine();
                 this.customParameters4 = textReader4.ReadLine();
                 textReader4.Close();
             }
-            if (this.actionComboBox5.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655362)))
+            if (this.actionComboBox5.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655362)))
             {
-                System.IO.TextReader textReader5 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655362));
+                System.IO.TextReader textReader5 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655362));
                 this.customCommand5 = textReader5.ReadLine();
                 this.customParameters5 = textReader5.ReadLine();
                 textReader5.Close();
             }
-            if (this.actionComboBox6.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655540)))
+            if (this.actionComboBox6.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655540)))
             {
-                System.IO.TextReader textReader6 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655540));
+                System.IO.TextReader textReader6 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655540));
                 this.customCommand6 = textReader6.ReadLine();
                 this.customParameters6 = textReader6.ReadLine();
                 textReader6.Close();
             }
-            if (this.actionComboBox7.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655455)))
+            if (this.actionComboBox7.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655455)))
             {
-                System.IO.TextReader textReader7 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655455));
+                System.IO.TextReader textReader7 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655455));
                 this.customCommand7 = textReader7.ReadLine();
                 this.customParameters7 = textReader7.ReadLine();
                 textReader7.Close();
             }
-            if (this.actionComboBox8.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655559)))
+            if (this.actionComboBox8.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655559)))
             {
-                System.IO.TextReader textReader8 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655559));
+                System.IO.TextReader textReader8 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655559));
                 this.customCommand8 = textReader8.ReadLine();
                 this.customParameters8 = textReader8.ReadLine();
                 textReader8.Close();
             }
-            if (this.actionComboBox9.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655721)))
+            if (this.actionComboBox9.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655721)))
             {
-                System.IO.TextReader textReader9 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655721));
+                System.IO.TextReader textReader9 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655721));
                 this.customCommand9 = textReader9.ReadLine();
                 this.customParameters9 = textReader9.ReadLine();
                 textReader9.Close();
             }
-            if (this.actionComboBox10.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.aad(275655892)))
+            if (this.actionComboBox10.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655892)))
             {
-                System.IO.TextReader textReader10 = new System.IO.StreamReader(this.installDirectory + StringTable.aad(275655892));
+                System.IO.TextReader textReader10 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655892));
                 this.customCommand10 = textReader10.ReadLine();
                 this.customParameters10 = textReader10.ReadLine();
                 textReader10.Close();
@@ -904,25 +904,25 @@ using System.Windows.Forms;
             // cases, though in a different order relative to the sensitivityTrackBar.Enabled change.
             if (!this.tapOffCheckBox.Checked)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660705), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660705), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
                 this.tapEnabled         = true;
                 this.SendDriverCommand(666);
                 this.sensitivityTrackBar.Enabled = true;
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660705), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660705), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
                 this.tapEnabled         = false;
                 this.sensitivityTrackBar.Enabled = false;
                 this.SendDriverCommand(666);
             }
             if (this.startupEnabled)
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660715), (object)StringTable.aad(275659373), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660715), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
             else
             {
-                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.aad(275659183)).SetValue(StringTable.aad(275660715), (object)StringTable.aad(275660284), Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660715), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
             // This uses basicMode as it was set by the advancedCheckBox step above, so that step
             // must stay before this one.
