@@ -208,7 +208,7 @@ public sealed partial class OptionsForm : Form
             Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660633), StringTable.Get(275660284), RegistryValueKind.String);
 
             // The default action bindings are stored by display name, not by index. They are read
-            // back at 1037, where each name must match a combo box item.
+            // back when the window loads, where each name must match a combo box item.
             Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660585), actionNames[1].ToString(), RegistryValueKind.String);
             Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660605), actionNames[2].ToString(), RegistryValueKind.String);
             if (isCompactEdition || isExtendedEdition)
@@ -615,7 +615,7 @@ public sealed partial class OptionsForm : Form
                 featureCheckBoxA.Checked = true;
             }
 
-            // The scroll direction is also written at 742. Both places must agree with the check
+            // The scroll direction is also written further down. Both places must agree with the check
             // box.
             if (registryHandlerGetStarted.Read(StringTable.Get(275660363)) == (StringTable.Get(275659373)))
             {
@@ -811,7 +811,7 @@ public sealed partial class OptionsForm : Form
                 speedFactor = 1.0;
             }
 
-            // The scroll direction is set again here from the check box filled at 553, so it
+            // The scroll direction is set again here from the check box filled above, so it
             // matches the driver command (801 for reverse, 800 for normal) that is sent only here.
             if (reverseScrollCheckBox.Checked)
             {
@@ -845,7 +845,7 @@ public sealed partial class OptionsForm : Form
             }
 
             // Mode values: the first match selects item 0 with modeIndex 1, and this one selects
-            // item 1 with modeIndex 2. The off value at 777 resets the text to item 0 but leaves
+            // item 1 with modeIndex 2. The off value below resets the text to item 0 but leaves
             // modeIndex unchanged.
             if (registryHandlerGetStarted.Read(StringTable.Get(275660249)) == (StringTable.Get(275660164)))
             {

@@ -34,7 +34,7 @@ public sealed partial class OptionsForm : Form
     private uint resetActionFirst = 30;
     private uint resetActionSecond = 29;
 
-    // The gesture mode's off/on driver commands: no file gives their values (as MainForm2's twins ScrollModeDefault/ScrollModeCustom).
+    // The gesture mode's off/on driver commands: no file gives their values.
     private int gestureOffCode, gestureOnCode;
 
     private bool switchStateA;
@@ -173,7 +173,7 @@ public sealed partial class OptionsForm : Form
     }
 
     /// <summary>
-    /// The keyboard hook, as its twin in MainForm2: while a click mode is chosen (modeIndex 1 or
+    /// The keyboard hook: while a click mode is chosen (modeIndex 1 or
     /// 2), a key-down of a key other than Caps Lock, Shift, Ctrl or Windows sends the driver the
     /// mode's command (500 or 600). Every key is passed on to the next hook.
     /// </summary>
