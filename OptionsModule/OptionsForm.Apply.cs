@@ -34,29 +34,29 @@ using System.Windows.Forms;
             // same split is made again when the results are checked further down.
             if (IntPtr.Size == 4)
             {
-                ConfigureFeatures32(this.switchCheckBoxA.Checked, this.switchCheckBoxB.Checked, this.switchCheckBoxC.Checked, true, false, this.switchCheckBoxD.Checked, this.switchCheckBoxE.Checked, false);
+                ConfigureFeatures32(this.middleCornerCheckBox.Checked, this.rightCornerCheckBox.Checked, this.leftCornerCheckBox.Checked, true, false, this.bottomCornerCheckBox.Checked, this.centerCornerCheckBox.Checked, false);
             }
             else
             {
-                ConfigureFeatures64(this.switchCheckBoxA.Checked, this.switchCheckBoxB.Checked, this.switchCheckBoxC.Checked, true, false, this.switchCheckBoxD.Checked, this.switchCheckBoxE.Checked, false);
+                ConfigureFeatures64(this.middleCornerCheckBox.Checked, this.rightCornerCheckBox.Checked, this.leftCornerCheckBox.Checked, true, false, this.bottomCornerCheckBox.Checked, this.centerCornerCheckBox.Checked, false);
             }
             // The checkbox states are cached right after they are sent, so these fields hold the
             // values that were last applied.
-            this.switchStateA = this.switchCheckBoxA.Checked;
-            this.switchStateB = this.switchCheckBoxB.Checked;
-            this.switchStateC = this.switchCheckBoxC.Checked;
-            this.switchStateD = this.switchCheckBoxD.Checked;
-            this.switchStateE = this.switchCheckBoxE.Checked;
+            this.middleBlockCorner = this.middleCornerCheckBox.Checked;
+            this.rightBlockCorner = this.rightCornerCheckBox.Checked;
+            this.leftBlockCorner = this.leftCornerCheckBox.Checked;
+            this.bottomBlockCorner = this.bottomCornerCheckBox.Checked;
+            this.centerBlockCorner = this.centerCornerCheckBox.Checked;
             // Disabled before any work starts. If a later step throws, the button stays disabled.
             this.applyButton.Enabled = false;
             if (!this.tapToggleCheckBox.Checked)
             {
                 tapPart = StringTable.Get(275659144);
             }
-            // When helperCheckBox is checked the helper process is stopped; otherwise a new instance is
+            // When helperOffCheckBox is checked the helper process is stopped; otherwise a new instance is
             // started hidden. Process.Start throws if the file under installDirectory is absent, and that stops
             // the rest of the apply.
-            if (this.helperCheckBox.Checked)
+            if (this.helperOffCheckBox.Checked)
             {
                 this.KillProcessByName(StringTable.Get(275659215));
             }
@@ -193,17 +193,17 @@ using System.Windows.Forms;
             // both places.
             if (this.scrollTrackBar.Value == 2)
             {
-                ApplyScrollRate(300U);
+                SetDoubleClickTime(300U);
                 scrollPart = StringTable.Get(275659427);
             }
             if (this.scrollTrackBar.Value == 1)
             {
-                ApplyScrollRate(400U);
+                SetDoubleClickTime(400U);
                 scrollPart = StringTable.Get(275659306);
             }
             if (this.scrollTrackBar.Value == 3)
             {
-                ApplyScrollRate(200U);
+                SetDoubleClickTime(200U);
                 scrollPart = StringTable.Get(275659483);
             }
             // Positions outside 1 to 3 leave speedPart at its default, and then none of the speed
@@ -228,13 +228,13 @@ using System.Windows.Forms;
             {
                 edgePart = StringTable.Get(275659144);
             }
-            // When gesturesCheckBox is checked, the level and scroll values are sent a second time after resetActionFirst and
-            // resetActionSecond are set to 2, so the touchpad ends up with the preset values. This branch uses
+            // When gesturesCheckBox is checked, the level and scroll values are sent a second time after doubleClickHeightAction and
+            // doubleClickWidthAction are set to 2, so the touchpad ends up with the preset values. This branch uses
             // mediumSecondary for the medium level.
             if (this.gesturesCheckBox.Checked)
             {
-                SystemParametersInfo(this.resetActionFirst, 2U, 0U, 0U);
-                SystemParametersInfo(this.resetActionSecond, 2U, 0U, 0U);
+                SystemParametersInfo(this.doubleClickHeightAction, 2U, 0U, 0U);
+                SystemParametersInfo(this.doubleClickWidthAction, 2U, 0U, 0U);
                 if (this.levelTrackBar.Value == 1)
                 {
                     uint[] array4 = new uint[]
@@ -291,15 +291,15 @@ using System.Windows.Forms;
                 }
                 if (this.scrollTrackBar.Value == 2)
                 {
-                    ApplyScrollRate(300U);
+                    SetDoubleClickTime(300U);
                 }
                 if (this.scrollTrackBar.Value == 1)
                 {
-                    ApplyScrollRate(400U);
+                    SetDoubleClickTime(400U);
                 }
                 if (this.scrollTrackBar.Value == 3)
                 {
-                    ApplyScrollRate(200U);
+                    SetDoubleClickTime(200U);
                 }
                 modePart = StringTable.Get(275659306);
                 // CreateSubKey opens the key, or creates it if it does not exist. Writing under
@@ -313,12 +313,12 @@ using System.Windows.Forms;
                 // the presets. Any value there that is missing or not numeric makes
                 // Convert.ToUInt32 throw. The same name is read for both of the first two
                 // elements.
-                SystemParametersInfo(this.resetActionFirst, 4U, 0U, 0U);
-                SystemParametersInfo(this.resetActionSecond, 4U, 0U, 0U);
+                SystemParametersInfo(this.doubleClickHeightAction, 4U, 0U, 0U);
+                SystemParametersInfo(this.doubleClickWidthAction, 4U, 0U, 0U);
                 Utility.ModifyRegistry.ModifyRegistry utility = new Utility.ModifyRegistry.ModifyRegistry();
                 utility.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
                 utility.SubKey          = StringTable.Get(275659395);
-                ApplyScrollRate(Convert.ToUInt32(utility.Read(StringTable.Get(275659621))));
+                SetDoubleClickTime(Convert.ToUInt32(utility.Read(StringTable.Get(275659621))));
                 uint[] data = new uint[]
                 {
                     Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659594)))
@@ -562,43 +562,43 @@ using System.Windows.Forms;
             }
             // Each option is written in both its checked and unchecked state, so the stored value
             // always reflects the current apply and is never left over from an earlier one.
-            if (this.switchCheckBoxA.Checked)
+            if (this.middleCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660174), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.switchCheckBoxA.Checked)
+            if (!this.middleCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660174), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.switchCheckBoxB.Checked)
+            if (this.rightCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660176), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.switchCheckBoxB.Checked)
+            if (!this.rightCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660176), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.switchCheckBoxC.Checked)
+            if (this.leftCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660184), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.switchCheckBoxC.Checked)
+            if (!this.leftCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660184), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.switchCheckBoxD.Checked)
+            if (this.bottomCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660385), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.switchCheckBoxD.Checked)
+            if (!this.bottomCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660385), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.switchCheckBoxE.Checked)
+            if (this.centerCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660394), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.switchCheckBoxE.Checked)
+            if (!this.centerCornerCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660394), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -648,11 +648,11 @@ using System.Windows.Forms;
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660363), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (this.helperCheckBox.Checked)
+            if (this.helperOffCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660335), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
             }
-            if (!this.helperCheckBox.Checked)
+            if (!this.helperOffCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660335), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
             }
@@ -794,12 +794,12 @@ using System.Windows.Forms;
             if (this.detailCheckBox.Checked)
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660633), StringTable.Get(275659373), Microsoft.Win32.RegistryValueKind.String);
-                this.seSelected = true;
+                this.detailSelected = true;
             }
             else
             {
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660633), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
-                this.seSelected = false;
+                this.detailSelected = false;
             }
             // SelectedItem is null when nothing is selected, and the ToString call then throws. An
             // item text that is not a key in actionMap throws KeyNotFoundException. Both stop the apply

@@ -14,16 +14,16 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 	private System.Windows.Forms.CheckBox reverseScrollCheckBox;
 	private System.Windows.Forms.CheckBox boostCheckBox;
 	private System.Windows.Forms.CheckBox fastSwipeCheckBox;
-	private System.Windows.Forms.CheckBox helperCheckBox;
+	private System.Windows.Forms.CheckBox helperOffCheckBox;
 	private System.Windows.Forms.CheckBox startupCheckBox;
 	private System.Windows.Forms.CheckBox modeCheckBox;
 	private System.Windows.Forms.CheckBox manualApplyCheckBox;
 	private System.Windows.Forms.CheckBox largePadCheckBox;
-	private System.Windows.Forms.CheckBox switchCheckBoxA;
-	private System.Windows.Forms.CheckBox switchCheckBoxB;
-	private System.Windows.Forms.CheckBox switchCheckBoxC;
-	private System.Windows.Forms.CheckBox switchCheckBoxD;
-	private System.Windows.Forms.CheckBox switchCheckBoxE;
+	private System.Windows.Forms.CheckBox middleCornerCheckBox;
+	private System.Windows.Forms.CheckBox rightCornerCheckBox;
+	private System.Windows.Forms.CheckBox leftCornerCheckBox;
+	private System.Windows.Forms.CheckBox bottomCornerCheckBox;
+	private System.Windows.Forms.CheckBox centerCornerCheckBox;
 	private System.Windows.Forms.CheckBox featureCheckBoxA;
 	private System.Windows.Forms.CheckBox featureCheckBoxB;
 	private System.Windows.Forms.CheckBox featureCheckBoxC;
@@ -64,7 +64,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 	/// <summary>
 	/// Builds the controls that the Load and Apply code reads and sets; their text is their name.
 	/// A change to any control Apply reads enables Apply: EnableApplyOnPanelA-D serve the window's
-	/// four columns, EnableOnNdCheck the tap box, OnFlagBoxCheckedChanged the boxes with a flag.
+	/// four columns, EnableApplyOnTapToggle the tap box, OnFlagBoxCheckedChanged the boxes with a flag.
 	/// </summary>
 	private void InitializeComponent()
 	{
@@ -82,16 +82,16 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.reverseScrollCheckBox = new System.Windows.Forms.CheckBox();
 		this.boostCheckBox = new System.Windows.Forms.CheckBox();
 		this.fastSwipeCheckBox = new System.Windows.Forms.CheckBox();
-		this.helperCheckBox = new System.Windows.Forms.CheckBox();
+		this.helperOffCheckBox = new System.Windows.Forms.CheckBox();
 		this.startupCheckBox = new System.Windows.Forms.CheckBox();
 		this.modeCheckBox = new System.Windows.Forms.CheckBox();
 		this.manualApplyCheckBox = new System.Windows.Forms.CheckBox();
 		this.largePadCheckBox = new System.Windows.Forms.CheckBox();
-		this.switchCheckBoxA = new System.Windows.Forms.CheckBox();
-		this.switchCheckBoxB = new System.Windows.Forms.CheckBox();
-		this.switchCheckBoxC = new System.Windows.Forms.CheckBox();
-		this.switchCheckBoxD = new System.Windows.Forms.CheckBox();
-		this.switchCheckBoxE = new System.Windows.Forms.CheckBox();
+		this.middleCornerCheckBox = new System.Windows.Forms.CheckBox();
+		this.rightCornerCheckBox = new System.Windows.Forms.CheckBox();
+		this.leftCornerCheckBox = new System.Windows.Forms.CheckBox();
+		this.bottomCornerCheckBox = new System.Windows.Forms.CheckBox();
+		this.centerCornerCheckBox = new System.Windows.Forms.CheckBox();
 		this.featureCheckBoxA = new System.Windows.Forms.CheckBox();
 		this.featureCheckBoxB = new System.Windows.Forms.CheckBox();
 		this.featureCheckBoxC = new System.Windows.Forms.CheckBox();
@@ -190,7 +190,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.tapToggleCheckBox.Location = new System.Drawing.Point(12, 180);
 		this.tapToggleCheckBox.Name = "tapToggleCheckBox";
 		this.tapToggleCheckBox.Text = "tapToggleCheckBox";
-		this.tapToggleCheckBox.CheckedChanged += new System.EventHandler(this.EnableOnNdCheck);
+		this.tapToggleCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnTapToggle);
 		// 
 		// tapOffCheckBox
 		// 
@@ -232,13 +232,13 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.fastSwipeCheckBox.Text = "fastSwipeCheckBox";
 		this.fastSwipeCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
-		// helperCheckBox
+		// helperOffCheckBox
 		// 
-		this.helperCheckBox.AutoSize = true;
-		this.helperCheckBox.Location = new System.Drawing.Point(12, 324);
-		this.helperCheckBox.Name = "helperCheckBox";
-		this.helperCheckBox.Text = "helperCheckBox";
-		this.helperCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
+		this.helperOffCheckBox.AutoSize = true;
+		this.helperOffCheckBox.Location = new System.Drawing.Point(12, 324);
+		this.helperOffCheckBox.Name = "helperOffCheckBox";
+		this.helperOffCheckBox.Text = "helperOffCheckBox";
+		this.helperOffCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelA);
 		// 
 		// startupCheckBox
 		// 
@@ -272,45 +272,45 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.largePadCheckBox.Text = "largePadCheckBox";
 		this.largePadCheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// 
-		// switchCheckBoxA
+		// middleCornerCheckBox
 		// 
-		this.switchCheckBoxA.AutoSize = true;
-		this.switchCheckBoxA.Location = new System.Drawing.Point(210, 12);
-		this.switchCheckBoxA.Name = "switchCheckBoxA";
-		this.switchCheckBoxA.Text = "switchCheckBoxA";
-		this.switchCheckBoxA.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
+		this.middleCornerCheckBox.AutoSize = true;
+		this.middleCornerCheckBox.Location = new System.Drawing.Point(210, 12);
+		this.middleCornerCheckBox.Name = "middleCornerCheckBox";
+		this.middleCornerCheckBox.Text = "middleCornerCheckBox";
+		this.middleCornerCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
-		// switchCheckBoxB
+		// rightCornerCheckBox
 		// 
-		this.switchCheckBoxB.AutoSize = true;
-		this.switchCheckBoxB.Location = new System.Drawing.Point(210, 36);
-		this.switchCheckBoxB.Name = "switchCheckBoxB";
-		this.switchCheckBoxB.Text = "switchCheckBoxB";
-		this.switchCheckBoxB.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
+		this.rightCornerCheckBox.AutoSize = true;
+		this.rightCornerCheckBox.Location = new System.Drawing.Point(210, 36);
+		this.rightCornerCheckBox.Name = "rightCornerCheckBox";
+		this.rightCornerCheckBox.Text = "rightCornerCheckBox";
+		this.rightCornerCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
-		// switchCheckBoxC
+		// leftCornerCheckBox
 		// 
-		this.switchCheckBoxC.AutoSize = true;
-		this.switchCheckBoxC.Location = new System.Drawing.Point(210, 60);
-		this.switchCheckBoxC.Name = "switchCheckBoxC";
-		this.switchCheckBoxC.Text = "switchCheckBoxC";
-		this.switchCheckBoxC.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
+		this.leftCornerCheckBox.AutoSize = true;
+		this.leftCornerCheckBox.Location = new System.Drawing.Point(210, 60);
+		this.leftCornerCheckBox.Name = "leftCornerCheckBox";
+		this.leftCornerCheckBox.Text = "leftCornerCheckBox";
+		this.leftCornerCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
-		// switchCheckBoxD
+		// bottomCornerCheckBox
 		// 
-		this.switchCheckBoxD.AutoSize = true;
-		this.switchCheckBoxD.Location = new System.Drawing.Point(210, 84);
-		this.switchCheckBoxD.Name = "switchCheckBoxD";
-		this.switchCheckBoxD.Text = "switchCheckBoxD";
-		this.switchCheckBoxD.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
+		this.bottomCornerCheckBox.AutoSize = true;
+		this.bottomCornerCheckBox.Location = new System.Drawing.Point(210, 84);
+		this.bottomCornerCheckBox.Name = "bottomCornerCheckBox";
+		this.bottomCornerCheckBox.Text = "bottomCornerCheckBox";
+		this.bottomCornerCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
-		// switchCheckBoxE
+		// centerCornerCheckBox
 		// 
-		this.switchCheckBoxE.AutoSize = true;
-		this.switchCheckBoxE.Location = new System.Drawing.Point(210, 108);
-		this.switchCheckBoxE.Name = "switchCheckBoxE";
-		this.switchCheckBoxE.Text = "switchCheckBoxE";
-		this.switchCheckBoxE.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
+		this.centerCornerCheckBox.AutoSize = true;
+		this.centerCornerCheckBox.Location = new System.Drawing.Point(210, 108);
+		this.centerCornerCheckBox.Name = "centerCornerCheckBox";
+		this.centerCornerCheckBox.Text = "centerCornerCheckBox";
+		this.centerCornerCheckBox.CheckedChanged += new System.EventHandler(this.EnableApplyOnPanelB);
 		// 
 		// featureCheckBoxA
 		// 
@@ -572,16 +572,16 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 		this.Controls.Add(this.reverseScrollCheckBox);
 		this.Controls.Add(this.boostCheckBox);
 		this.Controls.Add(this.fastSwipeCheckBox);
-		this.Controls.Add(this.helperCheckBox);
+		this.Controls.Add(this.helperOffCheckBox);
 		this.Controls.Add(this.startupCheckBox);
 		this.Controls.Add(this.modeCheckBox);
 		this.Controls.Add(this.manualApplyCheckBox);
 		this.Controls.Add(this.largePadCheckBox);
-		this.Controls.Add(this.switchCheckBoxA);
-		this.Controls.Add(this.switchCheckBoxB);
-		this.Controls.Add(this.switchCheckBoxC);
-		this.Controls.Add(this.switchCheckBoxD);
-		this.Controls.Add(this.switchCheckBoxE);
+		this.Controls.Add(this.middleCornerCheckBox);
+		this.Controls.Add(this.rightCornerCheckBox);
+		this.Controls.Add(this.leftCornerCheckBox);
+		this.Controls.Add(this.bottomCornerCheckBox);
+		this.Controls.Add(this.centerCornerCheckBox);
 		this.Controls.Add(this.featureCheckBoxA);
 		this.Controls.Add(this.featureCheckBoxB);
 		this.Controls.Add(this.featureCheckBoxC);

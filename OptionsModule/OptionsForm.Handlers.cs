@@ -27,14 +27,14 @@ public sealed partial class OptionsForm : Form
     private void OnDetailCheckedChanged(object sender, EventArgs e)
     {
         applyButton.Enabled = true;
-        // seSelected always mirrors the detail checkbox after each change.
+        // detailSelected always mirrors the detail checkbox after each change.
         if (detailCheckBox.Checked)
         {
-            seSelected = true;
+            detailSelected = true;
         }
         else
         {
-            seSelected = false;
+            detailSelected = false;
         }
     }
 

@@ -101,7 +101,7 @@ public sealed partial class OptionsForm : Form
             actionMap.Add(actionNames[4].ToString(), new ActionHandler(EnableApplyOnPanelD));
             actionMap.Add(actionNames[5].ToString(), new ActionHandler(CheckDisplayDpi));
             actionMap.Add(actionNames[6].ToString(), new ActionHandler(ShowAboutDialog));
-            actionMap.Add(actionNames[7].ToString(), new ActionHandler(EnableOnNdCheck));
+            actionMap.Add(actionNames[7].ToString(), new ActionHandler(EnableApplyOnTapToggle));
             actionMap.Add(actionNames[8].ToString(), new ActionHandler(ResetActivationInput));
             actionMap.Add(actionNames[9].ToString(), new ActionHandler(OnLoadPlaceholderA));
             actionMap.Add(actionNames[10].ToString(), new ActionHandler(HideToTray));
@@ -117,7 +117,7 @@ public sealed partial class OptionsForm : Form
             actionMap.Add(actionNames[4].ToString(), new ActionHandler(EnableApplyOnPanelD));
             actionMap.Add(actionNames[5].ToString(), new ActionHandler(CheckDisplayDpi));
             actionMap.Add(actionNames[6].ToString(), new ActionHandler(ShowAboutDialog));
-            actionMap.Add(actionNames[7].ToString(), new ActionHandler(EnableOnNdCheck));
+            actionMap.Add(actionNames[7].ToString(), new ActionHandler(EnableApplyOnTapToggle));
             actionMap.Add(actionNames[8].ToString(), new ActionHandler(ResetActivationInput));
             actionMap.Add(actionNames[9].ToString(), new ActionHandler(OnLoadPlaceholderA));
         }
@@ -270,7 +270,7 @@ public sealed partial class OptionsForm : Form
 
         // The delegate is kept in a field so that it stays referenced for as long as the hook is
         // installed.
-        hookCallback = new HookKind(DispatchHookMessage);
+        hookCallback = new HookProcedure(DispatchHookMessage);
         hookHandle = SetHookForCurrentModule(hookCallback);
 
         // Without activation, the title shows the trial end date as month, day and year, each
@@ -349,8 +349,8 @@ public sealed partial class OptionsForm : Form
         {
             // These two system settings are changed only when gestures are on. When they are off,
             // the system values are left as they are.
-            SystemParametersInfo(resetActionFirst, 2u, 0u, 0u);
-            SystemParametersInfo(resetActionSecond, 2u, 0u, 0u);
+            SystemParametersInfo(doubleClickHeightAction, 2u, 0u, 0u);
+            SystemParametersInfo(doubleClickWidthAction, 2u, 0u, 0u);
 
             gesturesCheckBox.Checked = true;
             scrollTrackBar.Enabled = true;
@@ -630,11 +630,11 @@ public sealed partial class OptionsForm : Form
 
             if (registryHandlerGetStarted.Read(StringTable.Get(275660335)) == (StringTable.Get(275659373)))
             {
-                helperCheckBox.Checked = true;
+                helperOffCheckBox.Checked = true;
             }
             else
             {
-                helperCheckBox.Checked = false;
+                helperOffCheckBox.Checked = false;
             }
 
             if (registryHandlerGetStarted.Read(StringTable.Get(275660346)) == (StringTable.Get(275659373)))
@@ -827,7 +827,7 @@ public sealed partial class OptionsForm : Form
             // When the helper option is off, a helper program is started. When it is on, a process
             // by a fixed name is ended instead. So the check box state means the opposite of "run
             // the helper".
-            if (helperCheckBox.Checked == false)
+            if (helperOffCheckBox.Checked == false)
             {
                 Process silence = new Process { StartInfo = { FileName = installDirectory + StringTable.Get(275653665), WindowStyle = ProcessWindowStyle.Hidden } };
                 silence.Start();
@@ -862,47 +862,47 @@ public sealed partial class OptionsForm : Form
 
             if (registryHandlerGetStarted.Read(StringTable.Get(275660174)) == (StringTable.Get(275659373)))
             {
-                switchCheckBoxA.Checked = true;
+                middleCornerCheckBox.Checked = true;
             }
             else
             {
-                switchCheckBoxA.Checked = false;
+                middleCornerCheckBox.Checked = false;
             }
 
             if (registryHandlerGetStarted.Read(StringTable.Get(275660176)) == (StringTable.Get(275659373)))
             {
-                switchCheckBoxB.Checked = true;
+                rightCornerCheckBox.Checked = true;
             }
             else
             {
-                switchCheckBoxB.Checked = false;
+                rightCornerCheckBox.Checked = false;
             }
 
             if (registryHandlerGetStarted.Read(StringTable.Get(275660184)) == (StringTable.Get(275659373)))
             {
-                switchCheckBoxC.Checked = true;
+                leftCornerCheckBox.Checked = true;
             }
             else
             {
-                switchCheckBoxC.Checked = false;
+                leftCornerCheckBox.Checked = false;
             }
 
             if (registryHandlerGetStarted.Read(StringTable.Get(275660394)) == (StringTable.Get(275659373)))
             {
-                switchCheckBoxE.Checked = true;
+                centerCornerCheckBox.Checked = true;
             }
             else
             {
-                switchCheckBoxE.Checked = false;
+                centerCornerCheckBox.Checked = false;
             }
 
             if (registryHandlerGetStarted.Read(StringTable.Get(275660385)) == (StringTable.Get(275659373)))
             {
-                switchCheckBoxD.Checked = true;
+                bottomCornerCheckBox.Checked = true;
             }
             else
             {
-                switchCheckBoxD.Checked = false;
+                bottomCornerCheckBox.Checked = false;
             }
 
             // Advanced and basic are kept mutually exclusive. The detail box is usable only in
@@ -927,12 +927,12 @@ public sealed partial class OptionsForm : Form
             if (registryHandlerGetStarted.Read(StringTable.Get(275660633)) == (StringTable.Get(275659373)))
             {
                 detailCheckBox.Checked = true;
-                seSelected = true;
+                detailSelected = true;
             }
             else
             {
                 detailCheckBox.Checked = false;
-                seSelected = false;
+                detailSelected = false;
             }
 
             // Pointer level: each slider value picks a pair of thresholds and a base speed. The
@@ -988,17 +988,17 @@ public sealed partial class OptionsForm : Form
             // gives 300 and slider 3 gives 200.
             if (scrollTrackBar.Value == 2)
             {
-                ApplyScrollRate(300u);
+                SetDoubleClickTime(300u);
             }
 
             if (scrollTrackBar.Value == 1)
             {
-                ApplyScrollRate(400u);
+                SetDoubleClickTime(400u);
             }
 
             if (scrollTrackBar.Value == 3)
             {
-                ApplyScrollRate(200u);
+                SetDoubleClickTime(200u);
             }
 
             // When character 6 is off, the sensitivity slider is forced to 2 and disabled. This
@@ -1056,23 +1056,23 @@ public sealed partial class OptionsForm : Form
         }
 
         // The fourth argument is always true, and the fifth and eighth are always false. Only the
-        // five switch boxes vary. The 32-bit and 64-bit calls take the same arguments.
+        // five corner boxes vary. The 32-bit and 64-bit calls take the same arguments.
         if (IntPtr.Size == 4)
         {
-            ConfigureFeatures32(switchCheckBoxA.Checked, switchCheckBoxB.Checked, switchCheckBoxC.Checked, true, false, switchCheckBoxD.Checked, switchCheckBoxE.Checked, false);
+            ConfigureFeatures32(middleCornerCheckBox.Checked, rightCornerCheckBox.Checked, leftCornerCheckBox.Checked, true, false, bottomCornerCheckBox.Checked, centerCornerCheckBox.Checked, false);
         }
         else
         {
-            ConfigureFeatures64(switchCheckBoxA.Checked, switchCheckBoxB.Checked, switchCheckBoxC.Checked, true, false, switchCheckBoxD.Checked, switchCheckBoxE.Checked, false);
+            ConfigureFeatures64(middleCornerCheckBox.Checked, rightCornerCheckBox.Checked, leftCornerCheckBox.Checked, true, false, bottomCornerCheckBox.Checked, centerCornerCheckBox.Checked, false);
         }
 
-        // These fields keep a copy of the switch states just sent to the driver, taken after the
+        // These fields keep a copy of the corner states just sent to the driver, taken after the
         // call above.
-        switchStateA = switchCheckBoxA.Checked;
-        switchStateB = switchCheckBoxB.Checked;
-        switchStateC = switchCheckBoxC.Checked;
-        switchStateD = switchCheckBoxD.Checked;
-        switchStateE = switchCheckBoxE.Checked;
+        middleBlockCorner = middleCornerCheckBox.Checked;
+        rightBlockCorner = rightCornerCheckBox.Checked;
+        leftBlockCorner = leftCornerCheckBox.Checked;
+        bottomBlockCorner = bottomCornerCheckBox.Checked;
+        centerBlockCorner = centerCornerCheckBox.Checked;
 
         // The status timer starts only after the driver and the settings above have been applied.
         statusTimer.Enabled = true;

@@ -15,7 +15,7 @@ public sealed partial class OptionsForm : Form
 {
     private delegate void ActionHandler(object sender, EventArgs e);
 
-    private delegate IntPtr HookKind(int nCode, IntPtr wParam, IntPtr lParam);
+    private delegate IntPtr HookProcedure(int nCode, IntPtr wParam, IntPtr lParam);
 
     // Licence and edition: nothing in the form activates it or picks an edition.
     private bool isActivated;
@@ -31,17 +31,17 @@ public sealed partial class OptionsForm : Form
     // SPI_SETDOUBLECLKWIDTH.
     private uint pointerSpeedAction = 113;
     private uint pointerParamsAction = 4;
-    private uint resetActionFirst = 30;
-    private uint resetActionSecond = 29;
+    private uint doubleClickHeightAction = 30;
+    private uint doubleClickWidthAction = 29;
 
     // The gesture mode's off/on driver commands: no file gives their values.
     private int gestureOffCode, gestureOnCode;
 
-    private bool switchStateA;
-    private bool switchStateB;
-    private bool switchStateC;
-    private bool switchStateD;
-    private bool switchStateE;
+    private bool middleBlockCorner;
+    private bool rightBlockCorner;
+    private bool leftBlockCorner;
+    private bool bottomBlockCorner;
+    private bool centerBlockCorner;
     private bool tapEnabled;
     private int tapZoneMode;
     private bool startupEnabled;
@@ -70,11 +70,11 @@ public sealed partial class OptionsForm : Form
     private int modeIndex;
     private bool driverActive;
     private bool basicMode;
-    private bool seSelected;
+    private bool detailSelected;
     private bool autoApply;
 
     private IntPtr hookHandle;
-    private HookKind hookCallback;
+    private HookProcedure hookCallback;
 
     private ArrayList actionNames;
     private Dictionary<string, ActionHandler> actionMap = new Dictionary<string, ActionHandler>();
@@ -116,10 +116,10 @@ public sealed partial class OptionsForm : Form
     private static extern bool SystemParametersInfo(uint uiAction, uint uiParam, uint[] pvParam, uint fWinIni);
 
     [DllImport("user32.dll", EntryPoint = "SetDoubleClickTime")]
-    private static extern bool ApplyScrollRate(uint milliseconds);
+    private static extern bool SetDoubleClickTime(uint milliseconds);
 
     [DllImport("user32.dll")]
-    private static extern IntPtr SetWindowsHookEx(int idHook, HookKind lpfn, IntPtr hMod, uint dwThreadId);
+    private static extern IntPtr SetWindowsHookEx(int idHook, HookProcedure lpfn, IntPtr hMod, uint dwThreadId);
 
     [DllImport("user32.dll")]
     private static extern IntPtr CallNextHookEx(IntPtr hhk, int nCode, IntPtr wParam, IntPtr lParam);
@@ -161,7 +161,7 @@ public sealed partial class OptionsForm : Form
     /// Installs the low-level keyboard hook (WH_KEYBOARD_LL, 13) with the current module's handle
     /// and returns the hook handle.
     /// </summary>
-    private IntPtr SetHookForCurrentModule(HookKind proc)
+    private IntPtr SetHookForCurrentModule(HookProcedure proc)
     {
         using (Process curProcess = Process.GetCurrentProcess())
         {
@@ -237,7 +237,7 @@ public sealed partial class OptionsForm : Form
     {
     }
 
-    private void EnableOnNdCheck(object sender, EventArgs e)
+    private void EnableApplyOnTapToggle(object sender, EventArgs e)
     {
         applyButton.Enabled = true;
     }

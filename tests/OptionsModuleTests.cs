@@ -99,7 +99,7 @@ namespace Tests
             stored[ActionSlots[0]] = ActionNames[9];
             using (var form = new OptionsFormInProcess(stored, folder => File.WriteAllText(folder + "275654810", "notepad\r\n-x\r\n")))
             {
-                Assert.True(form.Get<CheckBox>("switchCheckBoxB").Checked);
+                Assert.True(form.Get<CheckBox>("rightCornerCheckBox").Checked);
                 Assert.True(form.Get<CheckBox>("boostCheckBox").Checked);
                 Assert.True(form.Get<CheckBox>("reverseScrollCheckBox").Checked);
                 Assert.True(form.Get<CheckBox>("detailCheckBox").Checked);
@@ -134,9 +134,9 @@ namespace Tests
         {
             using (var form = new OptionsFormInProcess(Stored(), folder => ProgramRun.MakeHelper(folder + HelperFile, folder + "started.txt")))
             {
-                form.Get<CheckBox>("switchCheckBoxC").Checked = true;
+                form.Get<CheckBox>("leftCornerCheckBox").Checked = true;
                 form.Get<CheckBox>("featureCheckBoxC").Checked = true;
-                form.Get<CheckBox>("helperCheckBox").Checked = false;
+                form.Get<CheckBox>("helperOffCheckBox").Checked = false;
                 form.Get<ComboBox>("actionComboBox2").SelectedItem = ActionNames[7];
                 var calls = form.CallsOf(form.Apply);
 
@@ -154,7 +154,7 @@ namespace Tests
                 Assert.True(File.Exists(form.InstallFolder + "started.txt"), "the helper did not start");
 
                 Assert.False(form.Get<Button>("applyButton").Enabled);
-                form.Get<CheckBox>("switchCheckBoxA").Checked = true;
+                form.Get<CheckBox>("middleCornerCheckBox").Checked = true;
                 Assert.True(form.Get<Button>("applyButton").Enabled);
             }
         }
@@ -172,7 +172,7 @@ namespace Tests
                 advanced.Checked = true;
                 Assert.True(!basic.Checked && detail.Enabled && detail.Visible);
                 detail.Checked = true;
-                Assert.True((bool)form.Field("seSelected"));
+                Assert.True((bool)form.Field("detailSelected"));
 
                 form.Get<CheckBox>("levelToggleBox").Checked = false;
                 Assert.False(form.Get<TrackBar>("levelTrackBar").Enabled || form.Get<CheckBox>("levelOptionBox").Enabled);
