@@ -76,115 +76,115 @@ using System.Windows.Forms;
             // Each preset is read from the machine-wide key. Convert.ToUInt32 throws on text that
             // is not a whole number or that falls outside 0 to 4294967295, so only a missing or
             // empty value falls back to the default.
-            Utility.ModifyRegistry.ModifyRegistry element = new Utility.ModifyRegistry.ModifyRegistry();
-            element.BaseRegistryKey = Microsoft.Win32.Registry.LocalMachine;
-            element.SubKey          = StringTable.Get(275654276);
-            if (element.Read(StringTable.Get(275659314)) != null && element.Read(StringTable.Get(275659314)) != string.Empty)
+            Utility.ModifyRegistry.ModifyRegistry registry = new Utility.ModifyRegistry.ModifyRegistry();
+            registry.BaseRegistryKey = Microsoft.Win32.Registry.LocalMachine;
+            registry.SubKey          = StringTable.Get(275654276);
+            if (registry.Read(StringTable.Get(275659314)) != null && registry.Read(StringTable.Get(275659314)) != string.Empty)
             {
-                mediumPrimary = Convert.ToUInt32(element.Read(StringTable.Get(275659314)));
+                mediumPrimary = Convert.ToUInt32(registry.Read(StringTable.Get(275659314)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
-            if (element.Read(StringTable.Get(275659510)) != null && element.Read(StringTable.Get(275659510)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659510)) != null && registry.Read(StringTable.Get(275659510)) != string.Empty)
             {
-                mediumSecondary = Convert.ToUInt32(element.Read(StringTable.Get(275659510)));
+                mediumSecondary = Convert.ToUInt32(registry.Read(StringTable.Get(275659510)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
-            if (element.Read(StringTable.Get(275659519)) != null && element.Read(StringTable.Get(275659519)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659519)) != null && registry.Read(StringTable.Get(275659519)) != string.Empty)
             {
-                lowPrimary = Convert.ToUInt32(element.Read(StringTable.Get(275659519)));
+                lowPrimary = Convert.ToUInt32(registry.Read(StringTable.Get(275659519)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
-            if (element.Read(StringTable.Get(275659456)) != null && element.Read(StringTable.Get(275659456)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659456)) != null && registry.Read(StringTable.Get(275659456)) != string.Empty)
             {
-                lowSecondary = Convert.ToUInt32(element.Read(StringTable.Get(275659456)));
+                lowSecondary = Convert.ToUInt32(registry.Read(StringTable.Get(275659456)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
-            if (element.Read(StringTable.Get(275659465)) != null && element.Read(StringTable.Get(275659465)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659465)) != null && registry.Read(StringTable.Get(275659465)) != string.Empty)
             {
-                highPrimary = Convert.ToUInt32(element.Read(StringTable.Get(275659465)));
+                highPrimary = Convert.ToUInt32(registry.Read(StringTable.Get(275659465)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
-            if (element.Read(StringTable.Get(275659474)) != null && element.Read(StringTable.Get(275659474)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659474)) != null && registry.Read(StringTable.Get(275659474)) != string.Empty)
             {
-                highSecondary = Convert.ToUInt32(element.Read(StringTable.Get(275659474)));
+                highSecondary = Convert.ToUInt32(registry.Read(StringTable.Get(275659474)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
             // The level track bar uses 1 for low, 2 for medium and 3 for high, and the branches
-            // are written in the order 1, 3, 2. The base size is 5, 7 or 9 and grows by 4 when
+            // are written in the order 1, 3, 2. The base pointer speed is 5, 7 or 9 and grows by 4 when
             // levelOptionBox is checked, so low goes from 5 to 9, medium from 7 to 11 and high
             // from 9 to 13.
             if (this.levelTrackBar.Value == 1)
             {
                 // The third element is always 2 in every preset array built here.
-                uint[] array = new uint[]
+                uint[] pointerParams = new uint[]
                 {
                     lowPrimary, lowSecondary, 2U
                 };
-                uint    size = 5U;
+                uint    pointerSpeed = 5U;
                 if (this.levelOptionBox.Checked)
                 {
-                    size = 9U;
+                    pointerSpeed = 9U;
                 }
-                // The size is sent before the array. Both values go to the touchpad only while
+                // The pointer speed is sent before the array. Both values go to the touchpad only while
                 // levelToggleBox is checked; otherwise only levelPart changes.
                 if (this.levelToggleBox.Checked)
                 {
-                    SystemParametersInfo(this.pointerSpeedAction, 0U, size, 0U);
-                    SystemParametersInfo(this.pointerParamsAction, 0U, array, 0U);
+                    SystemParametersInfo(this.pointerSpeedAction, 0U, pointerSpeed, 0U);
+                    SystemParametersInfo(this.pointerParamsAction, 0U, pointerParams, 0U);
                 }
                 levelPart = StringTable.Get(275659306);
             }
             if (this.levelTrackBar.Value == 3)
             {
-                uint[] array2 = new uint[]
+                uint[] pointerParams = new uint[]
                 {
                     highPrimary, highSecondary, 2U
                 };
-                uint size2 = 9U;
+                uint pointerSpeed = 9U;
                 if (this.levelOptionBox.Checked)
                 {
-                    size2 = 13U;
+                    pointerSpeed = 13U;
                 }
                 if (this.levelToggleBox.Checked)
                 {
-                    SystemParametersInfo(this.pointerSpeedAction, 0U, size2, 0U);
-                    SystemParametersInfo(this.pointerParamsAction, 0U, array2, 0U);
+                    SystemParametersInfo(this.pointerSpeedAction, 0U, pointerSpeed, 0U);
+                    SystemParametersInfo(this.pointerParamsAction, 0U, pointerParams, 0U);
                 }
                 levelPart = StringTable.Get(275659483);
             }
             if (this.levelTrackBar.Value == 2)
             {
-                uint[] array3 = new uint[]
+                uint[] pointerParams = new uint[]
                 {
                     mediumPrimary, 2U, 2U
                 };
-                uint size3 = 7U;
+                uint pointerSpeed = 7U;
                 if (this.levelOptionBox.Checked)
                 {
-                    size3 = 11U;
+                    pointerSpeed = 11U;
                 }
                 if (this.levelToggleBox.Checked)
                 {
-                    SystemParametersInfo(this.pointerSpeedAction, 0U, size3, 0U);
-                    SystemParametersInfo(this.pointerParamsAction, 0U, array3, 0U);
+                    SystemParametersInfo(this.pointerSpeedAction, 0U, pointerSpeed, 0U);
+                    SystemParametersInfo(this.pointerParamsAction, 0U, pointerParams, 0U);
                 }
                 levelPart = StringTable.Get(275659427);
             }
@@ -237,55 +237,55 @@ using System.Windows.Forms;
                 SystemParametersInfo(this.doubleClickWidthAction, 2U, 0U, 0U);
                 if (this.levelTrackBar.Value == 1)
                 {
-                    uint[] array4 = new uint[]
+                    uint[] pointerParams = new uint[]
                     {
                         lowPrimary, lowSecondary, 2U
                     };
-                    uint size4 = 5U;
+                    uint pointerSpeed = 5U;
                     if (this.levelOptionBox.Checked)
                     {
-                        size4 = 9U;
+                        pointerSpeed = 9U;
                     }
                     if (this.levelToggleBox.Checked)
                     {
-                        SystemParametersInfo(this.pointerSpeedAction, 0U, size4, 0U);
-                        SystemParametersInfo(this.pointerParamsAction, 0U, array4, 0U);
+                        SystemParametersInfo(this.pointerSpeedAction, 0U, pointerSpeed, 0U);
+                        SystemParametersInfo(this.pointerParamsAction, 0U, pointerParams, 0U);
                     }
                     levelPart = StringTable.Get(275659306);
                 }
                 if (this.levelTrackBar.Value == 3)
                 {
-                    uint[] array5 = new uint[]
+                    uint[] pointerParams = new uint[]
                     {
                         highPrimary, highSecondary, 2U
                     };
-                    uint size5 = 9U;
+                    uint pointerSpeed = 9U;
                     if (this.levelOptionBox.Checked)
                     {
-                        size5 = 13U;
+                        pointerSpeed = 13U;
                     }
                     if (this.levelToggleBox.Checked)
                     {
-                        SystemParametersInfo(this.pointerSpeedAction, 0U, size5, 0U);
-                        SystemParametersInfo(this.pointerParamsAction, 0U, array5, 0U);
+                        SystemParametersInfo(this.pointerSpeedAction, 0U, pointerSpeed, 0U);
+                        SystemParametersInfo(this.pointerParamsAction, 0U, pointerParams, 0U);
                     }
                     levelPart = StringTable.Get(275659483);
                 }
                 if (this.levelTrackBar.Value == 2)
                 {
-                    uint[] array6 = new uint[]
+                    uint[] pointerParams = new uint[]
                     {
                         mediumPrimary, mediumSecondary, 2U
                     };
-                    uint size6 = 7U;
+                    uint pointerSpeed = 7U;
                     if (this.levelOptionBox.Checked)
                     {
-                        size6 = 11U;
+                        pointerSpeed = 11U;
                     }
                     if (this.levelToggleBox.Checked)
                     {
-                        SystemParametersInfo(this.pointerSpeedAction, 0U, size6, 0U);
-                        SystemParametersInfo(this.pointerParamsAction, 0U, array6, 0U);
+                        SystemParametersInfo(this.pointerSpeedAction, 0U, pointerSpeed, 0U);
+                        SystemParametersInfo(this.pointerParamsAction, 0U, pointerParams, 0U);
                     }
                     levelPart = StringTable.Get(275659427);
                 }
@@ -315,19 +315,19 @@ using System.Windows.Forms;
                 // elements.
                 SystemParametersInfo(this.doubleClickHeightAction, 4U, 0U, 0U);
                 SystemParametersInfo(this.doubleClickWidthAction, 4U, 0U, 0U);
-                Utility.ModifyRegistry.ModifyRegistry utility = new Utility.ModifyRegistry.ModifyRegistry();
-                utility.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
-                utility.SubKey          = StringTable.Get(275659395);
-                SetDoubleClickTime(Convert.ToUInt32(utility.Read(StringTable.Get(275659621))));
-                uint[] data = new uint[]
+                Utility.ModifyRegistry.ModifyRegistry userRegistry = new Utility.ModifyRegistry.ModifyRegistry();
+                userRegistry.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
+                userRegistry.SubKey          = StringTable.Get(275659395);
+                SetDoubleClickTime(Convert.ToUInt32(userRegistry.Read(StringTable.Get(275659621))));
+                uint[] pointerParams = new uint[]
                 {
-                    Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659594)))
+                    Convert.ToUInt32(userRegistry.Read(StringTable.Get(275659644))), Convert.ToUInt32(userRegistry.Read(StringTable.Get(275659644))), Convert.ToUInt32(userRegistry.Read(StringTable.Get(275659594)))
                 };
-                uint size7 = Convert.ToUInt32(utility.Read(StringTable.Get(275659611)));
+                uint pointerSpeed = Convert.ToUInt32(userRegistry.Read(StringTable.Get(275659611)));
                 if (this.levelToggleBox.Checked)
                 {
-                    SystemParametersInfo(this.pointerSpeedAction, 0U, size7, 0U);
-                    SystemParametersInfo(this.pointerParamsAction, 0U, data, 0U);
+                    SystemParametersInfo(this.pointerSpeedAction, 0U, pointerSpeed, 0U);
+                    SystemParametersInfo(this.pointerParamsAction, 0U, pointerParams, 0U);
                 }
                 modePart = StringTable.Get(275659144);
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275652698), StringTable.Get(275659144), Microsoft.Win32.RegistryValueKind.String);
@@ -630,17 +630,17 @@ using System.Windows.Forms;
             // an earlier branch skipped sending. Missing or non-numeric values throw here too.
             if (!this.levelToggleBox.Checked)
             {
-                Utility.ModifyRegistry.ModifyRegistry utility = new Utility.ModifyRegistry.ModifyRegistry();
-                utility.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
-                utility.SubKey          = StringTable.Get(275659395);
+                Utility.ModifyRegistry.ModifyRegistry userRegistry = new Utility.ModifyRegistry.ModifyRegistry();
+                userRegistry.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
+                userRegistry.SubKey          = StringTable.Get(275659395);
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275660376), StringTable.Get(275660284), Microsoft.Win32.RegistryValueKind.String);
-                uint[] data2 = new uint[]
+                uint[] pointerParams = new uint[]
                 {
-                    Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659644))), Convert.ToUInt32(utility.Read(StringTable.Get(275659594)))
+                    Convert.ToUInt32(userRegistry.Read(StringTable.Get(275659644))), Convert.ToUInt32(userRegistry.Read(StringTable.Get(275659644))), Convert.ToUInt32(userRegistry.Read(StringTable.Get(275659594)))
                 };
-                uint size8 = Convert.ToUInt32(utility.Read(StringTable.Get(275659611)));
-                SystemParametersInfo(this.pointerSpeedAction, 0U, size8, 0U);
-                SystemParametersInfo(this.pointerParamsAction, 0U, data2, 0U);
+                uint pointerSpeed = Convert.ToUInt32(userRegistry.Read(StringTable.Get(275659611)));
+                SystemParametersInfo(this.pointerSpeedAction, 0U, pointerSpeed, 0U);
+                SystemParametersInfo(this.pointerParamsAction, 0U, pointerParams, 0U);
             }
             // The unchecked state of reverseScrollCheckBox is written here, after the levelToggleBox block, and the
             // checked state further up. Both cases are still covered.
@@ -839,66 +839,66 @@ using System.Windows.Forms;
             }
             if (this.actionComboBox2.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275654933)))
             {
-                System.IO.TextReader textReader2 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275654933));
-                this.customCommand2 = textReader2.ReadLine();
-                this.customParameters2 = textReader2.ReadLine();
-                textReader2.Close();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275654933));
+                this.customCommand2 = textReader.ReadLine();
+                this.customParameters2 = textReader.ReadLine();
+                textReader.Close();
             }
             if (this.actionComboBox3.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655101)))
             {
-                System.IO.TextReader textReader3 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655101));
-                this.customCommand3 = textReader3.ReadLine();
-                this.customParameters3 = textReader3.ReadLine();
-                textReader3.Close();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655101));
+                this.customCommand3 = textReader.ReadLine();
+                this.customParameters3 = textReader.ReadLine();
+                textReader.Close();
             }
             if (this.actionComboBox4.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655207)))
             {
-                System.IO.TextReader textReader4 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655207));
-                this.customCommand4 = textReader4.ReadLine();
-                this.customParameters4 = textReader4.ReadLine();
-                textReader4.Close();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655207));
+                this.customCommand4 = textReader.ReadLine();
+                this.customParameters4 = textReader.ReadLine();
+                textReader.Close();
             }
             if (this.actionComboBox5.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655362)))
             {
-                System.IO.TextReader textReader5 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655362));
-                this.customCommand5 = textReader5.ReadLine();
-                this.customParameters5 = textReader5.ReadLine();
-                textReader5.Close();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655362));
+                this.customCommand5 = textReader.ReadLine();
+                this.customParameters5 = textReader.ReadLine();
+                textReader.Close();
             }
             if (this.actionComboBox6.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655540)))
             {
-                System.IO.TextReader textReader6 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655540));
-                this.customCommand6 = textReader6.ReadLine();
-                this.customParameters6 = textReader6.ReadLine();
-                textReader6.Close();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655540));
+                this.customCommand6 = textReader.ReadLine();
+                this.customParameters6 = textReader.ReadLine();
+                textReader.Close();
             }
             if (this.actionComboBox7.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655455)))
             {
-                System.IO.TextReader textReader7 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655455));
-                this.customCommand7 = textReader7.ReadLine();
-                this.customParameters7 = textReader7.ReadLine();
-                textReader7.Close();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655455));
+                this.customCommand7 = textReader.ReadLine();
+                this.customParameters7 = textReader.ReadLine();
+                textReader.Close();
             }
             if (this.actionComboBox8.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655559)))
             {
-                System.IO.TextReader textReader8 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655559));
-                this.customCommand8 = textReader8.ReadLine();
-                this.customParameters8 = textReader8.ReadLine();
-                textReader8.Close();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655559));
+                this.customCommand8 = textReader.ReadLine();
+                this.customParameters8 = textReader.ReadLine();
+                textReader.Close();
             }
             if (this.actionComboBox9.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655721)))
             {
-                System.IO.TextReader textReader9 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655721));
-                this.customCommand9 = textReader9.ReadLine();
-                this.customParameters9 = textReader9.ReadLine();
-                textReader9.Close();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655721));
+                this.customCommand9 = textReader.ReadLine();
+                this.customParameters9 = textReader.ReadLine();
+                textReader.Close();
             }
             if (this.actionComboBox10.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.installDirectory + StringTable.Get(275655892)))
             {
-                System.IO.TextReader textReader10 = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655892));
-                this.customCommand10 = textReader10.ReadLine();
-                this.customParameters10 = textReader10.ReadLine();
-                textReader10.Close();
+                System.IO.TextReader textReader = new System.IO.StreamReader(this.installDirectory + StringTable.Get(275655892));
+                this.customCommand10 = textReader.ReadLine();
+                this.customParameters10 = textReader.ReadLine();
+                textReader.Close();
             }
             // The saved value and tapEnabled are the inverse of tapOffCheckBox.Checked. SendDriverCommand(666) is sent in both
             // cases, though in a different order relative to the sensitivityTrackBar.Enabled change.

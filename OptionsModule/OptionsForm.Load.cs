@@ -20,14 +20,14 @@ public sealed partial class OptionsForm : Form
     private void HandleFormLoad(object sender, System.EventArgs e)
     {
         // Fallback pointer thresholds, used when the matching saved value is missing or empty.
-        // They are consumed in pairs by the level blocks below: do_/if_ for level 2, in_/is_ for
-        // level 1 and on_/or_ for level 3.
-        uint do_ = 5u;
-        uint if_ = 6u;
-        uint in_ = 40u;
-        uint is_ = 50u;
-        uint on_ = 60u;
-        uint or_ = 80u;
+        // They are consumed in pairs by the level blocks below: the medium pair for level 2, the
+        // low pair for level 1 and the high pair for level 3.
+        uint mediumPrimary = 5u;
+        uint mediumSecondary = 6u;
+        uint lowPrimary = 40u;
+        uint lowSecondary = 50u;
+        uint highPrimary = 60u;
+        uint highSecondary = 80u;
 
         // When the profile file is absent, the base limits are set here with an edge span of 100
         // (59393 - 59293). The large-pad option later widens it to 400. When the file is present,
@@ -139,15 +139,15 @@ public sealed partial class OptionsForm : Form
             {
                 File.Delete(StringTable.Get(275657236));
             }
-            var registryHandlerUpdate = new ModifyRegistry();
-            registryHandlerUpdate.BaseRegistryKey = Registry.LocalMachine;
-            registryHandlerUpdate.SubKey = StringTable.Get(275654276);
+            var registry = new ModifyRegistry();
+            registry.BaseRegistryKey = Registry.LocalMachine;
+            registry.SubKey = StringTable.Get(275654276);
             // In the extended edition, one flag is reset to the "on" value only when it does not
             // already hold it and a threshold value already exists, meaning earlier settings are
             // present.
             if ((isExtendedEdition) &&
-            (registryHandlerUpdate.Read(StringTable.Get(275657410)) != (StringTable.Get(275659373))
-            && registryHandlerUpdate.Read(StringTable.Get(275659314)) != null))
+            (registry.Read(StringTable.Get(275657410)) != (StringTable.Get(275659373))
+            && registry.Read(StringTable.Get(275659314)) != null))
             {
                 Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275659160), StringTable.Get(275659373), RegistryValueKind.String);
             }
@@ -333,11 +333,11 @@ public sealed partial class OptionsForm : Form
             levelOptionBox.Enabled = false;
         }
 
-        string _gestures = new ModifyRegistry { BaseRegistryKey = Registry.LocalMachine, SubKey = StringTable.Get(275654276) }.Read(StringTable.Get(275659570));
+        string gestures = new ModifyRegistry { BaseRegistryKey = Registry.LocalMachine, SubKey = StringTable.Get(275654276) }.Read(StringTable.Get(275659570));
 
         // The saved gesture string is read one character at a time at indices 0, 2, 4, 6, 8 and
         // 10. It must be non-null and at least 11 characters long, or the indexing below throws.
-        if (_gestures[0].ToString() == (StringTable.Get(275659144)))
+        if (gestures[0].ToString() == (StringTable.Get(275659144)))
         {
             gesturesCheckBox.Checked = false;
             levelTrackBar.Enabled = false;
@@ -356,22 +356,22 @@ public sealed partial class OptionsForm : Form
             scrollTrackBar.Enabled = true;
             gestureOptionBox.Enabled = true;
 
-            if (_gestures[2].ToString() == (StringTable.Get(275659435)))
+            if (gestures[2].ToString() == (StringTable.Get(275659435)))
             {
                 // The sensitivity slider goes 1 to 3. The three checks are exclusive for a single
                 // character, and an unknown character leaves the designer value.
                 sensitivityTrackBar.Value = 2;
             }
-            if (_gestures[2].ToString() == (StringTable.Get(275659443)))
+            if (gestures[2].ToString() == (StringTable.Get(275659443)))
             {
                 sensitivityTrackBar.Value = 1;
             }
-            if (_gestures[2].ToString() == (StringTable.Get(275659451)))
+            if (gestures[2].ToString() == (StringTable.Get(275659451)))
             {
                 sensitivityTrackBar.Value = 3;
             }
 
-            if (_gestures[4].ToString() == (StringTable.Get(275659483)))
+            if (gestures[4].ToString() == (StringTable.Get(275659483)))
             {
                 edgeCheckBox.Checked = true;
             }
@@ -382,28 +382,28 @@ public sealed partial class OptionsForm : Form
 
             // Character 8 sets the level slider and character 10 sets the scroll slider, using the
             // same three values for positions 2, 1 and 3.
-            if (_gestures[8].ToString() == (StringTable.Get(275659427)))
+            if (gestures[8].ToString() == (StringTable.Get(275659427)))
             {
                 levelTrackBar.Value = 2;
             }
-            if (_gestures[8].ToString() == (StringTable.Get(275659306)))
+            if (gestures[8].ToString() == (StringTable.Get(275659306)))
             {
                 levelTrackBar.Value = 1;
             }
-            if (_gestures[8].ToString() == (StringTable.Get(275659483)))
+            if (gestures[8].ToString() == (StringTable.Get(275659483)))
             {
                 levelTrackBar.Value = 3;
             }
 
-            if (_gestures[10].ToString() == (StringTable.Get(275659427)))
+            if (gestures[10].ToString() == (StringTable.Get(275659427)))
             {
                 scrollTrackBar.Value = 2;
             }
-            if (_gestures[10].ToString() == (StringTable.Get(275659306)))
+            if (gestures[10].ToString() == (StringTable.Get(275659306)))
             {
                 scrollTrackBar.Value = 1;
             }
-            if (_gestures[10].ToString() == (StringTable.Get(275659483)))
+            if (gestures[10].ToString() == (StringTable.Get(275659483)))
             {
                 scrollTrackBar.Value = 3;
             }
@@ -414,7 +414,7 @@ public sealed partial class OptionsForm : Form
             if (IntPtr.Size == 4)
             {
 
-                if (_gestures[0].ToString() == (StringTable.Get(275659144)))
+                if (gestures[0].ToString() == (StringTable.Get(275659144)))
                 {
                     SendDriverCommand(gestureOffCode);
                 }
@@ -427,19 +427,19 @@ public sealed partial class OptionsForm : Form
                 // single character, so exactly one command is sent only when the character is one
                 // of the three known values. Otherwise none is sent and tapZoneMode keeps its
                 // prior value.
-                if (_gestures[2].ToString() == (StringTable.Get(275659435)))
+                if (gestures[2].ToString() == (StringTable.Get(275659435)))
                 {
                     SendDriverCommand(205);
                     tapZoneMode = 5;
                 }
 
-                if (_gestures[2].ToString() == (StringTable.Get(275659443)))
+                if (gestures[2].ToString() == (StringTable.Get(275659443)))
                 {
                     SendDriverCommand(206);
                     tapZoneMode = 6;
                 }
 
-                if (_gestures[2].ToString() == (StringTable.Get(275659451)))
+                if (gestures[2].ToString() == (StringTable.Get(275659451)))
                 {
                     SendDriverCommand(204);
                     tapZoneMode = 4;
@@ -447,17 +447,17 @@ public sealed partial class OptionsForm : Form
 
                 // Character 4 picks the edge command: 300, 303 or 306. An unknown character sends
                 // none.
-                if (_gestures[4].ToString() == (StringTable.Get(275659144)))
+                if (gestures[4].ToString() == (StringTable.Get(275659144)))
                 {
                     SendDriverCommand(300);
                 }
 
-                if (_gestures[4].ToString() == (StringTable.Get(275659483)))
+                if (gestures[4].ToString() == (StringTable.Get(275659483)))
                 {
                     SendDriverCommand(303);
                 }
 
-                if (_gestures[4].ToString() == (StringTable.Get(275659443)))
+                if (gestures[4].ToString() == (StringTable.Get(275659443)))
                 {
                     SendDriverCommand(306);
                 }
@@ -466,7 +466,7 @@ public sealed partial class OptionsForm : Form
             else
             {
 
-                if (_gestures[0].ToString() == (StringTable.Get(275659144)))
+                if (gestures[0].ToString() == (StringTable.Get(275659144)))
                 {
                     SendDriverCommand(gestureOffCode);
                 }
@@ -475,95 +475,95 @@ public sealed partial class OptionsForm : Form
                     SendDriverCommand(gestureOnCode);
                 }
 
-                if (_gestures[2].ToString() == (StringTable.Get(275659435)))
+                if (gestures[2].ToString() == (StringTable.Get(275659435)))
                 {
                     tapZoneMode = 5;
                     SendDriverCommand(205);
                 }
 
-                if (_gestures[2].ToString() == (StringTable.Get(275659443)))
+                if (gestures[2].ToString() == (StringTable.Get(275659443)))
                 {
                     tapZoneMode = 6;
                     SendDriverCommand(206);
                 }
 
-                if (_gestures[2].ToString() == (StringTable.Get(275659451)))
+                if (gestures[2].ToString() == (StringTable.Get(275659451)))
                 {
                     tapZoneMode = 4;
                     SendDriverCommand(204);
                 }
 
-                if (_gestures[4].ToString() == (StringTable.Get(275659144)))
+                if (gestures[4].ToString() == (StringTable.Get(275659144)))
                 {
                     SendDriverCommand(300);
                 }
 
-                if (_gestures[4].ToString() == (StringTable.Get(275659483)))
+                if (gestures[4].ToString() == (StringTable.Get(275659483)))
                 {
                     SendDriverCommand(303);
                 }
 
-                if (_gestures[4].ToString() == (StringTable.Get(275659443)))
+                if (gestures[4].ToString() == (StringTable.Get(275659443)))
                 {
                     SendDriverCommand(306);
                 }
             }
 
-            var registryHandlerGetStarted = new ModifyRegistry();
-            registryHandlerGetStarted.BaseRegistryKey = Registry.LocalMachine;
-            registryHandlerGetStarted.SubKey = StringTable.Get(275654276);
+            var registry = new ModifyRegistry();
+            registry.BaseRegistryKey = Registry.LocalMachine;
+            registry.SubKey = StringTable.Get(275654276);
 
             // Every threshold follows the same rule. A missing or empty value keeps the default
             // set at the top of the method and shows a message. A value that is not a non-negative
             // integer makes Convert.ToUInt32 throw.
-            if (registryHandlerGetStarted.Read(StringTable.Get(275659314)) != null && registryHandlerGetStarted.Read(StringTable.Get(275659314)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659314)) != null && registry.Read(StringTable.Get(275659314)) != string.Empty)
             {
-                do_ = Convert.ToUInt32(registryHandlerGetStarted.Read(StringTable.Get(275659314)));
+                mediumPrimary = Convert.ToUInt32(registry.Read(StringTable.Get(275659314)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275659510)) != null && registryHandlerGetStarted.Read(StringTable.Get(275659510)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659510)) != null && registry.Read(StringTable.Get(275659510)) != string.Empty)
             {
-                if_ = Convert.ToUInt32(registryHandlerGetStarted.Read(StringTable.Get(275659510)));
+                mediumSecondary = Convert.ToUInt32(registry.Read(StringTable.Get(275659510)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275659519)) != null && registryHandlerGetStarted.Read(StringTable.Get(275659519)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659519)) != null && registry.Read(StringTable.Get(275659519)) != string.Empty)
             {
-                in_ = Convert.ToUInt32(registryHandlerGetStarted.Read(StringTable.Get(275659519)));
+                lowPrimary = Convert.ToUInt32(registry.Read(StringTable.Get(275659519)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275659456)) != null && registryHandlerGetStarted.Read(StringTable.Get(275659456)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659456)) != null && registry.Read(StringTable.Get(275659456)) != string.Empty)
             {
-                is_ = Convert.ToUInt32(registryHandlerGetStarted.Read(StringTable.Get(275659456)));
+                lowSecondary = Convert.ToUInt32(registry.Read(StringTable.Get(275659456)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275659465)) != null && registryHandlerGetStarted.Read(StringTable.Get(275659465)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659465)) != null && registry.Read(StringTable.Get(275659465)) != string.Empty)
             {
-                on_ = Convert.ToUInt32(registryHandlerGetStarted.Read(StringTable.Get(275659465)));
+                highPrimary = Convert.ToUInt32(registry.Read(StringTable.Get(275659465)));
             }
             else
             {
                 MessageBox.Show(StringTable.Get(275659323));
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275659474)) != null && registryHandlerGetStarted.Read(StringTable.Get(275659474)) != string.Empty)
+            if (registry.Read(StringTable.Get(275659474)) != null && registry.Read(StringTable.Get(275659474)) != string.Empty)
             {
-                or_ = Convert.ToUInt32(registryHandlerGetStarted.Read(StringTable.Get(275659474)));
+                highSecondary = Convert.ToUInt32(registry.Read(StringTable.Get(275659474)));
             }
             else
             {
@@ -572,17 +572,17 @@ public sealed partial class OptionsForm : Form
 
             // Saved options that have only an "on" branch are never cleared here. They keep
             // whatever state the designer gave them when their value is off or missing.
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660264)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660264)) == (StringTable.Get(275659373)))
             {
                 levelOptionBox.Checked = true;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660403)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660403)) == (StringTable.Get(275659373)))
             {
                 boostCheckBox.Checked = true;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660715)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660715)) == (StringTable.Get(275659373)))
             {
                 startupEnabled = true;
                 startupCheckBox.Checked = true;
@@ -595,7 +595,7 @@ public sealed partial class OptionsForm : Form
 
             // Command 666 is sent in both branches. The on and off states differ only in
             // tapEnabled, the check box and whether sensitivity can be changed.
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660705)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660705)) == (StringTable.Get(275659373)))
             {
                 tapEnabled = true;
                 SendDriverCommand(666);
@@ -610,14 +610,14 @@ public sealed partial class OptionsForm : Form
                 sensitivityTrackBar.Enabled = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660359)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660359)) == (StringTable.Get(275659373)))
             {
                 featureCheckBoxA.Checked = true;
             }
 
             // The scroll direction is also written further down. Both places must agree with the check
             // box.
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660363)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660363)) == (StringTable.Get(275659373)))
             {
                 reverseScrollCheckBox.Checked = true;
                 scrollDirection = -1;
@@ -628,7 +628,7 @@ public sealed partial class OptionsForm : Form
                 scrollDirection = 1;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660335)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660335)) == (StringTable.Get(275659373)))
             {
                 helperOffCheckBox.Checked = true;
             }
@@ -637,12 +637,12 @@ public sealed partial class OptionsForm : Form
                 helperOffCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660346)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660346)) == (StringTable.Get(275659373)))
             {
                 featureCheckBoxB.Checked = true;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660296)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660296)) == (StringTable.Get(275659373)))
             {
                 featureCheckBoxC.Checked = true;
             }
@@ -651,7 +651,7 @@ public sealed partial class OptionsForm : Form
                 featureCheckBoxC.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660306)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660306)) == (StringTable.Get(275659373)))
             {
                 featureCheckBoxD.Checked = true;
             }
@@ -663,7 +663,7 @@ public sealed partial class OptionsForm : Form
             // The large-pad limits are set only when this option is on. The profile file decides
             // which set is used. The edge span is 400 in both cases: 58664 - 58264 for the large
             // profile and 59693 - 59293 otherwise.
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660477)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660477)) == (StringTable.Get(275659373)))
             {
                 largePadCheckBox.Checked = true;
                 if (largePadProfile)
@@ -687,7 +687,7 @@ public sealed partial class OptionsForm : Form
             }
 
             // The swipe steps are symmetric around zero: ±9 when fast swipe is on, ±7 otherwise.
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660608)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660608)) == (StringTable.Get(275659373)))
             {
                 fastSwipeCheckBox.Checked = true;
                 fastSwipe = true;
@@ -702,7 +702,7 @@ public sealed partial class OptionsForm : Form
                 swipeStepDown = -7;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660516)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660516)) == (StringTable.Get(275659373)))
             {
                 gestureAEnabled = true;
                 gestureACheckBox.Checked = true;
@@ -713,7 +713,7 @@ public sealed partial class OptionsForm : Form
                 gestureACheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660533)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660533)) == (StringTable.Get(275659373)))
             {
                 gestureBEnabled = true;
                 gestureBCheckBox.Checked = true;
@@ -724,7 +724,7 @@ public sealed partial class OptionsForm : Form
                 gestureBCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660486)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660486)) == (StringTable.Get(275659373)))
             {
                 gestureCEnabled = true;
                 gestureCCheckBox.Checked = true;
@@ -735,7 +735,7 @@ public sealed partial class OptionsForm : Form
                 gestureCCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660503)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660503)) == (StringTable.Get(275659373)))
             {
                 gestureDEnabled = true;
                 gestureDCheckBox.Checked = true;
@@ -746,7 +746,7 @@ public sealed partial class OptionsForm : Form
                 gestureDCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660450)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660450)) == (StringTable.Get(275659373)))
             {
                 gestureEEnabled = true;
                 gestureECheckBox.Checked = true;
@@ -757,7 +757,7 @@ public sealed partial class OptionsForm : Form
                 gestureECheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660417)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660417)) == (StringTable.Get(275659373)))
             {
                 gestureFEnabled = true;
                 gestureFCheckBox.Checked = true;
@@ -768,7 +768,7 @@ public sealed partial class OptionsForm : Form
                 gestureFCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660434)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660434)) == (StringTable.Get(275659373)))
             {
                 gestureGEnabled = true;
                 gestureGCheckBox.Checked = true;
@@ -779,7 +779,7 @@ public sealed partial class OptionsForm : Form
                 gestureGCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660643)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660643)) == (StringTable.Get(275659373)))
             {
                 gestureHEnabled = true;
                 gestureHCheckBox.Checked = true;
@@ -790,7 +790,7 @@ public sealed partial class OptionsForm : Form
                 gestureHCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660668)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660668)) == (StringTable.Get(275659373)))
             {
                 gestureIEnabled = true;
                 gestureICheckBox.Checked = true;
@@ -829,15 +829,15 @@ public sealed partial class OptionsForm : Form
             // the helper".
             if (helperOffCheckBox.Checked == false)
             {
-                Process silence = new Process { StartInfo = { FileName = installDirectory + StringTable.Get(275653665), WindowStyle = ProcessWindowStyle.Hidden } };
-                silence.Start();
+                Process helper = new Process { StartInfo = { FileName = installDirectory + StringTable.Get(275653665), WindowStyle = ProcessWindowStyle.Hidden } };
+                helper.Start();
             }
             else
             {
                 KillProcessByName(StringTable.Get(275659215));
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660249)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660249)) == (StringTable.Get(275659373)))
             {
                 modeCheckBox.Checked = true;
                 modeComboBox.Text = modeComboBox.Items[0].ToString();
@@ -847,20 +847,20 @@ public sealed partial class OptionsForm : Form
             // Mode values: the first match selects item 0 with modeIndex 1, and this one selects
             // item 1 with modeIndex 2. The off value below resets the text to item 0 but leaves
             // modeIndex unchanged.
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660249)) == (StringTable.Get(275660164)))
+            if (registry.Read(StringTable.Get(275660249)) == (StringTable.Get(275660164)))
             {
                 modeCheckBox.Checked = true;
                 modeComboBox.Text = modeComboBox.Items[1].ToString();
                 modeIndex = 2;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660249)) == (StringTable.Get(275660284)))
+            if (registry.Read(StringTable.Get(275660249)) == (StringTable.Get(275660284)))
             {
                 modeCheckBox.Checked = false;
                 modeComboBox.Text = modeComboBox.Items[0].ToString();
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660174)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660174)) == (StringTable.Get(275659373)))
             {
                 middleCornerCheckBox.Checked = true;
             }
@@ -869,7 +869,7 @@ public sealed partial class OptionsForm : Form
                 middleCornerCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660176)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660176)) == (StringTable.Get(275659373)))
             {
                 rightCornerCheckBox.Checked = true;
             }
@@ -878,7 +878,7 @@ public sealed partial class OptionsForm : Form
                 rightCornerCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660184)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660184)) == (StringTable.Get(275659373)))
             {
                 leftCornerCheckBox.Checked = true;
             }
@@ -887,7 +887,7 @@ public sealed partial class OptionsForm : Form
                 leftCornerCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660394)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660394)) == (StringTable.Get(275659373)))
             {
                 centerCornerCheckBox.Checked = true;
             }
@@ -896,7 +896,7 @@ public sealed partial class OptionsForm : Form
                 centerCornerCheckBox.Checked = false;
             }
 
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660385)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660385)) == (StringTable.Get(275659373)))
             {
                 bottomCornerCheckBox.Checked = true;
             }
@@ -907,7 +907,7 @@ public sealed partial class OptionsForm : Form
 
             // Advanced and basic are kept mutually exclusive. The detail box is usable only in
             // advanced mode, and the driver receives 660 for advanced or 661 for basic.
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660628)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660628)) == (StringTable.Get(275659373)))
             {
                 advancedCheckBox.Checked = true;
                 basicCheckBox.Checked = false;
@@ -924,7 +924,7 @@ public sealed partial class OptionsForm : Form
                 basicMode = true;
                 SendDriverCommand(661);
             }
-            if (registryHandlerGetStarted.Read(StringTable.Get(275660633)) == (StringTable.Get(275659373)))
+            if (registry.Read(StringTable.Get(275660633)) == (StringTable.Get(275659373)))
             {
                 detailCheckBox.Checked = true;
                 detailSelected = true;
@@ -936,51 +936,51 @@ public sealed partial class OptionsForm : Form
             }
 
             // Pointer level: each slider value picks a pair of thresholds and a base speed. The
-            // option box adds 4 to the speed. Level 1 uses in_ and is_ with speed 5 or 9, level 2
-            // uses do_ and if_ with 7 or 11, and level 3 uses on_ and or_ with 9 or 13. With the
+            // option box adds 4 to the speed. Level 1 uses the low pair with speed 5 or 9, level 2
+            // the medium pair with 7 or 11, and level 3 the high pair with 9 or 13. With the
             // defaults, level 2 plus the option sends speed 11 and {5, 6, 2}.
             if (levelTrackBar.Value == 1)
             {
-                uint[] array = new uint[] { in_, is_, 2u };
-                uint num = 5u;
+                uint[] pointerParams = new uint[] { lowPrimary, lowSecondary, 2u };
+                uint pointerSpeed = 5u;
                 if (levelOptionBox.Checked)
                 {
-                    num = 9u;
+                    pointerSpeed = 9u;
                 }
                 if (levelToggleBox.Checked)
                 {
                     // The speed and the parameter array are applied only when the level toggle is
                     // on. Otherwise the stored level only moves the slider.
-                    SystemParametersInfo(pointerSpeedAction, 0u, num, 0u);
-                    SystemParametersInfo(pointerParamsAction, 0u, array, 0u);
+                    SystemParametersInfo(pointerSpeedAction, 0u, pointerSpeed, 0u);
+                    SystemParametersInfo(pointerParamsAction, 0u, pointerParams, 0u);
                 }
             }
             if (levelTrackBar.Value == 3)
             {
-                uint[] array = new uint[] { on_, or_, 2u };
-                uint num = 9u;
+                uint[] pointerParams = new uint[] { highPrimary, highSecondary, 2u };
+                uint pointerSpeed = 9u;
                 if (levelOptionBox.Checked)
                 {
-                    num = 13u;
+                    pointerSpeed = 13u;
                 }
                 if (levelToggleBox.Checked)
                 {
-                    SystemParametersInfo(pointerSpeedAction, 0u, num, 0u);
-                    SystemParametersInfo(pointerParamsAction, 0u, array, 0u);
+                    SystemParametersInfo(pointerSpeedAction, 0u, pointerSpeed, 0u);
+                    SystemParametersInfo(pointerParamsAction, 0u, pointerParams, 0u);
                 }
             }
             if (levelTrackBar.Value == 2)
             {
-                uint[] array = new uint[] { do_, if_, 2u };
-                uint num = 7u;
+                uint[] pointerParams = new uint[] { mediumPrimary, mediumSecondary, 2u };
+                uint pointerSpeed = 7u;
                 if (levelOptionBox.Checked)
                 {
-                    num = 11u;
+                    pointerSpeed = 11u;
                 }
                 if (levelToggleBox.Checked)
                 {
-                    SystemParametersInfo(pointerSpeedAction, 0u, num, 0u);
-                    SystemParametersInfo(pointerParamsAction, 0u, array, 0u);
+                    SystemParametersInfo(pointerSpeedAction, 0u, pointerSpeed, 0u);
+                    SystemParametersInfo(pointerParamsAction, 0u, pointerParams, 0u);
                 }
             }
 
@@ -1004,7 +1004,7 @@ public sealed partial class OptionsForm : Form
             // When character 6 is off, the sensitivity slider is forced to 2 and disabled. This
             // overrides the value chosen from character 2 and the enabled state set from the tap
             // setting earlier, so this block must stay after both.
-            if (_gestures[6].ToString() == (StringTable.Get(275659144)))
+            if (gestures[6].ToString() == (StringTable.Get(275659144)))
             {
                 tapToggleCheckBox.Checked = false;
                 SendDriverCommand(201);
@@ -1013,7 +1013,7 @@ public sealed partial class OptionsForm : Form
                 sensitivityTrackBar.Enabled = false;
             }
 
-            if (_gestures[6].ToString() == (StringTable.Get(275659306)))
+            if (gestures[6].ToString() == (StringTable.Get(275659306)))
             {
                 tapToggleCheckBox.Checked = true;
                 SendDriverCommand(401);
@@ -1081,63 +1081,63 @@ public sealed partial class OptionsForm : Form
         // Every combo box gets the same list in the same order. That keeps a box's item index
         // equal to the actionNames index that the stored defaults and actionMap are built from.
         actionComboBox1.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox1.Items.Add(emp);
+            actionComboBox1.Items.Add(actionName);
         }
 
         actionComboBox2.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox2.Items.Add(emp);
+            actionComboBox2.Items.Add(actionName);
         }
 
         actionComboBox3.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox3.Items.Add(emp);
+            actionComboBox3.Items.Add(actionName);
         }
 
         actionComboBox4.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox4.Items.Add(emp);
+            actionComboBox4.Items.Add(actionName);
         }
 
         actionComboBox5.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox5.Items.Add(emp);
+            actionComboBox5.Items.Add(actionName);
         }
 
         actionComboBox6.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox6.Items.Add(emp);
+            actionComboBox6.Items.Add(actionName);
         }
 
         actionComboBox7.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox7.Items.Add(emp);
+            actionComboBox7.Items.Add(actionName);
         }
 
         actionComboBox8.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox8.Items.Add(emp);
+            actionComboBox8.Items.Add(actionName);
         }
 
         actionComboBox9.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox9.Items.Add(emp);
+            actionComboBox9.Items.Add(actionName);
         }
 
         actionComboBox10.Items.Clear();
-        foreach (string emp in actionNames)
+        foreach (string actionName in actionNames)
         {
-            actionComboBox10.Items.Add(emp);
+            actionComboBox10.Items.Add(actionName);
         }
 
         // The stored bindings are read from the same registry location that setup filled with
@@ -1173,83 +1173,83 @@ public sealed partial class OptionsForm : Form
         // returns null for a line the file does not contain.
         if (actionComboBox1.SelectedItem == actionNames[9] && (File.Exists(installDirectory + StringTable.Get(275654810))))
         {
-            TextReader _B0 = new StreamReader(installDirectory + StringTable.Get(275654810));
-            customCommand1 = _B0.ReadLine();
-            customParameters1 = _B0.ReadLine();
-            _B0.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275654810));
+            customCommand1 = textReader.ReadLine();
+            customParameters1 = textReader.ReadLine();
+            textReader.Close();
         }
 
         // The same rule applies to each of the other nine boxes, each with its own file.
         if (actionComboBox2.SelectedItem == actionNames[9] && (File.Exists(installDirectory + StringTable.Get(275654933))))
         {
-            TextReader _B1 = new StreamReader(installDirectory + StringTable.Get(275654933));
-            customCommand2 = _B1.ReadLine();
-            customParameters2 = _B1.ReadLine();
-            _B1.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275654933));
+            customCommand2 = textReader.ReadLine();
+            customParameters2 = textReader.ReadLine();
+            textReader.Close();
         }
 
         if (actionComboBox3.SelectedItem == actionNames[9] && File.Exists(installDirectory + StringTable.Get(275655101)))
         {
-            TextReader _B2 = new StreamReader(installDirectory + StringTable.Get(275655101));
-            customCommand3 = _B2.ReadLine();
-            customParameters3 = _B2.ReadLine();
-            _B2.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275655101));
+            customCommand3 = textReader.ReadLine();
+            customParameters3 = textReader.ReadLine();
+            textReader.Close();
         }
 
         if (actionComboBox4.SelectedItem == actionNames[9] && (File.Exists(installDirectory + StringTable.Get(275655207))))
         {
-            TextReader _B3 = new StreamReader(installDirectory + StringTable.Get(275655207));
-            customCommand4 = _B3.ReadLine();
-            customParameters4 = _B3.ReadLine();
-            _B3.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275655207));
+            customCommand4 = textReader.ReadLine();
+            customParameters4 = textReader.ReadLine();
+            textReader.Close();
         }
 
         if (actionComboBox5.SelectedItem == actionNames[9] && (File.Exists(installDirectory + StringTable.Get(275655362))))
         {
-            TextReader _B4 = new StreamReader(installDirectory + StringTable.Get(275655362));
-            customCommand5 = _B4.ReadLine();
-            customParameters5 = _B4.ReadLine();
-            _B4.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275655362));
+            customCommand5 = textReader.ReadLine();
+            customParameters5 = textReader.ReadLine();
+            textReader.Close();
         }
 
         if (actionComboBox6.SelectedItem == actionNames[9] && (File.Exists(installDirectory + StringTable.Get(275655540))))
         {
-            TextReader _B5 = new StreamReader(installDirectory + StringTable.Get(275655540));
-            customCommand6 = _B5.ReadLine();
-            customParameters6 = _B5.ReadLine();
-            _B5.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275655540));
+            customCommand6 = textReader.ReadLine();
+            customParameters6 = textReader.ReadLine();
+            textReader.Close();
         }
 
         if (actionComboBox7.SelectedItem == actionNames[9] && (File.Exists(installDirectory + StringTable.Get(275655455))))
         {
-            TextReader _B6 = new StreamReader(installDirectory + StringTable.Get(275655455));
-            customCommand7 = _B6.ReadLine();
-            customParameters7 = _B6.ReadLine();
-            _B6.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275655455));
+            customCommand7 = textReader.ReadLine();
+            customParameters7 = textReader.ReadLine();
+            textReader.Close();
         }
 
         if (actionComboBox8.SelectedItem == actionNames[9] && (File.Exists(installDirectory + StringTable.Get(275655559))))
         {
-            TextReader _B7 = new StreamReader(installDirectory + StringTable.Get(275655559));
-            customCommand8 = _B7.ReadLine();
-            customParameters8 = _B7.ReadLine();
-            _B7.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275655559));
+            customCommand8 = textReader.ReadLine();
+            customParameters8 = textReader.ReadLine();
+            textReader.Close();
         }
 
         if (actionComboBox9.SelectedItem == actionNames[9] && (File.Exists(installDirectory + StringTable.Get(275655721))))
         {
-            TextReader _B8 = new StreamReader(installDirectory + StringTable.Get(275655721));
-            customCommand9 = _B8.ReadLine();
-            customParameters9 = _B8.ReadLine();
-            _B8.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275655721));
+            customCommand9 = textReader.ReadLine();
+            customParameters9 = textReader.ReadLine();
+            textReader.Close();
         }
 
         if (actionComboBox10.SelectedItem == actionNames[9] && (File.Exists(installDirectory + StringTable.Get(275655892))))
         {
-            TextReader _B9 = new StreamReader(installDirectory + StringTable.Get(275655892));
-            customCommand10 = _B9.ReadLine();
-            customParameters10 = _B9.ReadLine();
-            _B9.Close();
+            TextReader textReader = new StreamReader(installDirectory + StringTable.Get(275655892));
+            customCommand10 = textReader.ReadLine();
+            customParameters10 = textReader.ReadLine();
+            textReader.Close();
         }
     }
 }
