@@ -24,11 +24,11 @@ using System.Windows.Forms;
             // Each part defaults to the same table entry and is then overwritten by whichever
             // branch matches. Parts that no branch reaches keep this default in the string saved
             // below.
-            string modePart   = StringTable.Get(275659144);
-            string speedPart  = StringTable.Get(275659144);
-            string edgePart   = StringTable.Get(275659144);
-            string tapPart    = StringTable.Get(275659306);
-            string levelPart  = StringTable.Get(275659144);
+            string gesturesPart = StringTable.Get(275659144);
+            string sensitivityPart = StringTable.Get(275659144);
+            string edgePart = StringTable.Get(275659144);
+            string tapPart = StringTable.Get(275659306);
+            string levelPart = StringTable.Get(275659144);
             string scrollPart = StringTable.Get(275659144);
             // A 4-byte pointer means a 32-bit process, so ConfigureFeatures32 is used there and ConfigureFeatures64 otherwise. The
             // same split is made again when the results are checked further down.
@@ -206,19 +206,19 @@ using System.Windows.Forms;
                 SetDoubleClickTime(200U);
                 scrollPart = StringTable.Get(275659483);
             }
-            // Positions outside 1 to 3 leave speedPart at its default, and then none of the speed
+            // Positions outside 1 to 3 leave sensitivityPart at its default, and then none of the sensitivity
             // comparisons further down match.
             if (this.sensitivityTrackBar.Value == 2)
             {
-                speedPart = StringTable.Get(275659435);
+                sensitivityPart = StringTable.Get(275659435);
             }
             if (this.sensitivityTrackBar.Value == 1)
             {
-                speedPart = StringTable.Get(275659443);
+                sensitivityPart = StringTable.Get(275659443);
             }
             if (this.sensitivityTrackBar.Value == 3)
             {
-                speedPart = StringTable.Get(275659451);
+                sensitivityPart = StringTable.Get(275659451);
             }
             if (this.edgeCheckBox.Checked)
             {
@@ -301,7 +301,7 @@ using System.Windows.Forms;
                 {
                     SetDoubleClickTime(200U);
                 }
-                modePart = StringTable.Get(275659306);
+                gesturesPart = StringTable.Get(275659306);
                 // CreateSubKey opens the key, or creates it if it does not exist. Writing under
                 // LocalMachine needs administrative rights, otherwise it throws
                 // UnauthorizedAccessException.
@@ -329,7 +329,7 @@ using System.Windows.Forms;
                     SystemParametersInfo(this.pointerSpeedAction, 0U, pointerSpeed, 0U);
                     SystemParametersInfo(this.pointerParamsAction, 0U, pointerParams, 0U);
                 }
-                modePart = StringTable.Get(275659144);
+                gesturesPart = StringTable.Get(275659144);
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(StringTable.Get(275659183)).SetValue(StringTable.Get(275652698), StringTable.Get(275659144), Microsoft.Win32.RegistryValueKind.String);
                 // Both arms of each driverActive test make the same call, so SendDriverCommand(601) and then SendDriverCommand(700)
                 // always run here.
@@ -351,16 +351,16 @@ using System.Windows.Forms;
                     this.SendDriverCommand(700);
                 }
             }
-            // The six parts are joined with the same separator in the order mode, speed, edge,
+            // The six parts are joined with the same separator in the order gestures, sensitivity, edge,
             // tap, level, scroll. Any code that reads this value back depends on that order and on
             // the count of six.
             new Utility.ModifyRegistry.ModifyRegistry
             {
                 BaseRegistryKey = Microsoft.Win32.Registry.LocalMachine, SubKey = StringTable.Get(275654276)
             }.Write(StringTable.Get(275659570), string.Concat(new string[] {
-                modePart,
+                gesturesPart,
                 StringTable.Get(275654983),
-                speedPart,
+                sensitivityPart,
                 StringTable.Get(275654983),
                 edgePart,
                 StringTable.Get(275654983),
@@ -378,7 +378,7 @@ using System.Windows.Forms;
                 {
                     MessageBox.Show(StringTable.Get(275659534));
                 }
-                if (modePart == StringTable.Get(275659144))
+                if (gesturesPart == StringTable.Get(275659144))
                 {
                     this.SendDriverCommand(this.gestureOffCode);
                 }
@@ -386,19 +386,19 @@ using System.Windows.Forms;
                 {
                     this.SendDriverCommand(this.gestureOnCode);
                 }
-                // Each speed choice pairs a tapZoneMode value with a SendDriverCommand code (5 with 205, 6 with 206, 4
+                // Each sensitivity choice pairs a tapZoneMode value with a SendDriverCommand code (5 with 205, 6 with 206, 4
                 // with 204). The two must change together.
-                if (speedPart == StringTable.Get(275659435))
+                if (sensitivityPart == StringTable.Get(275659435))
                 {
                     this.tapZoneMode = 5;
                     this.SendDriverCommand(205);
                 }
-                if (speedPart == StringTable.Get(275659443))
+                if (sensitivityPart == StringTable.Get(275659443))
                 {
                     this.tapZoneMode = 6;
                     this.SendDriverCommand(206);
                 }
-                if (speedPart == StringTable.Get(275659451))
+                if (sensitivityPart == StringTable.Get(275659451))
                 {
                     this.tapZoneMode = 4;
                     this.SendDriverCommand(204);
@@ -456,7 +456,7 @@ using System.Windows.Forms;
                 {
                     MessageBox.Show(StringTable.Get(275659985));
                 }
-                if (modePart == StringTable.Get(275659144))
+                if (gesturesPart == StringTable.Get(275659144))
                 {
                     this.SendDriverCommand(this.gestureOffCode);
                 }
@@ -464,17 +464,17 @@ using System.Windows.Forms;
                 {
                     this.SendDriverCommand(this.gestureOnCode);
                 }
-                if (speedPart == StringTable.Get(275659435))
+                if (sensitivityPart == StringTable.Get(275659435))
                 {
                     this.tapZoneMode = 5;
                     this.SendDriverCommand(205);
                 }
-                if (speedPart == StringTable.Get(275659443))
+                if (sensitivityPart == StringTable.Get(275659443))
                 {
                     this.tapZoneMode = 6;
                     this.SendDriverCommand(206);
                 }
-                if (speedPart == StringTable.Get(275659451))
+                if (sensitivityPart == StringTable.Get(275659451))
                 {
                     this.tapZoneMode = 4;
                     this.SendDriverCommand(204);
