@@ -6,6 +6,7 @@ public sealed partial class OptionsForm : System.Windows.Forms.Form
 	private static System.DateTime FromUnixSeconds(int seconds)
 	{
 		// Kind stays Unspecified, so the result is not marked UTC.
-		return new System.DateTime(1970, 1, 1, 0, 0, 0, 0).AddSeconds(seconds);
+		System.DateTime epoch = new System.DateTime(1970, 1, 1, 0, 0, 0, 0);
+		return epoch.AddSeconds((double)seconds);
 	}
 }
