@@ -1,4 +1,4 @@
-// The fields, constructor and Dispose of MainForm2, whose designer (MainForm2.3.cs) builds the
+// The fields, constructor and Dispose of MainForm2, whose designer (MainForm2.InitializeComponent.cs) builds the
 // controls below and the ones the code uses that the designer did not hold.
 public sealed partial class MainForm2 : System.Windows.Forms.Form
 {
