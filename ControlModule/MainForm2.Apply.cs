@@ -10,7 +10,7 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Applies every option on the form in one pass. It reads stored defaults, pushes pointer and
 	/// wheel values, writes each flag to the SynTPEnh key and loads custom key files. Later steps
-	/// read fields set by earlier ones (SynDaemonAction, become_disabled), so keep the step order
+	/// read fields set by earlier ones (SynDaemonAction, clickMode), so keep the step order
 	/// when moving blocks.
 	/// </summary>
 	private void ApplyOptions32(object sender, EventArgs e)
@@ -336,7 +336,7 @@ public sealed partial class MainForm2 : Form
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("XScrollTakeover", "0", RegistryValueKind.String);
 			// Resets the cycle state before the Refresh(601) call, which runs on both
 			// SynapticsActive paths.
-			become_disabled = 0;
+			clickMode = 0;
 			if (!SynapticsActive)
 			{
 				Refresh(601);
@@ -508,13 +508,13 @@ public sealed partial class MainForm2 : Form
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("ScrollDirection", "0", RegistryValueKind.String);
 		}
-		// become_disabled is 1 for Mouse and 2 for Keyboard. It is 0 when the mouse array is off.
-		// If the array is checked with any other text, neither the key nor become_disabled is
+		// clickMode is 1 for Mouse and 2 for Keyboard. It is 0 when the mouse array is off.
+		// If the array is checked with any other text, neither the key nor clickMode is
 		// changed here.
 		if ((checkBoxHoldLeft.Checked && (comboBoxHoldLeft.Text == "Mouse")))
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("CycleScrollKeysMutliDir", "-1", RegistryValueKind.String);
-			become_disabled = 1;
+			clickMode = 1;
 			if (!SynapticsActive)
 			{
 				Refresh(601);
@@ -527,12 +527,12 @@ public sealed partial class MainForm2 : Form
 		if ((checkBoxHoldLeft.Checked && (comboBoxHoldLeft.Text == "Keyboard")))
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("CycleScrollKeysMutliDir", "1", RegistryValueKind.String);
-			become_disabled = 2;
+			clickMode = 2;
 		}
 		if (!checkBoxHoldLeft.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("CycleScrollKeysMutliDir", "0", RegistryValueKind.String);
-			become_disabled = 0;
+			clickMode = 0;
 			if (!SynapticsActive)
 			{
 				Refresh(601);
@@ -807,73 +807,73 @@ public sealed partial class MainForm2 : Form
 		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_2", comboBoxSpecialLeft.SelectedItem.ToString(), RegistryValueKind.String);
 		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_5", comboBoxSpecialApp.SelectedItem.ToString(), RegistryValueKind.String);
 		// SelectedItem is an object, so == compares references. The custom file is read only when
-		// the selected item is the very Custom[9] instance. Line 1 holds the keys and line 2 the
+		// the selected item is the very actionNames[9] instance. Line 1 holds the keys and line 2 the
 		// text. A short file leaves null in the field whose line is missing. The number in each
 		// file name ties it to one combo.
-		if (comboBoxTopLeft.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_44_CustomSlot.txt"))
+		if (comboBoxTopLeft.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_44_CustomSlot.txt"))
 		{
 			TextReader reader = new StreamReader(AppDirectory + @"\Key_44_CustomSlot.txt");
 			CustomKeysKey44 = reader.ReadLine();
 			CustomTextKey44 = reader.ReadLine();
 			reader.Close();
 		}
-		if (comboBoxHoldLeftApp.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_35_CustomSlot.txt"))
+		if (comboBoxHoldLeftApp.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_35_CustomSlot.txt"))
 		{
 			TextReader reader2 = new StreamReader(AppDirectory + @"\Key_35_CustomSlot.txt");
 			CustomKeysKey35 = reader2.ReadLine();
 			CustomTextKey35 = reader2.ReadLine();
 			reader2.Close();
 		}
-		if (comboBoxHoldLeftMain.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_34_CustomSlot.txt"))
+		if (comboBoxHoldLeftMain.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_34_CustomSlot.txt"))
 		{
 			TextReader reader3 = new StreamReader(AppDirectory + @"\Key_34_CustomSlot.txt");
 			CustomKeysKey34 = reader3.ReadLine();
 			CustomTextKey34 = reader3.ReadLine();
 			reader3.Close();
 		}
-		if (comboBoxTopMiddle.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_45_CustomSlot.txt"))
+		if (comboBoxTopMiddle.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_45_CustomSlot.txt"))
 		{
 			TextReader reader4 = new StreamReader(AppDirectory + @"\Key_45_CustomSlot.txt");
 			CustomKeysKey45 = reader4.ReadLine();
 			CustomTextKey45 = reader4.ReadLine();
 			reader4.Close();
 		}
-		if (comboBoxHoldLeftMacro.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_25_CustomSlot.txt"))
+		if (comboBoxHoldLeftMacro.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_25_CustomSlot.txt"))
 		{
 			TextReader reader5 = new StreamReader(AppDirectory + @"\Key_25_CustomSlot.txt");
 			CustomKeysKey25 = reader5.ReadLine();
 			CustomTextKey25 = reader5.ReadLine();
 			reader5.Close();
 		}
-		if (comboBoxHoldRightMain.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_55_CustomSlot.txt"))
+		if (comboBoxHoldRightMain.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_55_CustomSlot.txt"))
 		{
 			TextReader reader6 = new StreamReader(AppDirectory + @"\Key_55_CustomSlot.txt");
 			CustomKeysKey55 = reader6.ReadLine();
 			CustomTextKey55 = reader6.ReadLine();
 			reader6.Close();
 		}
-		if (comboBoxSpecialMiddle.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_40_CustomSlot.txt"))
+		if (comboBoxSpecialMiddle.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_40_CustomSlot.txt"))
 		{
 			TextReader reader7 = new StreamReader(AppDirectory + @"\Key_40_CustomSlot.txt");
 			CustomKeysKey40 = reader7.ReadLine();
 			CustomTextKey40 = reader7.ReadLine();
 			reader7.Close();
 		}
-		if (comboBoxHoldRightMacro.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_30_CustomSlot.txt"))
+		if (comboBoxHoldRightMacro.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_30_CustomSlot.txt"))
 		{
 			TextReader reader8 = new StreamReader(AppDirectory + @"\Key_30_CustomSlot.txt");
 			CustomKeysKey30 = reader8.ReadLine();
 			CustomTextKey30 = reader8.ReadLine();
 			reader8.Close();
 		}
-		if (comboBoxSpecialLeft.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_20_CustomSlot.txt"))
+		if (comboBoxSpecialLeft.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_20_CustomSlot.txt"))
 		{
 			TextReader reader9 = new StreamReader(AppDirectory + @"\Key_20_CustomSlot.txt");
 			CustomKeysKey20 = reader9.ReadLine();
 			CustomTextKey20 = reader9.ReadLine();
 			reader9.Close();
 		}
-		if (comboBoxSpecialApp.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_50_CustomSlot.txt"))
+		if (comboBoxSpecialApp.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_50_CustomSlot.txt"))
 		{
 			TextReader reader10 = new StreamReader(AppDirectory + @"\Key_50_CustomSlot.txt");
 			CustomKeysKey50 = reader10.ReadLine();

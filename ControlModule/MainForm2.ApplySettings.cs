@@ -342,7 +342,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252796), ResourceStrings.Get(-1019250959), Microsoft.Win32.RegistryValueKind.String);
 			// Resets the mode to 0 before the driver is notified. The mode checks further down may
 			// change it again in the same call.
-			this.become_disabled = 0;
+			this.clickMode = 0;
 			if (this.SynapticsActive)
 			{
 				this.Refresh(601);
@@ -514,11 +514,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251805), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
 		// The mode is saved only when the selector text matches one of two entries. With the box
-		// checked and any other text, neither the mode value nor become_disabled changes.
+		// checked and any other text, neither the mode value nor clickMode changes.
 		if (this.checkBoxHoldLeft.Checked && this.comboBoxHoldLeft.Text == ResourceStrings.Get(-1019251781))
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
-			this.become_disabled = 1;
+			this.clickMode = 1;
 			if (this.SynapticsActive)
 			{
 				this.Refresh(601);
@@ -531,12 +531,12 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		if (this.checkBoxHoldLeft.Checked && this.comboBoxHoldLeft.Text == ResourceStrings.Get(-1019251744))
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251713), Microsoft.Win32.RegistryValueKind.String);
-			this.become_disabled = 2;
+			this.clickMode = 2;
 		}
 		if (!this.checkBoxHoldLeft.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
-			this.become_disabled = 0;
+			this.clickMode = 0;
 			if (this.SynapticsActive)
 			{
 				this.Refresh(601);
@@ -793,74 +793,74 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252306), this.comboBoxHoldRightMacro.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
 		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252302), this.comboBoxSpecialLeft.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
 		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252282), this.comboBoxSpecialApp.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		// Index 9 of Custom is the custom-command entry. The comparison is by reference, so
+		// Index 9 of actionNames is the custom-command entry. The comparison is by reference, so
 		// it holds only when the selected item is that same string object from the list. Each
 		// custom file gives the program path on its first line and the arguments on its second; a
 		// missing line reads as null.
-		if (this.comboBoxTopLeft.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019254917)))
+		if (this.comboBoxTopLeft.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019254917)))
 		{
 			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019254917));
 			this.CustomKeysKey44 = textReader.ReadLine();
 			this.CustomTextKey44 = textReader.ReadLine();
 			textReader.Close();
 		}
-		if (this.comboBoxHoldLeftApp.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255052)))
+		if (this.comboBoxHoldLeftApp.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255052)))
 		{
 			System.IO.TextReader textReader2 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255052));
 			this.CustomKeysKey35 = textReader2.ReadLine();
 			this.CustomTextKey35 = textReader2.ReadLine();
 			textReader2.Close();
 		}
-		if (this.comboBoxHoldLeftMain.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255204)))
+		if (this.comboBoxHoldLeftMain.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255204)))
 		{
 			System.IO.TextReader textReader3 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255204));
 			this.CustomKeysKey34 = textReader3.ReadLine();
 			this.CustomTextKey34 = textReader3.ReadLine();
 			textReader3.Close();
 		}
-		if (this.comboBoxTopMiddle.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255354)))
+		if (this.comboBoxTopMiddle.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255354)))
 		{
 			System.IO.TextReader textReader4 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255354));
 			this.CustomKeysKey45 = textReader4.ReadLine();
 			this.CustomTextKey45 = textReader4.ReadLine();
 			textReader4.Close();
 		}
-		if (this.comboBoxHoldLeftMacro.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255517)))
+		if (this.comboBoxHoldLeftMacro.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255517)))
 		{
 			System.IO.TextReader textReader5 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255517));
 			this.CustomKeysKey25 = textReader5.ReadLine();
 			this.CustomTextKey25 = textReader5.ReadLine();
 			textReader5.Close();
 		}
-		if (this.comboBoxHoldRightMain.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255659)))
+		if (this.comboBoxHoldRightMain.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255659)))
 		{
 			System.IO.TextReader textReader6 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255659));
 			this.CustomKeysKey55 = textReader6.ReadLine();
 			this.CustomTextKey55 = textReader6.ReadLine();
 			textReader6.Close();
 		}
-		if (this.comboBoxSpecialMiddle.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255554)))
+		if (this.comboBoxSpecialMiddle.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255554)))
 		{
 			System.IO.TextReader textReader7 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255554));
 			this.CustomKeysKey40 = textReader7.ReadLine();
 			this.CustomTextKey40 = textReader7.ReadLine();
 			textReader7.Close();
 		}
-		if (this.comboBoxHoldRightMacro.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255706)))
+		if (this.comboBoxHoldRightMacro.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255706)))
 		{
 			System.IO.TextReader textReader8 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255706));
 			this.CustomKeysKey30 = textReader8.ReadLine();
 			this.CustomTextKey30 = textReader8.ReadLine();
 			textReader8.Close();
 		}
-		if (this.comboBoxSpecialLeft.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255864)))
+		if (this.comboBoxSpecialLeft.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255864)))
 		{
 			System.IO.TextReader textReader9 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255864));
 			this.CustomKeysKey20 = textReader9.ReadLine();
 			this.CustomTextKey20 = textReader9.ReadLine();
 			textReader9.Close();
 		}
-		if (this.comboBoxSpecialApp.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019256011)))
+		if (this.comboBoxSpecialApp.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019256011)))
 		{
 			System.IO.TextReader textReader10 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019256011));
 			this.CustomKeysKey50 = textReader10.ReadLine();

@@ -220,7 +220,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	public MainForm2()
 	{
 		InitializeComponent();
-		mySwitcher = new System.Threading.Timer(EndTypingPause);
+		typingPauseTimer = new System.Threading.Timer(EndTypingPause);
 	}
 
 	protected override void Dispose(bool disposing)

@@ -66,22 +66,22 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void OnOptionOneChanged(object sender, EventArgs e)
+    private void EnableSaveOnTrackBarScrollChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnOptionTwoChanged(object sender, EventArgs e)
+    private void EnableSaveOnTrackBarMaxMouseMoveDistChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnOptionThreeChanged(object sender, EventArgs e)
+    private void EnableSaveOnTrackBarAccelMouseMoveTimeChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnOptionFourChanged(object sender, EventArgs e)
+    private void EnableSaveOnTrackBarAccelMouseMoveOnChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -182,9 +182,9 @@ public sealed partial class MainForm2 : Form
 
         Registry.LocalMachine.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("MaximumTouchRate", "REG_DWORD", RegistryValueKind.String);
 
-        // Setting become_disabled to 0 makes both branches of KeyboardHookCallback skip, so key presses no
+        // Setting clickMode to 0 makes both branches of KeyboardHookCallback skip, so key presses no
         // longer pause features during shutdown.
-        become_disabled = 0;
+        clickMode = 0;
 
         if (Is_64Bit == true)
         {
@@ -394,7 +394,7 @@ public sealed partial class MainForm2 : Form
         Chk_Precision.Enabled = true;
     }
 
-    private void HandleEmptyEventA(object sender, EventArgs e)
+    private void OnFormClick(object sender, EventArgs e)
     {
 
     }
@@ -404,7 +404,7 @@ public sealed partial class MainForm2 : Form
 
     }
 
-    private void HandleEmptyEventC(object sender, EventArgs e)
+    private void OnTrackBarAccelMouseMoveOnScroll(object sender, EventArgs e)
     {
 
     }
@@ -421,10 +421,10 @@ public sealed partial class MainForm2 : Form
     }
 
     /// <summary>
-    /// If the window loses focus while marked as hidden, it is hidden again. Opacity is always
+    /// If the window is shown while marked as hidden, it is hidden again. Opacity is always
     /// restored to full.
     /// </summary>
-    private void ResetOpacityOnDeactivate(object sender, EventArgs e)
+    private void OnFormShown(object sender, EventArgs e)
     {
         // Shown: the main window's show timer runs from here on.
         timerMainFormShow.Start();
@@ -535,7 +535,7 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void OnPanelOneChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxScrollChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -561,11 +561,11 @@ public sealed partial class MainForm2 : Form
     }
 
     /// <summary>
-    /// Despite the name, this installs the low-level keyboard hook (WH_KEYBOARD_LL, 13) using the
+    /// This installs the low-level keyboard hook (WH_KEYBOARD_LL, 13) using the
     /// current module's handle, and returns the hook handle. The delegate passed in must stay
     /// referenced for as long as the hook is installed.
     /// </summary>
-    private IntPtr GetModuleBaseAddress(HookTarget proc)
+    private IntPtr InstallKeyboardHook(HookTarget proc)
     {
         using (Process curProcess = Process.GetCurrentProcess())
         {
@@ -578,19 +578,19 @@ public sealed partial class MainForm2 : Form
 
     private IntPtr KeyboardHookCallback(int nCode, IntPtr wParam, IntPtr lParam)
     {
-        // This acts only on key-down (WM_KEYDOWN, 0x0100) with nCode >= 0. become_disabled selects which
+        // This acts only on key-down (WM_KEYDOWN, 0x0100) with nCode >= 0. clickMode selects which
         // action is taken, 1 or 2, and any other value is ignored.
-        if ((become_disabled == 1) && (nCode >= 0) && wParam == (IntPtr)0x0100)
+        if ((clickMode == 1) && (nCode >= 0) && wParam == (IntPtr)0x0100)
         {
             // For a low-level keyboard hook, the first int at lParam is the virtual-key code.
             int vkCode = Marshal.ReadInt32(lParam);
             //Caps Lock, Shift, Ctrl and Windows keys cause no state change
             if (vkCode != 20 && vkCode != 160 && vkCode != 161 && vkCode != 162 && vkCode != 163 && vkCode != 91 && vkCode != 92)
             {
-                // A typing key pauses the feature and restarts mySwitcher at 700 ms. Each further
+                // A typing key pauses the feature and restarts typingPauseTimer at 700 ms. Each further
                 // key press pushes the restart back by another 700 ms.
                 ModeSwitch = false;
-                mySwitcher.Change(700, 700);
+                typingPauseTimer.Change(700, 700);
                 if (Is_64Bit == true)
                 { Refresh(500); }
                 else if (Is_64Bit == false)
@@ -598,14 +598,14 @@ public sealed partial class MainForm2 : Form
             }
         }
 
-        // Same as become_disabled 1, but it passes 600 instead of 500.
-        if ((become_disabled == 2) && (nCode >= 0) && wParam == (IntPtr)0x0100)
+        // Same as clickMode 1, but it passes 600 instead of 500.
+        if ((clickMode == 2) && (nCode >= 0) && wParam == (IntPtr)0x0100)
         {
             int vkCode = Marshal.ReadInt32(lParam);
             if (vkCode != 20 && vkCode != 160 && vkCode != 161 && vkCode != 162 && vkCode != 163 && vkCode != 91 && vkCode != 92)
             {
                 ModeSwitch = false;
-                mySwitcher.Change(700, 700);
+                typingPauseTimer.Change(700, 700);
                 if (Is_64Bit == true)
                 { Refresh(600); }
                 else if (Is_64Bit == false)
@@ -617,32 +617,32 @@ public sealed partial class MainForm2 : Form
         return CallNextHookEx(hook, nCode, wParam, lParam);
     }
 
-    private void OnPanelTwoChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxShowWindowsTabChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelThreeChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxHoldLeftChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelFourChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxHiddenOptionChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelFiveChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldLeftChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelSixChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxShowWindowsTabClick(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelSevenChanged(object sender, EventArgs e)
+    private void EnableSaveOnOptionChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -665,17 +665,17 @@ public sealed partial class MainForm2 : Form
         UseReverseWheelMode = featureOption10CheckBox.Checked;
     }
 
-    private void OnPanelEightChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxPanelEightChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void HandleEmptyEventE(object sender, EventArgs e)
+    private void OnCheckBoxIgnoreKshiftFromAppHotkeyTriggerCheckStateChanged(object sender, EventArgs e)
     {
 
     }
 
-    private void OnPanelNineChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxShowGesureStateChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -711,12 +711,12 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void HandleEmptyEventF(object sender, EventArgs e)
+    private void OnCheckBoxPanelTenCheckStateChanged(object sender, EventArgs e)
     {
 
     }
 
-    private void OnPanelTenChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxPanelTenChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -749,7 +749,7 @@ public sealed partial class MainForm2 : Form
     /// <summary>
     /// Only checking this option triggers the action. Unchecking does nothing.
     /// </summary>
-    private void OnTimedActionChanged(object sender, EventArgs e)
+    private void OnShowTimerTick(object sender, EventArgs e)
     {
         if (Chk_TimedAction.Checked == true)
         {
@@ -784,17 +784,17 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void HandleEmptyEventG(object sender, EventArgs e)
+    private void OnToolStripMenuOptionFiveClick(object sender, EventArgs e)
     {
 
     }
 
-    private void HandleEmptyEventH(object sender, EventArgs e)
+    private void OnToolStripMenuOptionSixClick(object sender, EventArgs e)
     {
 
     }
 
-    private void OnOptionFiveChanged(object sender, EventArgs e)
+    private void OnGraphChartOptionChanged(object sender, EventArgs e)
     {
         if (toolStripMenuOptionFive.Checked == true)
         {
@@ -807,7 +807,7 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void OnOptionSixChanged(object sender, EventArgs e)
+    private void OnMouseModeOptionChanged(object sender, EventArgs e)
     {
         if (toolStripMenuOptionSix.Checked == true)
         {
@@ -830,7 +830,7 @@ public sealed partial class MainForm2 : Form
         contextMenuStripMain.Hide();
     }
 
-    private void OnOptionSevenChanged(object sender, EventArgs e)
+    private void OnAnimateGraphChanged(object sender, EventArgs e)
     {
         if (toolStripMenuOptionSeven.Checked == true)
         {
@@ -843,12 +843,12 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void HandleEmptyEventI(object sender, EventArgs e)
+    private void OnToolStripMenuOptionICheckedChanged(object sender, EventArgs e)
     {
 
     }
 
-    private void HandleEmptyEventJ(object sender, EventArgs e)
+    private void OnToolStripMenuOptionJCheckedChanged(object sender, EventArgs e)
     {
 
     }
@@ -879,7 +879,7 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void HandleEmptyEventK(object sender, EventArgs e)
+    private void OnToolStripMenuOptionNineClick(object sender, EventArgs e)
     {
 
     }
@@ -923,7 +923,7 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelElevenChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxPanelElevenChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -1064,52 +1064,52 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelTwelveChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxTopLeftChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelThirteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldLeftAppChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelFourteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldLeftMainChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelFifteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldLeftMacroChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelSixteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxTopMiddleChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelSeventeenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxSpecialLeftChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelEighteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxSpecialAppChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelNineteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldRightMainChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelTwentyChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldRightMacroChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelTwentyOneChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxSpecialMiddleChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -1123,9 +1123,9 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemOne(object sender, EventArgs e)
     {
-        // Only the entry equal to Custom[9] opens the dialog; nothing selected has nothing to
+        // Only the entry equal to actionNames[9] opens the dialog; nothing selected has nothing to
         // save.
-        if (comboBoxTopLeft.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxTopLeft.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750286) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1138,7 +1138,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemTwo(object sender, EventArgs e)
     {
-        if (comboBoxHoldLeftApp.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldLeftApp.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749916) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1151,7 +1151,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemThree(object sender, EventArgs e)
     {
-        if (comboBoxHoldLeftMain.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldLeftMain.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750049) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1164,7 +1164,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemFour(object sender, EventArgs e)
     {
-        if (comboBoxTopMiddle.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxTopMiddle.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749727) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1177,7 +1177,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemFive(object sender, EventArgs e)
     {
-        if (comboBoxHoldLeftMacro.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldLeftMacro.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750089) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1190,7 +1190,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemSix(object sender, EventArgs e)
     {
-        if (comboBoxHoldRightMain.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldRightMain.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749527) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1203,7 +1203,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemSeven(object sender, EventArgs e)
     {
-        if (comboBoxSpecialMiddle.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxSpecialMiddle.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363751237) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1216,7 +1216,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemEight(object sender, EventArgs e)
     {
-        if (comboBoxHoldRightMacro.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldRightMacro.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363751231) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1229,7 +1229,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemNine(object sender, EventArgs e)
     {
-        if (comboBoxSpecialLeft.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxSpecialLeft.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749884) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1242,7 +1242,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemTen(object sender, EventArgs e)
     {
-        if (comboBoxSpecialApp.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxSpecialApp.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749378) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1259,7 +1259,7 @@ public sealed partial class MainForm2 : Form
         Process.Start(new ProcessStartInfo(StringDecoder.Decode(363745224)));
     }
 
-    private void OnPanelTwentyTwoChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxLayoutPowerChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -1337,7 +1337,7 @@ public sealed partial class MainForm2 : Form
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
-    private void OnPanelTwentyThreeChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxLeftGroupOptionChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -1354,7 +1354,7 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void HandleEmptyEventL(object sender, EventArgs e)
+    private void OnCheckBoxRight2FingerTapInvertedClick(object sender, EventArgs e)
     {
 
     }

@@ -240,7 +240,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.trackBarScroll.Size = new System.Drawing.Size(327, 45);
 		this.trackBarScroll.TabIndex = 1;
 		this.trackBarScroll.Value = 2;
-		this.trackBarScroll.ValueChanged += new System.EventHandler(this.OnOptionOneChanged);
+		this.trackBarScroll.ValueChanged += new System.EventHandler(this.EnableSaveOnTrackBarScrollChanged);
 		// labelTitleScrlMouse
 		this.labelTitleScrlMouse.AutoSize = true;
 		this.labelTitleScrlMouse.BackColor = System.Drawing.Color.FromArgb(163, 163, 163);
@@ -289,7 +289,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.trackBarMaxMouseMoveDist.Size = new System.Drawing.Size(327, 45);
 		this.trackBarMaxMouseMoveDist.TabIndex = 6;
 		this.trackBarMaxMouseMoveDist.Value = 2;
-		this.trackBarMaxMouseMoveDist.ValueChanged += new System.EventHandler(this.OnOptionTwoChanged);
+		this.trackBarMaxMouseMoveDist.ValueChanged += new System.EventHandler(this.EnableSaveOnTrackBarMaxMouseMoveDistChanged);
 		// labelMaxMouseMoveDist50
 		this.labelMaxMouseMoveDist50.AutoSize = true;
 		this.labelMaxMouseMoveDist50.BackColor = System.Drawing.Color.Transparent;
@@ -330,7 +330,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.trackBarAccelMouseMoveTime.Size = new System.Drawing.Size(327, 45);
 		this.trackBarAccelMouseMoveTime.TabIndex = 11;
 		this.trackBarAccelMouseMoveTime.Value = 2;
-		this.trackBarAccelMouseMoveTime.ValueChanged += new System.EventHandler(this.OnOptionThreeChanged);
+		this.trackBarAccelMouseMoveTime.ValueChanged += new System.EventHandler(this.EnableSaveOnTrackBarAccelMouseMoveTimeChanged);
 		// labelVeryMuch
 		this.labelVeryMuch.AutoSize = true;
 		this.labelVeryMuch.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -379,8 +379,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolTipMain.SetToolTip(this.trackBarAccelMouseMoveOn, resources.GetString(StringDecoder.Decode(363744438)));
 		this.trackBarAccelMouseMoveOn.Value = 2;
 		this.trackBarAccelMouseMoveOn.Visible = false;
-		this.trackBarAccelMouseMoveOn.Scroll += new System.EventHandler(this.HandleEmptyEventC);
-		this.trackBarAccelMouseMoveOn.ValueChanged += new System.EventHandler(this.OnOptionFourChanged);
+		this.trackBarAccelMouseMoveOn.Scroll += new System.EventHandler(this.OnTrackBarAccelMouseMoveOnScroll);
+		this.trackBarAccelMouseMoveOn.ValueChanged += new System.EventHandler(this.EnableSaveOnTrackBarAccelMouseMoveOnChanged);
 		// groupBoxScroll
 		this.groupBoxScroll.BackColor = System.Drawing.Color.Transparent;
 		this.groupBoxScroll.Controls.Add(this.checkBoxScrollByPressingRightButton);
@@ -434,7 +434,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxLayoutPower.TabIndex = 57;
 		this.checkBoxLayoutPower.Text = StringDecoder.Decode(363744470);
 		this.checkBoxLayoutPower.UseVisualStyleBackColor = true;
-		this.checkBoxLayoutPower.CheckedChanged += new System.EventHandler(this.OnPanelTwentyTwoChanged);
+		this.checkBoxLayoutPower.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxLayoutPowerChanged);
 		// checkBoxScroll
 		this.checkBoxScroll.AutoSize = true;
 		this.checkBoxScroll.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -445,7 +445,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxScroll.TabIndex = 33;
 		this.checkBoxScroll.Text = StringDecoder.Decode(363746062);
 		this.checkBoxScroll.UseVisualStyleBackColor = true;
-		this.checkBoxScroll.CheckedChanged += new System.EventHandler(this.OnPanelOneChanged);
+		this.checkBoxScroll.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxScrollChanged);
 		// labelStatusTitle
 		this.labelStatusTitle.AutoSize = true;
 		this.labelStatusTitle.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -572,7 +572,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxPanelEight.TabIndex = 40;
 		this.checkBoxPanelEight.Text = StringDecoder.Decode(363746006);
 		this.checkBoxPanelEight.UseVisualStyleBackColor = true;
-		this.checkBoxPanelEight.CheckStateChanged += new System.EventHandler(this.OnPanelEightChanged);
+		this.checkBoxPanelEight.CheckStateChanged += new System.EventHandler(this.EnableSaveOnCheckBoxPanelEightChanged);
 		// labelScrollLeftRight
 		this.labelScrollLeftRight.AutoSize = true;
 		this.labelScrollLeftRight.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -593,8 +593,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxShowWindowsTab.TabIndex = 35;
 		this.checkBoxShowWindowsTab.Text = StringDecoder.Decode(363745544);
 		this.checkBoxShowWindowsTab.UseVisualStyleBackColor = true;
-		this.checkBoxShowWindowsTab.CheckStateChanged += new System.EventHandler(this.OnPanelTwoChanged);
-		this.checkBoxShowWindowsTab.Click += new System.EventHandler(this.OnPanelSixChanged);
+		this.checkBoxShowWindowsTab.CheckStateChanged += new System.EventHandler(this.EnableSaveOnCheckBoxShowWindowsTabChanged);
+		this.checkBoxShowWindowsTab.Click += new System.EventHandler(this.EnableSaveOnCheckBoxShowWindowsTabClick);
 		// checkBoxInvertScrollingDirectionX
 		this.checkBoxInvertScrollingDirectionX.AutoSize = true;
 		this.checkBoxInvertScrollingDirectionX.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -679,7 +679,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeft.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldLeft.TabIndex = 36;
 		this.comboBoxHoldLeft.TabStop = false;
-		this.comboBoxHoldLeft.SelectedIndexChanged += new System.EventHandler(this.OnPanelFiveChanged);
+		this.comboBoxHoldLeft.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldLeftChanged);
 		// checkBoxHoldLeft
 		this.checkBoxHoldLeft.AutoSize = true;
 		this.checkBoxHoldLeft.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -690,7 +690,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxHoldLeft.TabIndex = 34;
 		this.checkBoxHoldLeft.Text = StringDecoder.Decode(363745322);
 		this.checkBoxHoldLeft.UseVisualStyleBackColor = true;
-		this.checkBoxHoldLeft.CheckStateChanged += new System.EventHandler(this.OnPanelThreeChanged);
+		this.checkBoxHoldLeft.CheckStateChanged += new System.EventHandler(this.EnableSaveOnCheckBoxHoldLeftChanged);
 		// checkBoxIntervalPreset
 		this.checkBoxIntervalPreset.AutoSize = true;
 		this.checkBoxIntervalPreset.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -712,7 +712,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxLeftGroupOption.TabIndex = 40;
 		this.checkBoxLeftGroupOption.Text = StringDecoder.Decode(363745428);
 		this.checkBoxLeftGroupOption.UseVisualStyleBackColor = true;
-		this.checkBoxLeftGroupOption.CheckedChanged += new System.EventHandler(this.OnPanelTwentyThreeChanged);
+		this.checkBoxLeftGroupOption.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxLeftGroupOptionChanged);
 		// checkBoxHiddenOption
 		this.checkBoxHiddenOption.AutoSize = true;
 		this.checkBoxHiddenOption.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -724,7 +724,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolTipMain.SetToolTip(this.checkBoxHiddenOption, resources.GetString(StringDecoder.Decode(363747197)));
 		this.checkBoxHiddenOption.UseVisualStyleBackColor = true;
 		this.checkBoxHiddenOption.Visible = false;
-		this.checkBoxHiddenOption.CheckStateChanged += new System.EventHandler(this.OnPanelFourChanged);
+		this.checkBoxHiddenOption.CheckStateChanged += new System.EventHandler(this.EnableSaveOnCheckBoxHiddenOptionChanged);
 		// groupBoxSpeed3rdfinger
 		this.groupBoxSpeed3rdfinger.BackColor = System.Drawing.Color.Transparent;
 		this.groupBoxSpeed3rdfinger.Controls.Add(this.labelTitleMouseMoveFinger3);
@@ -762,7 +762,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxPanelEleven.TabIndex = 35;
 		this.checkBoxPanelEleven.Text = StringDecoder.Decode(363747240);
 		this.checkBoxPanelEleven.UseVisualStyleBackColor = true;
-		this.checkBoxPanelEleven.CheckedChanged += new System.EventHandler(this.OnPanelElevenChanged);
+		this.checkBoxPanelEleven.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxPanelElevenChanged);
 		this.checkBoxPanelEleven.Click += new System.EventHandler(this.EnforceDefaultCheckbox);
 		// checkBoxPanelTen
 		this.checkBoxPanelTen.AutoSize = true;
@@ -774,8 +774,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxPanelTen.TabIndex = 32;
 		this.checkBoxPanelTen.Text = StringDecoder.Decode(363747315);
 		this.checkBoxPanelTen.UseVisualStyleBackColor = true;
-		this.checkBoxPanelTen.CheckedChanged += new System.EventHandler(this.OnPanelTenChanged);
-		this.checkBoxPanelTen.CheckStateChanged += new System.EventHandler(this.HandleEmptyEventF);
+		this.checkBoxPanelTen.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxPanelTenChanged);
+		this.checkBoxPanelTen.CheckStateChanged += new System.EventHandler(this.OnCheckBoxPanelTenCheckStateChanged);
 		// checkBoxSecondaryOption
 		this.checkBoxSecondaryOption.AutoSize = true;
 		this.checkBoxSecondaryOption.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -830,7 +830,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolTipMain.SetToolTip(this.checkBoxIgnoreKshiftFromAppHotkeyTrigger, StringDecoder.Decode(363746976));
 		this.checkBoxIgnoreKshiftFromAppHotkeyTrigger.UseVisualStyleBackColor = true;
 		this.checkBoxIgnoreKshiftFromAppHotkeyTrigger.Visible = false;
-		this.checkBoxIgnoreKshiftFromAppHotkeyTrigger.CheckStateChanged += new System.EventHandler(this.HandleEmptyEventE);
+		this.checkBoxIgnoreKshiftFromAppHotkeyTrigger.CheckStateChanged += new System.EventHandler(this.OnCheckBoxIgnoreKshiftFromAppHotkeyTriggerCheckStateChanged);
 		// checkBoxShowGesureState
 		this.checkBoxShowGesureState.AutoSize = true;
 		this.checkBoxShowGesureState.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -842,7 +842,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolTipMain.SetToolTip(this.checkBoxShowGesureState, StringDecoder.Decode(363746659));
 		this.checkBoxShowGesureState.UseVisualStyleBackColor = true;
 		this.checkBoxShowGesureState.Visible = false;
-		this.checkBoxShowGesureState.CheckedChanged += new System.EventHandler(this.OnPanelNineChanged);
+		this.checkBoxShowGesureState.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxShowGesureStateChanged);
 		// checkBoxShowMonitoringStarted
 		this.checkBoxShowMonitoringStarted.AutoSize = true;
 		this.checkBoxShowMonitoringStarted.Checked = true;
@@ -1124,7 +1124,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxright2FingerTapInverted.Text = StringDecoder.Decode(363747726);
 		this.checkBoxright2FingerTapInverted.UseVisualStyleBackColor = true;
 		this.checkBoxright2FingerTapInverted.CheckedChanged += new System.EventHandler(this.SelectDefaultOption);
-		this.checkBoxright2FingerTapInverted.Click += new System.EventHandler(this.HandleEmptyEventL);
+		this.checkBoxright2FingerTapInverted.Click += new System.EventHandler(this.OnCheckBoxRight2FingerTapInvertedClick);
 		// checkBoxMonitorForNewUsb
 		this.checkBoxMonitorForNewUsb.AutoSize = true;
 		this.checkBoxMonitorForNewUsb.Checked = true;
@@ -1368,7 +1368,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxTopMiddle.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxTopMiddle.TabIndex = 52;
 		this.comboBoxTopMiddle.TabStop = false;
-		this.comboBoxTopMiddle.SelectedIndexChanged += new System.EventHandler(this.OnPanelSixteenChanged);
+		this.comboBoxTopMiddle.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxTopMiddleChanged);
 		// comboBoxHoldLeftMain
 		this.comboBoxHoldLeftMain.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldLeftMain.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1383,7 +1383,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeftMain.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldLeftMain.TabIndex = 50;
 		this.comboBoxHoldLeftMain.TabStop = false;
-		this.comboBoxHoldLeftMain.SelectedIndexChanged += new System.EventHandler(this.OnPanelFourteenChanged);
+		this.comboBoxHoldLeftMain.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldLeftMainChanged);
 		// comboBoxHoldLeftMacro
 		this.comboBoxHoldLeftMacro.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldLeftMacro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1398,7 +1398,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeftMacro.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldLeftMacro.TabIndex = 48;
 		this.comboBoxHoldLeftMacro.TabStop = false;
-		this.comboBoxHoldLeftMacro.SelectedIndexChanged += new System.EventHandler(this.OnPanelFifteenChanged);
+		this.comboBoxHoldLeftMacro.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldLeftMacroChanged);
 		// comboBoxHoldLeftApp
 		this.comboBoxHoldLeftApp.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldLeftApp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1413,7 +1413,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeftApp.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldLeftApp.TabIndex = 46;
 		this.comboBoxHoldLeftApp.TabStop = false;
-		this.comboBoxHoldLeftApp.SelectedIndexChanged += new System.EventHandler(this.OnPanelThirteenChanged);
+		this.comboBoxHoldLeftApp.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldLeftAppChanged);
 		// comboBoxTopLeft
 		this.comboBoxTopLeft.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxTopLeft.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1428,7 +1428,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxTopLeft.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxTopLeft.TabIndex = 44;
 		this.comboBoxTopLeft.TabStop = false;
-		this.comboBoxTopLeft.SelectedIndexChanged += new System.EventHandler(this.OnPanelTwelveChanged);
+		this.comboBoxTopLeft.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxTopLeftChanged);
 		// labelAssignAppToHotKey
 		this.labelAssignAppToHotKey.AutoSize = true;
 		this.labelAssignAppToHotKey.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -1441,7 +1441,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.labelLogoTimer.Tick += new System.EventHandler(this.ApplyHookSettings);
 		// timerMainFormShow
 		this.timerMainFormShow.Interval = 500;
-		this.timerMainFormShow.Tick += new System.EventHandler(this.OnTimedActionChanged);
+		this.timerMainFormShow.Tick += new System.EventHandler(this.OnShowTimerTick);
 		// timerDeactAppChange
 		this.timerDeactAppChange.Interval = 700;
 		// contextMenuStripMain
@@ -1559,14 +1559,14 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuOptionSeven.Name = StringDecoder.Decode(363732992);
 		this.toolStripMenuOptionSeven.Size = new System.Drawing.Size(389, 22);
 		this.toolStripMenuOptionSeven.Text = StringDecoder.Decode(363733080);
-		this.toolStripMenuOptionSeven.CheckedChanged += new System.EventHandler(this.OnOptionSevenChanged);
+		this.toolStripMenuOptionSeven.CheckedChanged += new System.EventHandler(this.OnAnimateGraphChanged);
 		// toolStripMenuOptionI
 		this.toolStripMenuOptionI.CheckOnClick = true;
 		this.toolStripMenuOptionI.Enabled = false;
 		this.toolStripMenuOptionI.Name = StringDecoder.Decode(363733137);
 		this.toolStripMenuOptionI.Size = new System.Drawing.Size(389, 22);
 		this.toolStripMenuOptionI.Text = StringDecoder.Decode(363733218);
-		this.toolStripMenuOptionI.CheckedChanged += new System.EventHandler(this.HandleEmptyEventI);
+		this.toolStripMenuOptionI.CheckedChanged += new System.EventHandler(this.OnToolStripMenuOptionICheckedChanged);
 		// toolStripMenuOptionJ
 		this.toolStripMenuOptionJ.CheckOnClick = true;
 		this.toolStripMenuOptionJ.Enabled = false;
@@ -1574,7 +1574,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuOptionJ.Size = new System.Drawing.Size(389, 22);
 		this.toolStripMenuOptionJ.Text = StringDecoder.Decode(363734796);
 		this.toolStripMenuOptionJ.Visible = false;
-		this.toolStripMenuOptionJ.CheckedChanged += new System.EventHandler(this.HandleEmptyEventJ);
+		this.toolStripMenuOptionJ.CheckedChanged += new System.EventHandler(this.OnToolStripMenuOptionJCheckedChanged);
 		// toolStripSeparator3
 		this.toolStripSeparator3.Name = StringDecoder.Decode(363734879);
 		this.toolStripSeparator3.Size = new System.Drawing.Size(386, 6);
@@ -1584,8 +1584,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuOptionFive.Name = StringDecoder.Decode(363734966);
 		this.toolStripMenuOptionFive.Size = new System.Drawing.Size(389, 22);
 		this.toolStripMenuOptionFive.Text = StringDecoder.Decode(363734936);
-		this.toolStripMenuOptionFive.CheckedChanged += new System.EventHandler(this.OnOptionFiveChanged);
-		this.toolStripMenuOptionFive.Click += new System.EventHandler(this.HandleEmptyEventG);
+		this.toolStripMenuOptionFive.CheckedChanged += new System.EventHandler(this.OnGraphChartOptionChanged);
+		this.toolStripMenuOptionFive.Click += new System.EventHandler(this.OnToolStripMenuOptionFiveClick);
 		// toolStripMenuExtraGroup
 		this.toolStripMenuExtraGroup.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.toolStripMenuOptionTen,
@@ -1613,7 +1613,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuOptionNine.Size = new System.Drawing.Size(387, 22);
 		this.toolStripMenuOptionNine.Text = StringDecoder.Decode(363733218);
 		this.toolStripMenuOptionNine.CheckedChanged += new System.EventHandler(this.OnOptionNineChanged);
-		this.toolStripMenuOptionNine.Click += new System.EventHandler(this.HandleEmptyEventK);
+		this.toolStripMenuOptionNine.Click += new System.EventHandler(this.OnToolStripMenuOptionNineClick);
 		// toolStripMenuOptionEight
 		this.toolStripMenuOptionEight.Checked = true;
 		this.toolStripMenuOptionEight.CheckOnClick = true;
@@ -1630,8 +1630,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuOptionSix.Name = StringDecoder.Decode(363734356);
 		this.toolStripMenuOptionSix.Size = new System.Drawing.Size(387, 22);
 		this.toolStripMenuOptionSix.Text = StringDecoder.Decode(363734936);
-		this.toolStripMenuOptionSix.CheckedChanged += new System.EventHandler(this.OnOptionSixChanged);
-		this.toolStripMenuOptionSix.Click += new System.EventHandler(this.HandleEmptyEventH);
+		this.toolStripMenuOptionSix.CheckedChanged += new System.EventHandler(this.OnMouseModeOptionChanged);
+		this.toolStripMenuOptionSix.Click += new System.EventHandler(this.OnToolStripMenuOptionSixClick);
 		// toolStripSeparator5
 		this.toolStripSeparator5.Name = StringDecoder.Decode(363734437);
 		this.toolStripSeparator5.Size = new System.Drawing.Size(169, 6);
@@ -1710,7 +1710,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxSpecialMiddle.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxSpecialMiddle.TabIndex = 52;
 		this.comboBoxSpecialMiddle.TabStop = false;
-		this.comboBoxSpecialMiddle.SelectedIndexChanged += new System.EventHandler(this.OnPanelTwentyOneChanged);
+		this.comboBoxSpecialMiddle.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxSpecialMiddleChanged);
 		// comboBoxHoldRightMain
 		this.comboBoxHoldRightMain.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldRightMain.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1725,7 +1725,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldRightMain.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldRightMain.TabIndex = 50;
 		this.comboBoxHoldRightMain.TabStop = false;
-		this.comboBoxHoldRightMain.SelectedIndexChanged += new System.EventHandler(this.OnPanelNineteenChanged);
+		this.comboBoxHoldRightMain.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldRightMainChanged);
 		// comboBoxHoldRightMacro
 		this.comboBoxHoldRightMacro.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldRightMacro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1740,7 +1740,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldRightMacro.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldRightMacro.TabIndex = 48;
 		this.comboBoxHoldRightMacro.TabStop = false;
-		this.comboBoxHoldRightMacro.SelectedIndexChanged += new System.EventHandler(this.OnPanelTwentyChanged);
+		this.comboBoxHoldRightMacro.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldRightMacroChanged);
 		// comboBoxSpecialApp
 		this.comboBoxSpecialApp.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxSpecialApp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1755,7 +1755,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxSpecialApp.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxSpecialApp.TabIndex = 46;
 		this.comboBoxSpecialApp.TabStop = false;
-		this.comboBoxSpecialApp.SelectedIndexChanged += new System.EventHandler(this.OnPanelEighteenChanged);
+		this.comboBoxSpecialApp.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxSpecialAppChanged);
 		// comboBoxSpecialLeft
 		this.comboBoxSpecialLeft.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxSpecialLeft.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1770,7 +1770,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxSpecialLeft.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxSpecialLeft.TabIndex = 44;
 		this.comboBoxSpecialLeft.TabStop = false;
-		this.comboBoxSpecialLeft.SelectedIndexChanged += new System.EventHandler(this.OnPanelSeventeenChanged);
+		this.comboBoxSpecialLeft.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxSpecialLeftChanged);
 		// labelClipFiller
 		this.labelClipFiller.AutoSize = true;
 		this.labelClipFiller.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -1964,73 +1964,73 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Chk_TimedAction.AutoSize = true;
 		this.Chk_TimedAction.Location = new System.Drawing.Point(955, 276);
 		this.Chk_TimedAction.Text = "Chk_TimedAction";
-		this.Chk_TimedAction.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.Chk_TimedAction.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// Radio_Middle
 		this.Radio_Middle.Name = "Radio_Middle";
 		this.Radio_Middle.AutoSize = true;
 		this.Radio_Middle.Location = new System.Drawing.Point(955, 12);
 		this.Radio_Middle.Text = "Radio_Middle";
-		this.Radio_Middle.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.Radio_Middle.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// Radio_Right
 		this.Radio_Right.Name = "Radio_Right";
 		this.Radio_Right.AutoSize = true;
 		this.Radio_Right.Location = new System.Drawing.Point(955, 36);
 		this.Radio_Right.Text = "Radio_Right";
-		this.Radio_Right.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.Radio_Right.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// Radio_Left
 		this.Radio_Left.Name = "Radio_Left";
 		this.Radio_Left.AutoSize = true;
 		this.Radio_Left.Location = new System.Drawing.Point(955, 60);
 		this.Radio_Left.Text = "Radio_Left";
-		this.Radio_Left.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.Radio_Left.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// Radio_Bottom
 		this.Radio_Bottom.Name = "Radio_Bottom";
 		this.Radio_Bottom.AutoSize = true;
 		this.Radio_Bottom.Location = new System.Drawing.Point(955, 84);
 		this.Radio_Bottom.Text = "Radio_Bottom";
-		this.Radio_Bottom.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.Radio_Bottom.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// Radio_Center
 		this.Radio_Center.Name = "Radio_Center";
 		this.Radio_Center.AutoSize = true;
 		this.Radio_Center.Location = new System.Drawing.Point(955, 108);
 		this.Radio_Center.Text = "Radio_Center";
-		this.Radio_Center.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.Radio_Center.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// Radio_Enable_Logging
 		this.Radio_Enable_Logging.Name = "Radio_Enable_Logging";
 		this.Radio_Enable_Logging.AutoSize = true;
 		this.Radio_Enable_Logging.Location = new System.Drawing.Point(955, 132);
 		this.Radio_Enable_Logging.Text = "Radio_Enable_Logging";
-		this.Radio_Enable_Logging.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.Radio_Enable_Logging.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// rb_Show_True
 		this.rb_Show_True.Name = "rb_Show_True";
 		this.rb_Show_True.AutoSize = true;
 		this.rb_Show_True.Location = new System.Drawing.Point(955, 180);
 		this.rb_Show_True.Text = "rb_Show_True";
-		this.rb_Show_True.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.rb_Show_True.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// rb_Synaptics_Settings
 		this.rb_Synaptics_Settings.Name = "rb_Synaptics_Settings";
 		this.rb_Synaptics_Settings.AutoSize = true;
 		this.rb_Synaptics_Settings.Location = new System.Drawing.Point(955, 204);
 		this.rb_Synaptics_Settings.Text = "rb_Synaptics_Settings";
-		this.rb_Synaptics_Settings.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.rb_Synaptics_Settings.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// rb_InversionScrollSets
 		this.rb_InversionScrollSets.Name = "rb_InversionScrollSets";
 		this.rb_InversionScrollSets.AutoSize = true;
 		this.rb_InversionScrollSets.Location = new System.Drawing.Point(955, 228);
 		this.rb_InversionScrollSets.Text = "rb_InversionScrollSets";
-		this.rb_InversionScrollSets.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.rb_InversionScrollSets.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// rb_UseScrollButtons
 		this.rb_UseScrollButtons.Name = "rb_UseScrollButtons";
 		this.rb_UseScrollButtons.AutoSize = true;
 		this.rb_UseScrollButtons.Location = new System.Drawing.Point(955, 252);
 		this.rb_UseScrollButtons.Text = "rb_UseScrollButtons";
-		this.rb_UseScrollButtons.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.rb_UseScrollButtons.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// csp_Check2
 		this.csp_Check2.Name = "csp_Check2";
 		this.csp_Check2.AutoSize = true;
 		this.csp_Check2.Location = new System.Drawing.Point(955, 156);
 		this.csp_Check2.Text = "csp_Check2";
-		this.csp_Check2.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
+		this.csp_Check2.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// extraOptionCheckBox3
 		this.extraOptionCheckBox3.Name = "extraOptionCheckBox3";
 		this.extraOptionCheckBox3.AutoSize = true;
@@ -2187,8 +2187,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.TopMost = true;
 		this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosingCleanup);
 		this.Load += new System.EventHandler(this.MainFormLoad);
-		this.Shown += new System.EventHandler(this.ResetOpacityOnDeactivate);
-		this.Click += new System.EventHandler(this.HandleEmptyEventA);
+		this.Shown += new System.EventHandler(this.OnFormShown);
+		this.Click += new System.EventHandler(this.OnFormClick);
 		this.trackBarScroll.EndInit();
 		this.trackBarMaxMouseMoveDist.EndInit();
 		this.trackBarAccelMouseMoveTime.EndInit();

@@ -36,20 +36,20 @@ public sealed partial class MainForm2 : Form
             };
         }
 
-        Custom = new ArrayList();
+        actionNames = new ArrayList();
         foreach (int nameId in nameIds)
         {
-            Custom.Add(ResourceStrings.Get(nameId));
+            actionNames.Add(ResourceStrings.Get(nameId));
         }
 
         List<ItemAction> handlers = new List<ItemAction>();
-        handlers.Add(new ItemAction(HandleEmptyEventA));
+        handlers.Add(new ItemAction(OnFormClick));
         handlers.Add(new ItemAction(ToggleAdvancedControls));
-        handlers.Add(new ItemAction(HandleEmptyEventC));
-        handlers.Add(new ItemAction(OnPanelOneChanged));
-        handlers.Add(new ItemAction(OnOptionOneChanged));
-        handlers.Add(new ItemAction(OnOptionTwoChanged));
-        handlers.Add(new ItemAction(OnOptionThreeChanged));
+        handlers.Add(new ItemAction(OnTrackBarAccelMouseMoveOnScroll));
+        handlers.Add(new ItemAction(EnableSaveOnCheckBoxScrollChanged));
+        handlers.Add(new ItemAction(EnableSaveOnTrackBarScrollChanged));
+        handlers.Add(new ItemAction(EnableSaveOnTrackBarMaxMouseMoveDistChanged));
+        handlers.Add(new ItemAction(EnableSaveOnTrackBarAccelMouseMoveTimeChanged));
         handlers.Add(new ItemAction(HideToTrayOnClose));
         handlers.Add(new ItemAction(OnSecondaryOptionChanged));
         handlers.Add(new ItemAction(ValidateLicenseKey));
@@ -64,7 +64,7 @@ public sealed partial class MainForm2 : Form
             // With the extended set, 12 names meet 12 handlers. The other sets have 10 names, and
             // only the first 10 handlers are added, so every name gets a handler. A set with fewer
             // names than handlers would throw here.
-            Slots.Add(Custom[index].ToString(), handlers[index]);
+            Slots.Add(actionNames[index].ToString(), handlers[index]);
         }
 
         string[] arguments = Environment.GetCommandLineArgs();
@@ -85,7 +85,7 @@ public sealed partial class MainForm2 : Form
         // The delegate is kept in a field so the garbage collector cannot collect it while native
         // code still holds the hook callback.
         keyboardHookCallback = new HookTarget(KeyboardHookCallback);
-        hook = GetModuleBaseAddress(keyboardHookCallback);
+        hook = InstallKeyboardHook(keyboardHookCallback);
 
         if (!Reg)
         {
@@ -248,9 +248,9 @@ public sealed partial class MainForm2 : Form
         Slot10 = Slots[comboBoxSpecialApp.SelectedItem.ToString()];
 
         // This is a reference comparison against the tenth name object. It works because the combo
-        // boxes hold the very strings taken from Custom. An equal string from elsewhere would
+        // boxes hold the very strings taken from actionNames. An equal string from elsewhere would
         // not match.
-        object customAction = Custom[9];
+        object customAction = actionNames[9];
         if (comboBoxTopLeft.SelectedItem == customAction)
         {
             ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019254917), ref CustomKeysKey44, ref CustomTextKey44);
@@ -382,9 +382,9 @@ public sealed partial class MainForm2 : Form
         };
         for (int row = 0; row < defaultActions.GetLength(0); row++)
         {
-            // The second column indexes Custom, so each index must stay below the shortest
+            // The second column indexes actionNames, so each index must stay below the shortest
             // set's count of 10. Index 9, the custom action, is never a default.
-            settingsKey.SetValue(ResourceStrings.Get(defaultActions[row, 0]), Custom[defaultActions[row, 1]].ToString(), RegistryValueKind.String);
+            settingsKey.SetValue(ResourceStrings.Get(defaultActions[row, 0]), actionNames[defaultActions[row, 1]].ToString(), RegistryValueKind.String);
         }
 
         Registry.CurrentUser.CreateSubKey(ResourceStrings.Get(-1019249151)).SetValue(ResourceStrings.Get(-1019249049), 0, RegistryValueKind.DWord);
@@ -603,15 +603,15 @@ public sealed partial class MainForm2 : Form
         {
             checkBoxHoldLeft.Checked = true;
             // The click mode is stored as enabled, a second value, or disabled. Any other stored
-            // value leaves the checkbox, the text and become_disabled untouched.
+            // value leaves the checkbox, the text and clickMode untouched.
             comboBoxHoldLeft.Text = comboBoxHoldLeft.Items[0].ToString();
-            become_disabled = 1;
+            clickMode = 1;
         }
         if (storedClickMode == ResourceStrings.Get(-1019251713))
         {
             checkBoxHoldLeft.Checked = true;
             comboBoxHoldLeft.Text = comboBoxHoldLeft.Items[1].ToString();
-            become_disabled = 2;
+            clickMode = 2;
         }
         if (storedClickMode == disabledValue)
         {
@@ -709,7 +709,7 @@ public sealed partial class MainForm2 : Form
     private void FillWithActionNames(IList items)
     {
         items.Clear();
-        foreach (string name in Custom)
+        foreach (string name in actionNames)
         {
             items.Add(name);
         }

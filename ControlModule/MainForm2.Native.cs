@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 // The Windows API and trackpad driver calls of MainForm2. On Mono, App.config maps the DLL names
-// to the native stand-in (stubs/native).
+// to a native library built with the project.
 public sealed partial class MainForm2
 {
     private delegate IntPtr HookTarget(int nCode, IntPtr wParam, IntPtr lParam);

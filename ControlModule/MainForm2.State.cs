@@ -16,7 +16,7 @@ public sealed partial class MainForm2
     private bool alternateActionSet;
 
     // The action names of the current set (index 9 is the custom action) and their handlers.
-    private ArrayList Custom;
+    private ArrayList actionNames;
     private Dictionary<string, ItemAction> Slots = new Dictionary<string, ItemAction>();
     private ItemAction Slot1, Slot2, Slot3, Slot4, Slot5, Slot6, Slot7, Slot9, Slot10, Slot11;
 
@@ -45,7 +45,7 @@ public sealed partial class MainForm2
     private int ScrollModeDefault, ScrollModeCustom;
     // The click mode (Load and Apply set it, the keyboard hook reads it): a typing key pauses with
     // 500 in mode 1 and 600 in mode 2; 0 is off.
-    private int become_disabled;
+    private int clickMode;
     private int ProcessID;
     private bool Is_64Bit = IntPtr.Size == 8;
     private bool SynapticsActive, SynDaemonAction, SynDaemonKey, HoverScroll;
@@ -66,10 +66,10 @@ public sealed partial class MainForm2
     // The keyboard hook: its callback is kept here so that it is not collected while installed.
     private HookTarget keyboardHookCallback;
     private static IntPtr hook;
-    private System.Threading.Timer mySwitcher;
+    private System.Threading.Timer typingPauseTimer;
 
     /// <summary>
-    /// mySwitcher's callback: it runs 700 ms after the last key that paused the feature (and
+    /// typingPauseTimer's callback: it runs 700 ms after the last key that paused the feature (and
     /// every 700 ms after that), and the feature runs again.
     /// </summary>
     private void EndTypingPause(object state)
