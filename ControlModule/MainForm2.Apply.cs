@@ -29,23 +29,23 @@ public sealed partial class MainForm2 : Form
 		string sensitivitySetting = "0";
 		if (IntPtr.Size == 4)
 		{
-			DisableMouseSynaptics(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
+			DisableMouseSynaptics(checkBoxOneFingerPanning.Checked, checkBoxSearchCtrl.Checked, checkBoxUKey.Checked, true, false, checkBoxStopAcceleratorProcess.Checked, checkBoxPanningSlider.Checked, false);
 		}
 		else
 		{
-			DisableMouseSynaptics64(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
+			DisableMouseSynaptics64(checkBoxOneFingerPanning.Checked, checkBoxSearchCtrl.Checked, checkBoxUKey.Checked, true, false, checkBoxStopAcceleratorProcess.Checked, checkBoxPanningSlider.Checked, false);
 		}
-		MiddleBlockCorner = Radio_Middle.Checked;
-		RightBlockCorner = Radio_Right.Checked;
-		LeftBlockCorner = Radio_Left.Checked;
-		BottomBlockCorner = Radio_Bottom.Checked;
-		CenterBlockCorner = Radio_Center.Checked;
-		gb_Naturalscroll.Enabled = false;
+		MiddleBlockCorner = checkBoxOneFingerPanning.Checked;
+		RightBlockCorner = checkBoxSearchCtrl.Checked;
+		LeftBlockCorner = checkBoxUKey.Checked;
+		BottomBlockCorner = checkBoxStopAcceleratorProcess.Checked;
+		CenterBlockCorner = checkBoxPanningSlider.Checked;
+		buttonApplication.Enabled = false;
 		if (!checkBoxSecondaryOption.Checked)
 		{
 			smoothSetting = "0";
 		}
-		if (rb_Show_True.Checked)
+		if (checkBoxRestoreCustomScrollValues.Checked)
 		{
 			KillProcessesByName("UncheckTrackpadCheckbox");
 		}
@@ -227,7 +227,7 @@ public sealed partial class MainForm2 : Form
 		}
 		// The Synaptics branch rewrites 30 and 29 with 2 and repeats the accel and wheel writes.
 		// sensitivitySetting is not touched here because it was already set above.
-		if (rb_Synaptics_Settings.Checked)
+		if (checkBoxSynapticsSettings.Checked)
 		{
 			SystemParametersInfo(30u, 2u, 0u, 0u);
 			SystemParametersInfo(29u, 2u, 0u, 0u);
@@ -425,7 +425,7 @@ public sealed partial class MainForm2 : Form
 			{
 				Mouse_Factor = 1.0;
 			}
-			if (rb_InversionScrollSets.Checked)
+			if (checkBoxHandLock.Checked)
 			{
 				Refresh(801);
 			}
@@ -489,7 +489,7 @@ public sealed partial class MainForm2 : Form
 			{
 				Mouse_Factor = 1.0;
 			}
-			if (rb_InversionScrollSets.Checked)
+			if (checkBoxHandLock.Checked)
 			{
 				Refresh(801);
 			}
@@ -542,43 +542,43 @@ public sealed partial class MainForm2 : Form
 				Refresh(601);
 			}
 		}
-		if (Radio_Middle.Checked)
+		if (checkBoxOneFingerPanning.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("OneFingerPanningEnabled", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Middle.Checked)
+		if (!checkBoxOneFingerPanning.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("OneFingerPanningEnabled", "0", RegistryValueKind.String);
 		}
-		if (Radio_Right.Checked)
+		if (checkBoxSearchCtrl.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.Search_Ctrl", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Right.Checked)
+		if (!checkBoxSearchCtrl.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.Search_Ctrl", "0", RegistryValueKind.String);
 		}
-		if (Radio_Left.Checked)
+		if (checkBoxUKey.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.U_Key", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Left.Checked)
+		if (!checkBoxUKey.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.U_Key", "0", RegistryValueKind.String);
 		}
-		if (Radio_Bottom.Checked)
+		if (checkBoxStopAcceleratorProcess.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("StopAcceleratorProcess", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Bottom.Checked)
+		if (!checkBoxStopAcceleratorProcess.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("StopAcceleratorProcess", "0", RegistryValueKind.String);
 		}
-		if (Radio_Center.Checked)
+		if (checkBoxPanningSlider.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Debug.PanningSlider", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Center.Checked)
+		if (!checkBoxPanningSlider.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Debug.PanningSlider", "0", RegistryValueKind.String);
 		}
@@ -590,19 +590,19 @@ public sealed partial class MainForm2 : Form
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("ShowLogging", "0", RegistryValueKind.String);
 		}
-		if (Radio_Enable_Logging.Checked)
+		if (checkBoxEnableLogging.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("EnableLogging", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Enable_Logging.Checked)
+		if (!checkBoxEnableLogging.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("EnableLogging", "0", RegistryValueKind.String);
 		}
-		if (rb_InversionScrollSets.Checked)
+		if (checkBoxHandLock.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("HandLockEnabled", "-1", RegistryValueKind.String);
 		}
-		if (!rb_InversionScrollSets.Checked)
+		if (!checkBoxHandLock.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("HandLockEnabled", "0", RegistryValueKind.String);
 		}
@@ -631,19 +631,19 @@ public sealed partial class MainForm2 : Form
 			SystemParametersInfo(113u, 0u, mouseSpeed, 0u);
 			SystemParametersInfo(4u, 0u, values, 0u);
 		}
-		if (rb_Show_True.Checked)
+		if (checkBoxRestoreCustomScrollValues.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Restore_Custom_Scroll_Values", "-1", RegistryValueKind.String);
 		}
-		if (!rb_Show_True.Checked)
+		if (!checkBoxRestoreCustomScrollValues.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Restore_Custom_Scroll_Values", "0", RegistryValueKind.String);
 		}
-		if (csp_Check2.Checked)
+		if (checkBoxCtrlKey.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.Ctrl_key", "-1", RegistryValueKind.String);
 		}
-		if (!csp_Check2.Checked)
+		if (!checkBoxCtrlKey.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.Ctrl_key", "0", RegistryValueKind.String);
 		}
@@ -899,14 +899,14 @@ public sealed partial class MainForm2 : Form
 		}
 		// HoverScroll is always the opposite of the scroll-buttons option. The hold button is
 		// enabled only when the buttons are chosen.
-		if (rb_UseScrollButtons.Checked)
+		if (checkBoxUseScrollButtons.Checked)
 		{
-			btn_HoldUp.Enabled = true;
+			buttonHoldUp.Enabled = true;
 			HoverScroll = false;
 		}
 		else
 		{
-			btn_HoldUp.Enabled = false;
+			buttonHoldUp.Enabled = false;
 			HoverScroll = true;
 		}
 	}

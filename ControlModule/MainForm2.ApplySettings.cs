@@ -36,29 +36,29 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// bitness the process is running in, not the bitness of the OS.
 		if (System.IntPtr.Size == 4)
 		{
-			DisableMouseSynaptics(this.Radio_Middle.Checked, this.Radio_Right.Checked, this.Radio_Left.Checked, true, false, this.Radio_Bottom.Checked, this.Radio_Center.Checked, false);
+			DisableMouseSynaptics(this.checkBoxOneFingerPanning.Checked, this.checkBoxSearchCtrl.Checked, this.checkBoxUKey.Checked, true, false, this.checkBoxStopAcceleratorProcess.Checked, this.checkBoxPanningSlider.Checked, false);
 		}
 		else
 		{
-			DisableMouseSynaptics64(this.Radio_Middle.Checked, this.Radio_Right.Checked, this.Radio_Left.Checked, true, false, this.Radio_Bottom.Checked, this.Radio_Center.Checked, false);
+			DisableMouseSynaptics64(this.checkBoxOneFingerPanning.Checked, this.checkBoxSearchCtrl.Checked, this.checkBoxUKey.Checked, true, false, this.checkBoxStopAcceleratorProcess.Checked, this.checkBoxPanningSlider.Checked, false);
 		}
 		// Records the gesture choices just handed to the driver, so later code compares against
 		// what was applied and not against the live checkboxes.
-		this.MiddleBlockCorner = this.Radio_Middle.Checked;
-		this.RightBlockCorner = this.Radio_Right.Checked;
-		this.LeftBlockCorner = this.Radio_Left.Checked;
-		this.BottomBlockCorner = this.Radio_Bottom.Checked;
-		this.CenterBlockCorner = this.Radio_Center.Checked;
+		this.MiddleBlockCorner = this.checkBoxOneFingerPanning.Checked;
+		this.RightBlockCorner = this.checkBoxSearchCtrl.Checked;
+		this.LeftBlockCorner = this.checkBoxUKey.Checked;
+		this.BottomBlockCorner = this.checkBoxStopAcceleratorProcess.Checked;
+		this.CenterBlockCorner = this.checkBoxPanningSlider.Checked;
 		// The apply button stays disabled until a control changes again, which prevents applying
 		// the same state twice.
-		this.gb_Naturalscroll.Enabled = false;
+		this.buttonApplication.Enabled = false;
 		if (!this.checkBoxSecondaryOption.Checked)
 		{
 			tapState = ResourceStrings.Get(-1019250959);
 		}
 		// A checked box stops the helper by name. Otherwise a new hidden helper instance starts on
 		// every apply, and this code does not check whether one is already running.
-		if (this.rb_Show_True.Checked)
+		if (this.checkBoxRestoreCustomScrollValues.Checked)
 		{
 			KillProcessesByName(ResourceStrings.Get(-1019251018));
 		}
@@ -240,7 +240,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// Custom pointer mode runs actions 30 and 29 with 2 and then applies the level and click
 		// settings again. Because this pass runs after the one above, its values win whenever both
 		// apply.
-		if (this.rb_Synaptics_Settings.Checked)
+		if (this.checkBoxSynapticsSettings.Checked)
 		{
 			SystemParametersInfo(30u, 2u, 0u, 0u);
 			SystemParametersInfo(29u, 2u, 0u, 0u);
@@ -429,7 +429,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			{
 				this.Mouse_Factor = 1.0;
 			}
-			if (this.rb_InversionScrollSets.Checked)
+			if (this.checkBoxHandLock.Checked)
 			{
 				this.Refresh(801);
 			}
@@ -493,7 +493,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			{
 				this.Mouse_Factor = 1.0;
 			}
-			if (this.rb_InversionScrollSets.Checked)
+			if (this.checkBoxHandLock.Checked)
 			{
 				this.Refresh(801);
 			}
@@ -546,43 +546,43 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				this.Refresh(601);
 			}
 		}
-		if (this.Radio_Middle.Checked)
+		if (this.checkBoxOneFingerPanning.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251967), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Middle.Checked)
+		if (!this.checkBoxOneFingerPanning.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251967), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Right.Checked)
+		if (this.checkBoxSearchCtrl.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251957), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Right.Checked)
+		if (!this.checkBoxSearchCtrl.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251957), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Left.Checked)
+		if (this.checkBoxUKey.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251949), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Left.Checked)
+		if (!this.checkBoxUKey.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251949), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Bottom.Checked)
+		if (this.checkBoxStopAcceleratorProcess.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251942), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Bottom.Checked)
+		if (!this.checkBoxStopAcceleratorProcess.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251942), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Center.Checked)
+		if (this.checkBoxPanningSlider.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251923), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Center.Checked)
+		if (!this.checkBoxPanningSlider.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251923), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -594,19 +594,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251916), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Enable_Logging.Checked)
+		if (this.checkBoxEnableLogging.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251912), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Enable_Logging.Checked)
+		if (!this.checkBoxEnableLogging.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251912), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.rb_InversionScrollSets.Checked)
+		if (this.checkBoxHandLock.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251892), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.rb_InversionScrollSets.Checked)
+		if (!this.checkBoxHandLock.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251892), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -633,19 +633,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			SystemParametersInfo(113u, 0u, wParam8, 0u);
 			SystemParametersInfo(4u, 0u, array8, 0u);
 		}
-		if (this.rb_Show_True.Checked)
+		if (this.checkBoxRestoreCustomScrollValues.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251872), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.rb_Show_True.Checked)
+		if (!this.checkBoxRestoreCustomScrollValues.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251872), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.csp_Check2.Checked)
+		if (this.checkBoxCtrlKey.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251843), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.csp_Check2.Checked)
+		if (!this.checkBoxCtrlKey.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251843), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -887,13 +887,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 		// In manual mode the secondary button is enabled and automatic apply is turned off;
 		// otherwise the reverse.
-		if (this.rb_UseScrollButtons.Checked)
+		if (this.checkBoxUseScrollButtons.Checked)
 		{
-			this.btn_HoldUp.Enabled = true;
+			this.buttonHoldUp.Enabled = true;
 			this.HoverScroll = false;
 			return;
 		}
-		this.btn_HoldUp.Enabled = false;
+		this.buttonHoldUp.Enabled = false;
 		this.HoverScroll = true;
 	}
 }

@@ -171,14 +171,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.ToolStripMenuItem saveCurrentClipToFileToolStripMenuItem;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuClipDisabled;
 	// Controls the code uses that the designer did not hold.
-	// The Apply button under the two names the code gives it: Apply disables it, and a change
-	// to a control enables it again.
+	// The Apply button under the name the code gives it: Apply disables it, and a change to a
+	// control enables it again.
 	private System.Windows.Forms.Button SaveSettings => buttonApplication;
-	private System.Windows.Forms.Button gb_Naturalscroll => buttonApplication;
 	private System.Windows.Forms.Button RefreshPreview;
 	private System.Windows.Forms.Button Btn_Reset;
 	private System.Windows.Forms.Button Btn_Refresh;
-	private System.Windows.Forms.Button btn_HoldUp;
+	private System.Windows.Forms.Button buttonHoldUp;
 	private System.Windows.Forms.TrackBar PCS_Pointer;
 	private System.Windows.Forms.TrackBar PCS_ScrollSpeed;
 	private System.Windows.Forms.TrackBar PCS_Dynamic;
@@ -193,17 +192,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.CheckBox Chk_AdvancedPrecision;
 	private System.Windows.Forms.CheckBox Chk_ShutdownDelay;
 	private System.Windows.Forms.CheckBox Chk_TimedAction;
-	private System.Windows.Forms.CheckBox Radio_Middle;
-	private System.Windows.Forms.CheckBox Radio_Right;
-	private System.Windows.Forms.CheckBox Radio_Left;
-	private System.Windows.Forms.CheckBox Radio_Bottom;
-	private System.Windows.Forms.CheckBox Radio_Center;
-	private System.Windows.Forms.CheckBox Radio_Enable_Logging;
-	private System.Windows.Forms.CheckBox rb_Show_True;
-	private System.Windows.Forms.CheckBox rb_Synaptics_Settings;
-	private System.Windows.Forms.CheckBox rb_InversionScrollSets;
-	private System.Windows.Forms.CheckBox rb_UseScrollButtons;
-	private System.Windows.Forms.CheckBox csp_Check2;
+	private System.Windows.Forms.CheckBox checkBoxOneFingerPanning;
+	private System.Windows.Forms.CheckBox checkBoxSearchCtrl;
+	private System.Windows.Forms.CheckBox checkBoxUKey;
+	private System.Windows.Forms.CheckBox checkBoxStopAcceleratorProcess;
+	private System.Windows.Forms.CheckBox checkBoxPanningSlider;
+	private System.Windows.Forms.CheckBox checkBoxEnableLogging;
+	private System.Windows.Forms.CheckBox checkBoxRestoreCustomScrollValues;
+	private System.Windows.Forms.CheckBox checkBoxSynapticsSettings;
+	private System.Windows.Forms.CheckBox checkBoxHandLock;
+	private System.Windows.Forms.CheckBox checkBoxUseScrollButtons;
+	private System.Windows.Forms.CheckBox checkBoxCtrlKey;
 	private System.Windows.Forms.CheckBox extraOptionCheckBox3;
 	private System.Windows.Forms.CheckBox extraOptionCheckBox4;
 	private System.Windows.Forms.CheckBox featureOption1CheckBox;

@@ -177,7 +177,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.RefreshPreview = new System.Windows.Forms.Button();
 		this.Btn_Reset = new System.Windows.Forms.Button();
 		this.Btn_Refresh = new System.Windows.Forms.Button();
-		this.btn_HoldUp = new System.Windows.Forms.Button();
+		this.buttonHoldUp = new System.Windows.Forms.Button();
 		this.PCS_Pointer = new System.Windows.Forms.TrackBar();
 		this.PCS_ScrollSpeed = new System.Windows.Forms.TrackBar();
 		this.PCS_Dynamic = new System.Windows.Forms.TrackBar();
@@ -192,17 +192,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Chk_AdvancedPrecision = new System.Windows.Forms.CheckBox();
 		this.Chk_ShutdownDelay = new System.Windows.Forms.CheckBox();
 		this.Chk_TimedAction = new System.Windows.Forms.CheckBox();
-		this.Radio_Middle = new System.Windows.Forms.CheckBox();
-		this.Radio_Right = new System.Windows.Forms.CheckBox();
-		this.Radio_Left = new System.Windows.Forms.CheckBox();
-		this.Radio_Bottom = new System.Windows.Forms.CheckBox();
-		this.Radio_Center = new System.Windows.Forms.CheckBox();
-		this.Radio_Enable_Logging = new System.Windows.Forms.CheckBox();
-		this.rb_Show_True = new System.Windows.Forms.CheckBox();
-		this.rb_Synaptics_Settings = new System.Windows.Forms.CheckBox();
-		this.rb_InversionScrollSets = new System.Windows.Forms.CheckBox();
-		this.rb_UseScrollButtons = new System.Windows.Forms.CheckBox();
-		this.csp_Check2 = new System.Windows.Forms.CheckBox();
+		this.checkBoxOneFingerPanning = new System.Windows.Forms.CheckBox();
+		this.checkBoxSearchCtrl = new System.Windows.Forms.CheckBox();
+		this.checkBoxUKey = new System.Windows.Forms.CheckBox();
+		this.checkBoxStopAcceleratorProcess = new System.Windows.Forms.CheckBox();
+		this.checkBoxPanningSlider = new System.Windows.Forms.CheckBox();
+		this.checkBoxEnableLogging = new System.Windows.Forms.CheckBox();
+		this.checkBoxRestoreCustomScrollValues = new System.Windows.Forms.CheckBox();
+		this.checkBoxSynapticsSettings = new System.Windows.Forms.CheckBox();
+		this.checkBoxHandLock = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseScrollButtons = new System.Windows.Forms.CheckBox();
+		this.checkBoxCtrlKey = new System.Windows.Forms.CheckBox();
 		this.extraOptionCheckBox3 = new System.Windows.Forms.CheckBox();
 		this.extraOptionCheckBox4 = new System.Windows.Forms.CheckBox();
 		this.featureOption1CheckBox = new System.Windows.Forms.CheckBox();
@@ -1931,8 +1931,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Btn_Reset.Name = "Btn_Reset";
 		// Btn_Refresh
 		this.Btn_Refresh.Name = "Btn_Refresh";
-		// btn_HoldUp
-		this.btn_HoldUp.Name = "btn_HoldUp";
+		// buttonHoldUp
+		this.buttonHoldUp.Name = "buttonHoldUp";
 		// PCS_Pointer
 		this.PCS_Pointer.Name = "PCS_Pointer";
 		// PCS_ScrollSpeed
@@ -1965,72 +1965,72 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Chk_TimedAction.Location = new System.Drawing.Point(955, 276);
 		this.Chk_TimedAction.Text = "Chk_TimedAction";
 		this.Chk_TimedAction.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// Radio_Middle
-		this.Radio_Middle.Name = "Radio_Middle";
-		this.Radio_Middle.AutoSize = true;
-		this.Radio_Middle.Location = new System.Drawing.Point(955, 12);
-		this.Radio_Middle.Text = "Radio_Middle";
-		this.Radio_Middle.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// Radio_Right
-		this.Radio_Right.Name = "Radio_Right";
-		this.Radio_Right.AutoSize = true;
-		this.Radio_Right.Location = new System.Drawing.Point(955, 36);
-		this.Radio_Right.Text = "Radio_Right";
-		this.Radio_Right.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// Radio_Left
-		this.Radio_Left.Name = "Radio_Left";
-		this.Radio_Left.AutoSize = true;
-		this.Radio_Left.Location = new System.Drawing.Point(955, 60);
-		this.Radio_Left.Text = "Radio_Left";
-		this.Radio_Left.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// Radio_Bottom
-		this.Radio_Bottom.Name = "Radio_Bottom";
-		this.Radio_Bottom.AutoSize = true;
-		this.Radio_Bottom.Location = new System.Drawing.Point(955, 84);
-		this.Radio_Bottom.Text = "Radio_Bottom";
-		this.Radio_Bottom.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// Radio_Center
-		this.Radio_Center.Name = "Radio_Center";
-		this.Radio_Center.AutoSize = true;
-		this.Radio_Center.Location = new System.Drawing.Point(955, 108);
-		this.Radio_Center.Text = "Radio_Center";
-		this.Radio_Center.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// Radio_Enable_Logging
-		this.Radio_Enable_Logging.Name = "Radio_Enable_Logging";
-		this.Radio_Enable_Logging.AutoSize = true;
-		this.Radio_Enable_Logging.Location = new System.Drawing.Point(955, 132);
-		this.Radio_Enable_Logging.Text = "Radio_Enable_Logging";
-		this.Radio_Enable_Logging.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// rb_Show_True
-		this.rb_Show_True.Name = "rb_Show_True";
-		this.rb_Show_True.AutoSize = true;
-		this.rb_Show_True.Location = new System.Drawing.Point(955, 180);
-		this.rb_Show_True.Text = "rb_Show_True";
-		this.rb_Show_True.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// rb_Synaptics_Settings
-		this.rb_Synaptics_Settings.Name = "rb_Synaptics_Settings";
-		this.rb_Synaptics_Settings.AutoSize = true;
-		this.rb_Synaptics_Settings.Location = new System.Drawing.Point(955, 204);
-		this.rb_Synaptics_Settings.Text = "rb_Synaptics_Settings";
-		this.rb_Synaptics_Settings.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// rb_InversionScrollSets
-		this.rb_InversionScrollSets.Name = "rb_InversionScrollSets";
-		this.rb_InversionScrollSets.AutoSize = true;
-		this.rb_InversionScrollSets.Location = new System.Drawing.Point(955, 228);
-		this.rb_InversionScrollSets.Text = "rb_InversionScrollSets";
-		this.rb_InversionScrollSets.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// rb_UseScrollButtons
-		this.rb_UseScrollButtons.Name = "rb_UseScrollButtons";
-		this.rb_UseScrollButtons.AutoSize = true;
-		this.rb_UseScrollButtons.Location = new System.Drawing.Point(955, 252);
-		this.rb_UseScrollButtons.Text = "rb_UseScrollButtons";
-		this.rb_UseScrollButtons.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// csp_Check2
-		this.csp_Check2.Name = "csp_Check2";
-		this.csp_Check2.AutoSize = true;
-		this.csp_Check2.Location = new System.Drawing.Point(955, 156);
-		this.csp_Check2.Text = "csp_Check2";
-		this.csp_Check2.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxOneFingerPanning
+		this.checkBoxOneFingerPanning.Name = "checkBoxOneFingerPanning";
+		this.checkBoxOneFingerPanning.AutoSize = true;
+		this.checkBoxOneFingerPanning.Location = new System.Drawing.Point(955, 12);
+		this.checkBoxOneFingerPanning.Text = "checkBoxOneFingerPanning";
+		this.checkBoxOneFingerPanning.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxSearchCtrl
+		this.checkBoxSearchCtrl.Name = "checkBoxSearchCtrl";
+		this.checkBoxSearchCtrl.AutoSize = true;
+		this.checkBoxSearchCtrl.Location = new System.Drawing.Point(955, 36);
+		this.checkBoxSearchCtrl.Text = "checkBoxSearchCtrl";
+		this.checkBoxSearchCtrl.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxUKey
+		this.checkBoxUKey.Name = "checkBoxUKey";
+		this.checkBoxUKey.AutoSize = true;
+		this.checkBoxUKey.Location = new System.Drawing.Point(955, 60);
+		this.checkBoxUKey.Text = "checkBoxUKey";
+		this.checkBoxUKey.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxStopAcceleratorProcess
+		this.checkBoxStopAcceleratorProcess.Name = "checkBoxStopAcceleratorProcess";
+		this.checkBoxStopAcceleratorProcess.AutoSize = true;
+		this.checkBoxStopAcceleratorProcess.Location = new System.Drawing.Point(955, 84);
+		this.checkBoxStopAcceleratorProcess.Text = "checkBoxStopAcceleratorProcess";
+		this.checkBoxStopAcceleratorProcess.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxPanningSlider
+		this.checkBoxPanningSlider.Name = "checkBoxPanningSlider";
+		this.checkBoxPanningSlider.AutoSize = true;
+		this.checkBoxPanningSlider.Location = new System.Drawing.Point(955, 108);
+		this.checkBoxPanningSlider.Text = "checkBoxPanningSlider";
+		this.checkBoxPanningSlider.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxEnableLogging
+		this.checkBoxEnableLogging.Name = "checkBoxEnableLogging";
+		this.checkBoxEnableLogging.AutoSize = true;
+		this.checkBoxEnableLogging.Location = new System.Drawing.Point(955, 132);
+		this.checkBoxEnableLogging.Text = "checkBoxEnableLogging";
+		this.checkBoxEnableLogging.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxRestoreCustomScrollValues
+		this.checkBoxRestoreCustomScrollValues.Name = "checkBoxRestoreCustomScrollValues";
+		this.checkBoxRestoreCustomScrollValues.AutoSize = true;
+		this.checkBoxRestoreCustomScrollValues.Location = new System.Drawing.Point(955, 180);
+		this.checkBoxRestoreCustomScrollValues.Text = "checkBoxRestoreCustomScrollValues";
+		this.checkBoxRestoreCustomScrollValues.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxSynapticsSettings
+		this.checkBoxSynapticsSettings.Name = "checkBoxSynapticsSettings";
+		this.checkBoxSynapticsSettings.AutoSize = true;
+		this.checkBoxSynapticsSettings.Location = new System.Drawing.Point(955, 204);
+		this.checkBoxSynapticsSettings.Text = "checkBoxSynapticsSettings";
+		this.checkBoxSynapticsSettings.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxHandLock
+		this.checkBoxHandLock.Name = "checkBoxHandLock";
+		this.checkBoxHandLock.AutoSize = true;
+		this.checkBoxHandLock.Location = new System.Drawing.Point(955, 228);
+		this.checkBoxHandLock.Text = "checkBoxHandLock";
+		this.checkBoxHandLock.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxUseScrollButtons
+		this.checkBoxUseScrollButtons.Name = "checkBoxUseScrollButtons";
+		this.checkBoxUseScrollButtons.AutoSize = true;
+		this.checkBoxUseScrollButtons.Location = new System.Drawing.Point(955, 252);
+		this.checkBoxUseScrollButtons.Text = "checkBoxUseScrollButtons";
+		this.checkBoxUseScrollButtons.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxCtrlKey
+		this.checkBoxCtrlKey.Name = "checkBoxCtrlKey";
+		this.checkBoxCtrlKey.AutoSize = true;
+		this.checkBoxCtrlKey.Location = new System.Drawing.Point(955, 156);
+		this.checkBoxCtrlKey.Text = "checkBoxCtrlKey";
+		this.checkBoxCtrlKey.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
 		// extraOptionCheckBox3
 		this.extraOptionCheckBox3.Name = "extraOptionCheckBox3";
 		this.extraOptionCheckBox3.AutoSize = true;
@@ -2136,7 +2136,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.RefreshPreview);
 		this.Controls.Add(this.Btn_Reset);
 		this.Controls.Add(this.Btn_Refresh);
-		this.Controls.Add(this.btn_HoldUp);
+		this.Controls.Add(this.buttonHoldUp);
 		this.Controls.Add(this.PCS_Pointer);
 		this.Controls.Add(this.PCS_ScrollSpeed);
 		this.Controls.Add(this.PCS_Dynamic);
@@ -2151,17 +2151,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.Chk_AdvancedPrecision);
 		this.Controls.Add(this.Chk_ShutdownDelay);
 		this.Controls.Add(this.Chk_TimedAction);
-		this.Controls.Add(this.Radio_Middle);
-		this.Controls.Add(this.Radio_Right);
-		this.Controls.Add(this.Radio_Left);
-		this.Controls.Add(this.Radio_Bottom);
-		this.Controls.Add(this.Radio_Center);
-		this.Controls.Add(this.Radio_Enable_Logging);
-		this.Controls.Add(this.rb_Show_True);
-		this.Controls.Add(this.rb_Synaptics_Settings);
-		this.Controls.Add(this.rb_InversionScrollSets);
-		this.Controls.Add(this.rb_UseScrollButtons);
-		this.Controls.Add(this.csp_Check2);
+		this.Controls.Add(this.checkBoxOneFingerPanning);
+		this.Controls.Add(this.checkBoxSearchCtrl);
+		this.Controls.Add(this.checkBoxUKey);
+		this.Controls.Add(this.checkBoxStopAcceleratorProcess);
+		this.Controls.Add(this.checkBoxPanningSlider);
+		this.Controls.Add(this.checkBoxEnableLogging);
+		this.Controls.Add(this.checkBoxRestoreCustomScrollValues);
+		this.Controls.Add(this.checkBoxSynapticsSettings);
+		this.Controls.Add(this.checkBoxHandLock);
+		this.Controls.Add(this.checkBoxUseScrollButtons);
+		this.Controls.Add(this.checkBoxCtrlKey);
 		this.Controls.Add(this.extraOptionCheckBox3);
 		this.Controls.Add(this.extraOptionCheckBox4);
 		this.Controls.Add(this.featureOption1CheckBox);

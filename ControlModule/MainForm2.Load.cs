@@ -148,7 +148,7 @@ public sealed partial class MainForm2 : Form
         // characters long. An empty or null string throws.
         if (toggles[0].ToString() == ResourceStrings.Get(-1019250959))
         {
-            rb_Synaptics_Settings.Checked = false;
+            checkBoxSynapticsSettings.Checked = false;
             trackBarScroll.Enabled = false;
             trackBarMaxMouseMoveDist.Enabled = false;
             trackBarAccelMouseMoveTime.Enabled = false;
@@ -185,7 +185,7 @@ public sealed partial class MainForm2 : Form
             firstRunShown = true;
         }
 
-        if (rb_Synaptics_Settings.Checked)
+        if (checkBoxSynapticsSettings.Checked)
         {
             settings.Write(ResourceStrings.Get(-1019252796), ResourceStrings.Get(-1019251142));
         }
@@ -194,19 +194,19 @@ public sealed partial class MainForm2 : Form
         {
             // The fourth and fifth arguments and the last one are fixed. Only the five checkbox
             // values come from the settings.
-            DisableMouseSynaptics(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
+            DisableMouseSynaptics(checkBoxOneFingerPanning.Checked, checkBoxSearchCtrl.Checked, checkBoxUKey.Checked, true, false, checkBoxStopAcceleratorProcess.Checked, checkBoxPanningSlider.Checked, false);
         }
         else
         {
-            DisableMouseSynaptics64(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
+            DisableMouseSynaptics64(checkBoxOneFingerPanning.Checked, checkBoxSearchCtrl.Checked, checkBoxUKey.Checked, true, false, checkBoxStopAcceleratorProcess.Checked, checkBoxPanningSlider.Checked, false);
         }
         // Keeps a copy of the options just sent to the driver. These copies are presumably
         // compared later to detect changes.
-        MiddleBlockCorner = Radio_Middle.Checked;
-        RightBlockCorner = Radio_Right.Checked;
-        LeftBlockCorner = Radio_Left.Checked;
-        BottomBlockCorner = Radio_Bottom.Checked;
-        CenterBlockCorner = Radio_Center.Checked;
+        MiddleBlockCorner = checkBoxOneFingerPanning.Checked;
+        RightBlockCorner = checkBoxSearchCtrl.Checked;
+        LeftBlockCorner = checkBoxUKey.Checked;
+        BottomBlockCorner = checkBoxStopAcceleratorProcess.Checked;
+        CenterBlockCorner = checkBoxPanningSlider.Checked;
 
         labelLogoTimer.Enabled = true;
         labelLogoTimer.Start();
@@ -420,7 +420,7 @@ public sealed partial class MainForm2 : Form
         // features are on.
         SystemParametersInfo(30u, 2u, 0u, 0u);
         SystemParametersInfo(29u, 2u, 0u, 0u);
-        rb_Synaptics_Settings.Checked = true;
+        checkBoxSynapticsSettings.Checked = true;
         trackBarMaxMouseMoveDist.Enabled = true;
         trackBarAccelMouseMoveTime.Enabled = true;
         trackBarAccelMouseMoveOn.Enabled = true;
@@ -523,16 +523,16 @@ public sealed partial class MainForm2 : Form
         featureOption1CheckBox.Checked = DisableOnBaterry;
         if (settings.Read(ResourceStrings.Get(-1019251912)) == enabledValue)
         {
-            Radio_Enable_Logging.Checked = true;
+            checkBoxEnableLogging.Checked = true;
         }
         if (settings.Read(ResourceStrings.Get(-1019251892)) == enabledValue)
         {
-            rb_InversionScrollSets.Checked = true;
+            checkBoxHandLock.Checked = true;
         }
-        rb_Show_True.Checked = settings.Read(ResourceStrings.Get(-1019251872)) == enabledValue;
+        checkBoxRestoreCustomScrollValues.Checked = settings.Read(ResourceStrings.Get(-1019251872)) == enabledValue;
         if (settings.Read(ResourceStrings.Get(-1019251843)) == enabledValue)
         {
-            csp_Check2.Checked = true;
+            checkBoxCtrlKey.Checked = true;
         }
         extraOptionCheckBox3.Checked = settings.Read(ResourceStrings.Get(-1019252093)) == enabledValue;
         extraOptionCheckBox4.Checked = settings.Read(ResourceStrings.Get(-1019252075)) == enabledValue;
@@ -587,9 +587,9 @@ public sealed partial class MainForm2 : Form
         // Acceleration scales pointer movement by 1.5. For example, a delta of 10 becomes 15.
         Mouse_Factor = checkBoxInvertScrollingDirectionX.Checked ? 1.5 : 1d;
 
-        Refresh(rb_InversionScrollSets.Checked ? 801 : 800);
+        Refresh(checkBoxHandLock.Checked ? 801 : 800);
 
-        if (!rb_Show_True.Checked)
+        if (!checkBoxRestoreCustomScrollValues.Checked)
         {
             new Process { StartInfo = { FileName = AppDirectory + ResourceStrings.Get(-1019253658), WindowStyle = ProcessWindowStyle.Hidden } }.Start();
         }
@@ -619,13 +619,13 @@ public sealed partial class MainForm2 : Form
             comboBoxHoldLeft.Text = comboBoxHoldLeft.Items[0].ToString();
         }
 
-        Radio_Middle.Checked = settings.Read(ResourceStrings.Get(-1019251967)) == enabledValue;
-        Radio_Right.Checked = settings.Read(ResourceStrings.Get(-1019251957)) == enabledValue;
-        Radio_Left.Checked = settings.Read(ResourceStrings.Get(-1019251949)) == enabledValue;
+        checkBoxOneFingerPanning.Checked = settings.Read(ResourceStrings.Get(-1019251967)) == enabledValue;
+        checkBoxSearchCtrl.Checked = settings.Read(ResourceStrings.Get(-1019251957)) == enabledValue;
+        checkBoxUKey.Checked = settings.Read(ResourceStrings.Get(-1019251949)) == enabledValue;
         // Options 5 and 4 are read in swapped order. Each reads its own setting, so the order has
         // no effect.
-        Radio_Center.Checked = settings.Read(ResourceStrings.Get(-1019251923)) == enabledValue;
-        Radio_Bottom.Checked = settings.Read(ResourceStrings.Get(-1019251942)) == enabledValue;
+        checkBoxPanningSlider.Checked = settings.Read(ResourceStrings.Get(-1019251923)) == enabledValue;
+        checkBoxStopAcceleratorProcess.Checked = settings.Read(ResourceStrings.Get(-1019251942)) == enabledValue;
 
         if (settings.Read(ResourceStrings.Get(-1019252145)) == enabledValue)
         {

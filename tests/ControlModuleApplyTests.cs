@@ -72,7 +72,7 @@ namespace Tests
                     {
                         Assert.True(ProgramRun.WaitForWindow("^" + TrialTitle + "$"), "the settings window did not show: " + run.Errors);
                         // The touchpad settings box off, then Apply (its text is hidden: its id).
-                        Assert.True(ProgramRun.ClickWindow("rb_Synaptics_Settings"));
+                        Assert.True(ProgramRun.ClickWindow("checkBoxSynapticsSettings"));
                         Assert.True(ProgramRun.ClickWindow("363735569"));
                         for (int i = 0; i < 40 && run.Calls.Count(call => call == "SendCommand64(661)") < 2; i++)
                             Thread.Sleep(250);
@@ -183,7 +183,7 @@ namespace Tests
                 {
                     try
                     {
-                        control.Get<CheckBox>("rb_Show_True").Checked = true;
+                        control.Get<CheckBox>("checkBoxRestoreCustomScrollValues").Checked = true;
                         control.Apply();
                         Assert.True(running.WaitForExit(10000), "the helper still runs");
                     }
@@ -234,14 +234,14 @@ namespace Tests
         static readonly string[,] Flags =
         {
             { "-1019251885", "checkBoxSubOption" }, { "-1019251805", "checkBoxScroll" }, { "-1019251916", "checkBoxInvertScrollingDirectionX" },
-            { "-1019252278", "featureOption1CheckBox" }, { "-1019251912", "Radio_Enable_Logging" }, { "-1019251892", "rb_InversionScrollSets" },
-            { "-1019251872", "rb_Show_True" }, { "-1019251843", "csp_Check2" }, { "-1019252093", "extraOptionCheckBox3" },
+            { "-1019252278", "featureOption1CheckBox" }, { "-1019251912", "checkBoxEnableLogging" }, { "-1019251892", "checkBoxHandLock" },
+            { "-1019251872", "checkBoxRestoreCustomScrollValues" }, { "-1019251843", "checkBoxCtrlKey" }, { "-1019252093", "extraOptionCheckBox3" },
             { "-1019252075", "extraOptionCheckBox4" }, { "-1019252165", "checkBoxKeyboardLayoutAltTab" },
             { "-1019252065", "featureOption2CheckBox" }, { "-1019252050", "featureOption3CheckBox" }, { "-1019252039", "featureOption4CheckBox" },
             { "-1019252024", "featureOption5CheckBox" }, { "-1019251995", "featureOption6CheckBox" }, { "-1019251974", "featureOption7CheckBox" },
             { "-1019252203", "featureOption8CheckBox" }, { "-1019252188", "featureOption9CheckBox" }, { "-1019252169", "featureOption10CheckBox" },
-            { "-1019251967", "Radio_Middle" }, { "-1019251957", "Radio_Right" }, { "-1019251949", "Radio_Left" },
-            { "-1019251923", "Radio_Center" }, { "-1019251942", "Radio_Bottom" }, { "-1019252145", "checkBoxModeTwo" },
+            { "-1019251967", "checkBoxOneFingerPanning" }, { "-1019251957", "checkBoxSearchCtrl" }, { "-1019251949", "checkBoxUKey" },
+            { "-1019251923", "checkBoxPanningSlider" }, { "-1019251942", "checkBoxStopAcceleratorProcess" }, { "-1019252145", "checkBoxModeTwo" },
         };
 
         [Theory]
@@ -267,7 +267,7 @@ namespace Tests
                 Assert.Equal(firstOff == 0 ? "363755075" : "363755180", control.Get<ComboBox>("comboBoxHoldLeft").Text);
                 Assert.True(control.Get<CheckBox>("checkBoxMainLayout").Checked != control.Get<CheckBox>("checkBoxModeTwo").Checked);
                 // A stored summary (not starting with the off code) turns the touchpad settings on.
-                Assert.True(control.Get<CheckBox>("rb_Synaptics_Settings").Checked && control.Get<TrackBar>("trackBarAccelMouseMoveTime").Enabled);
+                Assert.True(control.Get<CheckBox>("checkBoxSynapticsSettings").Checked && control.Get<TrackBar>("trackBarAccelMouseMoveTime").Enabled);
             }
         }
     }

@@ -163,7 +163,7 @@ namespace Tests
             {
                 Assert.Contains("ConfigureDevice64(1, 0, 0, 1, 0, 0, 0, 0)", window.Calls);
                 // The timer sends the values Load stored, not the box's state now.
-                window.Get<CheckBox>("Radio_Middle").Checked = false;
+                window.Get<CheckBox>("checkBoxOneFingerPanning").Checked = false;
                 int before = window.Calls.Length;
                 Assert.True(Pump(() => window.Calls.Skip(before).Contains("ConfigureDevice64(1, 0, 0, 1, 0, 0, 0, 0)"), 5));
                 Assert.DoesNotContain("SendCommand64(600)", window.Calls);
