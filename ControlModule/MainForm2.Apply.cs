@@ -807,81 +807,80 @@ public sealed partial class MainForm2 : Form
 		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_2", comboBoxSpecialLeft.SelectedItem.ToString(), RegistryValueKind.String);
 		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_5", comboBoxSpecialApp.SelectedItem.ToString(), RegistryValueKind.String);
 		// SelectedItem is an object, so == compares references. The custom file is read only when
-		// the selected item is the very actionNames[9] instance. Line 1 holds the keys and line 2 the
-		// text. A short file leaves null in the field whose line is missing. The number in each
+		// the selected item is the very actionNames[9] instance. Line 1 holds the program and line 2 its
+		// arguments. A short file leaves null in the field whose line is missing. The number in each
 		// file name ties it to one combo.
 		if (comboBoxTopLeft.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_44_CustomSlot.txt"))
 		{
 			TextReader reader = new StreamReader(AppDirectory + @"\Key_44_CustomSlot.txt");
-			CustomKeysKey44 = reader.ReadLine();
-			CustomTextKey44 = reader.ReadLine();
+			CustomProgram44 = reader.ReadLine();
+			CustomArguments44 = reader.ReadLine();
 			reader.Close();
 		}
 		if (comboBoxHoldLeftApp.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_35_CustomSlot.txt"))
 		{
-			TextReader reader2 = new StreamReader(AppDirectory + @"\Key_35_CustomSlot.txt");
-			CustomKeysKey35 = reader2.ReadLine();
-			CustomTextKey35 = reader2.ReadLine();
-			reader2.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_35_CustomSlot.txt");
+			CustomProgram35 = reader.ReadLine();
+			CustomArguments35 = reader.ReadLine();
+			reader.Close();
 		}
 		if (comboBoxHoldLeftMain.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_34_CustomSlot.txt"))
 		{
-			TextReader reader3 = new StreamReader(AppDirectory + @"\Key_34_CustomSlot.txt");
-			CustomKeysKey34 = reader3.ReadLine();
-			CustomTextKey34 = reader3.ReadLine();
-			reader3.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_34_CustomSlot.txt");
+			CustomProgram34 = reader.ReadLine();
+			CustomArguments34 = reader.ReadLine();
+			reader.Close();
 		}
 		if (comboBoxTopMiddle.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_45_CustomSlot.txt"))
 		{
-			TextReader reader4 = new StreamReader(AppDirectory + @"\Key_45_CustomSlot.txt");
-			CustomKeysKey45 = reader4.ReadLine();
-			CustomTextKey45 = reader4.ReadLine();
-			reader4.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_45_CustomSlot.txt");
+			CustomProgram45 = reader.ReadLine();
+			CustomArguments45 = reader.ReadLine();
+			reader.Close();
 		}
 		if (comboBoxHoldLeftMacro.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_25_CustomSlot.txt"))
 		{
-			TextReader reader5 = new StreamReader(AppDirectory + @"\Key_25_CustomSlot.txt");
-			CustomKeysKey25 = reader5.ReadLine();
-			CustomTextKey25 = reader5.ReadLine();
-			reader5.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_25_CustomSlot.txt");
+			CustomProgram25 = reader.ReadLine();
+			CustomArguments25 = reader.ReadLine();
+			reader.Close();
 		}
 		if (comboBoxHoldRightMain.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_55_CustomSlot.txt"))
 		{
-			TextReader reader6 = new StreamReader(AppDirectory + @"\Key_55_CustomSlot.txt");
-			CustomKeysKey55 = reader6.ReadLine();
-			CustomTextKey55 = reader6.ReadLine();
-			reader6.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_55_CustomSlot.txt");
+			CustomProgram55 = reader.ReadLine();
+			CustomArguments55 = reader.ReadLine();
+			reader.Close();
 		}
 		if (comboBoxSpecialMiddle.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_40_CustomSlot.txt"))
 		{
-			TextReader reader7 = new StreamReader(AppDirectory + @"\Key_40_CustomSlot.txt");
-			CustomKeysKey40 = reader7.ReadLine();
-			CustomTextKey40 = reader7.ReadLine();
-			reader7.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_40_CustomSlot.txt");
+			CustomProgram40 = reader.ReadLine();
+			CustomArguments40 = reader.ReadLine();
+			reader.Close();
 		}
 		if (comboBoxHoldRightMacro.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_30_CustomSlot.txt"))
 		{
-			TextReader reader8 = new StreamReader(AppDirectory + @"\Key_30_CustomSlot.txt");
-			CustomKeysKey30 = reader8.ReadLine();
-			CustomTextKey30 = reader8.ReadLine();
-			reader8.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_30_CustomSlot.txt");
+			CustomProgram30 = reader.ReadLine();
+			CustomArguments30 = reader.ReadLine();
+			reader.Close();
 		}
 		if (comboBoxSpecialLeft.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_20_CustomSlot.txt"))
 		{
-			TextReader reader9 = new StreamReader(AppDirectory + @"\Key_20_CustomSlot.txt");
-			CustomKeysKey20 = reader9.ReadLine();
-			CustomTextKey20 = reader9.ReadLine();
-			reader9.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_20_CustomSlot.txt");
+			CustomProgram20 = reader.ReadLine();
+			CustomArguments20 = reader.ReadLine();
+			reader.Close();
 		}
 		if (comboBoxSpecialApp.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_50_CustomSlot.txt"))
 		{
-			TextReader reader10 = new StreamReader(AppDirectory + @"\Key_50_CustomSlot.txt");
-			CustomKeysKey50 = reader10.ReadLine();
-			CustomTextKey50 = reader10.ReadLine();
-			reader10.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_50_CustomSlot.txt");
+			CustomProgram50 = reader.ReadLine();
+			CustomArguments50 = reader.ReadLine();
+			reader.Close();
 		}
-		// Field name spelled as declared.
-		if (DisableOnBaterry)
+		if (DisableOnBattery)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Disable_Settings_onBattery", "-1", RegistryValueKind.String);
 		}

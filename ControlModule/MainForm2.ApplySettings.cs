@@ -160,21 +160,21 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 		if (this.trackBarScroll.Value == 3)
 		{
-			uint[] array2 = new uint[]
+			uint[] array = new uint[]
 			{
 				highThreshold1,
 				highThreshold2,
 				2u
 			};
-			uint wParam2 = 9u;
+			uint wParam = 9u;
 			if (this.checkBoxScroll.Checked)
 			{
-				wParam2 = 13u;
+				wParam = 13u;
 			}
 			if (this.checkBoxSubOption.Checked)
 			{
-				SystemParametersInfo(113u, 0u, wParam2, 0u);
-				SystemParametersInfo(4u, 0u, array2, 0u);
+				SystemParametersInfo(113u, 0u, wParam, 0u);
+				SystemParametersInfo(4u, 0u, array, 0u);
 			}
 			levelState = ResourceStrings.Get(-1019251275);
 		}
@@ -182,21 +182,21 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			// In this pass the medium level uses 2 as its second threshold, not mediumThreshold2.
 			// The pass inside the custom-pointer branch below uses mediumThreshold2.
-			uint[] array3 = new uint[]
+			uint[] array = new uint[]
 			{
 				mediumThreshold1,
 				2u,
 				2u
 			};
-			uint wParam3 = 7u;
+			uint wParam = 7u;
 			if (this.checkBoxScroll.Checked)
 			{
-				wParam3 = 11u;
+				wParam = 11u;
 			}
 			if (this.checkBoxSubOption.Checked)
 			{
-				SystemParametersInfo(113u, 0u, wParam3, 0u);
-				SystemParametersInfo(4u, 0u, array3, 0u);
+				SystemParametersInfo(113u, 0u, wParam, 0u);
+				SystemParametersInfo(4u, 0u, array, 0u);
 			}
 			levelState = ResourceStrings.Get(-1019251267);
 		}
@@ -246,61 +246,61 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			SystemParametersInfo(29u, 2u, 0u, 0u);
 			if (this.trackBarScroll.Value == 1)
 			{
-				uint[] array4 = new uint[]
+				uint[] array = new uint[]
 				{
 					lowThreshold1,
 					lowThreshold2,
 					2u
 				};
-				uint wParam4 = 5u;
+				uint wParam = 5u;
 				if (this.checkBoxScroll.Checked)
 				{
-					wParam4 = 9u;
+					wParam = 9u;
 				}
 				if (this.checkBoxSubOption.Checked)
 				{
-					SystemParametersInfo(113u, 0u, wParam4, 0u);
-					SystemParametersInfo(4u, 0u, array4, 0u);
+					SystemParametersInfo(113u, 0u, wParam, 0u);
+					SystemParametersInfo(4u, 0u, array, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251142);
 			}
 			if (this.trackBarScroll.Value == 3)
 			{
-				uint[] array5 = new uint[]
+				uint[] array = new uint[]
 				{
 					highThreshold1,
 					highThreshold2,
 					2u
 				};
-				uint wParam5 = 9u;
+				uint wParam = 9u;
 				if (this.checkBoxScroll.Checked)
 				{
-					wParam5 = 13u;
+					wParam = 13u;
 				}
 				if (this.checkBoxSubOption.Checked)
 				{
-					SystemParametersInfo(113u, 0u, wParam5, 0u);
-					SystemParametersInfo(4u, 0u, array5, 0u);
+					SystemParametersInfo(113u, 0u, wParam, 0u);
+					SystemParametersInfo(4u, 0u, array, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251275);
 			}
 			if (this.trackBarScroll.Value == 2)
 			{
-				uint[] array6 = new uint[]
+				uint[] array = new uint[]
 				{
 					mediumThreshold1,
 					mediumThreshold2,
 					2u
 				};
-				uint wParam6 = 7u;
+				uint wParam = 7u;
 				if (this.checkBoxScroll.Checked)
 				{
-					wParam6 = 11u;
+					wParam = 11u;
 				}
 				if (this.checkBoxSubOption.Checked)
 				{
-					SystemParametersInfo(113u, 0u, wParam6, 0u);
-					SystemParametersInfo(4u, 0u, array6, 0u);
+					SystemParametersInfo(113u, 0u, wParam, 0u);
+					SystemParametersInfo(4u, 0u, array, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251267);
 			}
@@ -325,19 +325,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			// the current user's stored values, and reads that return null convert to 0.
 			SystemParametersInfo(30u, 4u, 0u, 0u);
 			SystemParametersInfo(29u, 4u, 0u, 0u);
-			Utility.ModifyRegistry.ModifyRegistry modifyRegistry2 = new Utility.ModifyRegistry.ModifyRegistry();
-			modifyRegistry2.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
-			modifyRegistry2.SubKey = ResourceStrings.Get(-1019251235);
-			SetDoubleClickTime(System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251209))));
-			uint[] array7 = new uint[]
+			Utility.ModifyRegistry.ModifyRegistry desktopRegistry = new Utility.ModifyRegistry.ModifyRegistry();
+			desktopRegistry.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
+			desktopRegistry.SubKey = ResourceStrings.Get(-1019251235);
+			SetDoubleClickTime(System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251209))));
+			uint[] array = new uint[]
 			{
-				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251444))),
-				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251430))),
-				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251403)))
+				System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251444))),
+				System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251430))),
+				System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251403)))
 			};
-			uint wParam7 = System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251403)));
-			SystemParametersInfo(113u, 0u, wParam7, 0u);
-			SystemParametersInfo(4u, 0u, array7, 0u);
+			uint wParam = System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251403)));
+			SystemParametersInfo(113u, 0u, wParam, 0u);
+			SystemParametersInfo(4u, 0u, array, 0u);
 			pointerState = ResourceStrings.Get(-1019250959);
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252796), ResourceStrings.Get(-1019250959), Microsoft.Win32.RegistryValueKind.String);
 			// Resets the mode to 0 before the driver is notified. The mode checks further down may
@@ -619,19 +619,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// own settings.
 		if (!this.checkBoxSubOption.Checked)
 		{
-			Utility.ModifyRegistry.ModifyRegistry modifyRegistry3 = new Utility.ModifyRegistry.ModifyRegistry();
-			modifyRegistry3.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
-			modifyRegistry3.SubKey = ResourceStrings.Get(-1019251235);
+			Utility.ModifyRegistry.ModifyRegistry mouseRegistry = new Utility.ModifyRegistry.ModifyRegistry();
+			mouseRegistry.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
+			mouseRegistry.SubKey = ResourceStrings.Get(-1019251235);
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251885), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
-			uint[] array8 = new uint[]
+			uint[] array = new uint[]
 			{
-				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251444))),
-				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251430))),
-				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251403)))
+				System.Convert.ToUInt32(mouseRegistry.Read(ResourceStrings.Get(-1019251444))),
+				System.Convert.ToUInt32(mouseRegistry.Read(ResourceStrings.Get(-1019251430))),
+				System.Convert.ToUInt32(mouseRegistry.Read(ResourceStrings.Get(-1019251403)))
 			};
-			uint wParam8 = System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251403)));
-			SystemParametersInfo(113u, 0u, wParam8, 0u);
-			SystemParametersInfo(4u, 0u, array8, 0u);
+			uint wParam = System.Convert.ToUInt32(mouseRegistry.Read(ResourceStrings.Get(-1019251403)));
+			SystemParametersInfo(113u, 0u, wParam, 0u);
+			SystemParametersInfo(4u, 0u, array, 0u);
 		}
 		if (this.checkBoxRestoreCustomScrollValues.Checked)
 		{
@@ -800,74 +800,74 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		if (this.comboBoxTopLeft.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019254917)))
 		{
 			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019254917));
-			this.CustomKeysKey44 = textReader.ReadLine();
-			this.CustomTextKey44 = textReader.ReadLine();
+			this.CustomProgram44 = textReader.ReadLine();
+			this.CustomArguments44 = textReader.ReadLine();
 			textReader.Close();
 		}
 		if (this.comboBoxHoldLeftApp.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255052)))
 		{
-			System.IO.TextReader textReader2 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255052));
-			this.CustomKeysKey35 = textReader2.ReadLine();
-			this.CustomTextKey35 = textReader2.ReadLine();
-			textReader2.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255052));
+			this.CustomProgram35 = textReader.ReadLine();
+			this.CustomArguments35 = textReader.ReadLine();
+			textReader.Close();
 		}
 		if (this.comboBoxHoldLeftMain.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255204)))
 		{
-			System.IO.TextReader textReader3 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255204));
-			this.CustomKeysKey34 = textReader3.ReadLine();
-			this.CustomTextKey34 = textReader3.ReadLine();
-			textReader3.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255204));
+			this.CustomProgram34 = textReader.ReadLine();
+			this.CustomArguments34 = textReader.ReadLine();
+			textReader.Close();
 		}
 		if (this.comboBoxTopMiddle.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255354)))
 		{
-			System.IO.TextReader textReader4 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255354));
-			this.CustomKeysKey45 = textReader4.ReadLine();
-			this.CustomTextKey45 = textReader4.ReadLine();
-			textReader4.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255354));
+			this.CustomProgram45 = textReader.ReadLine();
+			this.CustomArguments45 = textReader.ReadLine();
+			textReader.Close();
 		}
 		if (this.comboBoxHoldLeftMacro.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255517)))
 		{
-			System.IO.TextReader textReader5 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255517));
-			this.CustomKeysKey25 = textReader5.ReadLine();
-			this.CustomTextKey25 = textReader5.ReadLine();
-			textReader5.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255517));
+			this.CustomProgram25 = textReader.ReadLine();
+			this.CustomArguments25 = textReader.ReadLine();
+			textReader.Close();
 		}
 		if (this.comboBoxHoldRightMain.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255659)))
 		{
-			System.IO.TextReader textReader6 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255659));
-			this.CustomKeysKey55 = textReader6.ReadLine();
-			this.CustomTextKey55 = textReader6.ReadLine();
-			textReader6.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255659));
+			this.CustomProgram55 = textReader.ReadLine();
+			this.CustomArguments55 = textReader.ReadLine();
+			textReader.Close();
 		}
 		if (this.comboBoxSpecialMiddle.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255554)))
 		{
-			System.IO.TextReader textReader7 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255554));
-			this.CustomKeysKey40 = textReader7.ReadLine();
-			this.CustomTextKey40 = textReader7.ReadLine();
-			textReader7.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255554));
+			this.CustomProgram40 = textReader.ReadLine();
+			this.CustomArguments40 = textReader.ReadLine();
+			textReader.Close();
 		}
 		if (this.comboBoxHoldRightMacro.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255706)))
 		{
-			System.IO.TextReader textReader8 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255706));
-			this.CustomKeysKey30 = textReader8.ReadLine();
-			this.CustomTextKey30 = textReader8.ReadLine();
-			textReader8.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255706));
+			this.CustomProgram30 = textReader.ReadLine();
+			this.CustomArguments30 = textReader.ReadLine();
+			textReader.Close();
 		}
 		if (this.comboBoxSpecialLeft.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255864)))
 		{
-			System.IO.TextReader textReader9 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255864));
-			this.CustomKeysKey20 = textReader9.ReadLine();
-			this.CustomTextKey20 = textReader9.ReadLine();
-			textReader9.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255864));
+			this.CustomProgram20 = textReader.ReadLine();
+			this.CustomArguments20 = textReader.ReadLine();
+			textReader.Close();
 		}
 		if (this.comboBoxSpecialApp.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019256011)))
 		{
-			System.IO.TextReader textReader10 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019256011));
-			this.CustomKeysKey50 = textReader10.ReadLine();
-			this.CustomTextKey50 = textReader10.ReadLine();
-			textReader10.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019256011));
+			this.CustomProgram50 = textReader.ReadLine();
+			this.CustomArguments50 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.DisableOnBaterry)
+		if (this.DisableOnBattery)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252278), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}

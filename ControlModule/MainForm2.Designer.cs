@@ -203,18 +203,18 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.CheckBox checkBoxHandLock;
 	private System.Windows.Forms.CheckBox checkBoxUseScrollButtons;
 	private System.Windows.Forms.CheckBox checkBoxCtrlKey;
-	private System.Windows.Forms.CheckBox extraOptionCheckBox3;
-	private System.Windows.Forms.CheckBox extraOptionCheckBox4;
-	private System.Windows.Forms.CheckBox featureOption1CheckBox;
-	private System.Windows.Forms.CheckBox featureOption2CheckBox;
-	private System.Windows.Forms.CheckBox featureOption3CheckBox;
-	private System.Windows.Forms.CheckBox featureOption4CheckBox;
-	private System.Windows.Forms.CheckBox featureOption5CheckBox;
-	private System.Windows.Forms.CheckBox featureOption6CheckBox;
-	private System.Windows.Forms.CheckBox featureOption7CheckBox;
-	private System.Windows.Forms.CheckBox featureOption8CheckBox;
-	private System.Windows.Forms.CheckBox featureOption9CheckBox;
-	private System.Windows.Forms.CheckBox featureOption10CheckBox;
+	private System.Windows.Forms.CheckBox checkBoxDisableRightClickTimeout;
+	private System.Windows.Forms.CheckBox checkBoxUseHKCUMouseValues;
+	private System.Windows.Forms.CheckBox checkBoxDisableOnBattery;
+	private System.Windows.Forms.CheckBox checkBoxUseTriggerAreaToolTraySupport;
+	private System.Windows.Forms.CheckBox checkBoxUseLeftEdgePanningSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseRightEdgePanningSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseBottomEdgePanningSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseRightClickToolSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseDoubleClickOneFingerPanSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseClickWhileTapTooSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseMacPanningSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseReverseWheelMode;
 
 	public MainForm2()
 	{

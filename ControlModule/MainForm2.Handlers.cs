@@ -162,22 +162,22 @@ public sealed partial class MainForm2 : Form
         // The mouse values saved under the AccuPoint key in HKCU are read back and converted with
         // Convert.ToUInt32. A value that does not parse makes the conversion throw before any
         // setting is restored.
-        ModifyRegistry myRgistry1 = new ModifyRegistry();
-        myRgistry1.BaseRegistryKey = Registry.CurrentUser;
-        myRgistry1.SubKey = @"SOFTWARE\AccuPoint";
-        SetCursorMultiplier(Convert.ToUInt32(myRgistry1.Read("CursorMutiplier")));
+        ModifyRegistry registry = new ModifyRegistry();
+        registry.BaseRegistryKey = Registry.CurrentUser;
+        registry.SubKey = @"SOFTWARE\AccuPoint";
+        SetCursorMultiplier(Convert.ToUInt32(registry.Read("CursorMutiplier")));
         // SPI_SETMOUSE takes three values: two thresholds and an acceleration level. They are
         // built in that order from the stored values.
-        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold2")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
-        uint y = Convert.ToUInt32(myRgistry1.Read("MousePrecisionPoint"));
+        uint[] mouseValues = new uint[] { Convert.ToUInt32(registry.Read("MouseTreshold1")), Convert.ToUInt32(registry.Read("MouseTreshold2")), Convert.ToUInt32(registry.Read("MouseSpeed")) };
+        uint mouseSpeed = Convert.ToUInt32(registry.Read("MousePrecisionPoint"));
 
         // The pointer speed (SPI_SETMOUSESPEED, 113) and the thresholds (SPI_SETMOUSE, 4) are
         // written back only when checkBoxSubOption is checked. The closing path in OnFormClosingCleanup
         // restores them without this condition.
         if (checkBoxSubOption.Checked == true)
         {
-            SystemParametersInfo(113, 0, y, 0);
-            SystemParametersInfo(4, 0, x, 0);
+            SystemParametersInfo(113, 0, mouseSpeed, 0);
+            SystemParametersInfo(4, 0, mouseValues, 0);
         }
 
         Registry.LocalMachine.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("MaximumTouchRate", "REG_DWORD", RegistryValueKind.String);
@@ -498,15 +498,15 @@ public sealed partial class MainForm2 : Form
         SystemParametersInfo(30, 0x0004, 0, 0);
         SystemParametersInfo(29, 0x0004, 0, 0);
 
-        ModifyRegistry myRgistry1 = new ModifyRegistry();
-        myRgistry1.BaseRegistryKey = Registry.CurrentUser;
-        myRgistry1.SubKey = @"SOFTWARE\AccuPoint";
-        SetCursorMultiplier(Convert.ToUInt32(myRgistry1.Read("CursorMutiplier")));
-        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold2")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
-        uint y = Convert.ToUInt32(myRgistry1.Read("MousePrecisionPoint"));
+        ModifyRegistry registry = new ModifyRegistry();
+        registry.BaseRegistryKey = Registry.CurrentUser;
+        registry.SubKey = @"SOFTWARE\AccuPoint";
+        SetCursorMultiplier(Convert.ToUInt32(registry.Read("CursorMutiplier")));
+        uint[] mouseValues = new uint[] { Convert.ToUInt32(registry.Read("MouseTreshold1")), Convert.ToUInt32(registry.Read("MouseTreshold2")), Convert.ToUInt32(registry.Read("MouseSpeed")) };
+        uint mouseSpeed = Convert.ToUInt32(registry.Read("MousePrecisionPoint"));
 
-        SystemParametersInfo(113, 0, y, 0);
-        SystemParametersInfo(4, 0, x, 0);
+        SystemParametersInfo(113, 0, mouseSpeed, 0);
+        SystemParametersInfo(4, 0, mouseValues, 0);
 
         Registry.LocalMachine.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("MaximumTouchRate", "REG_DWORD", RegistryValueKind.String);
         // Both hooks are removed last, once settings are restored, so no hook callback runs
@@ -651,18 +651,18 @@ public sealed partial class MainForm2 : Form
     private void OnFlagBoxCheckedChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        DisableOnBaterry = featureOption1CheckBox.Checked;
-        DisableRightClickTimeout = extraOptionCheckBox3.Checked;
-        UseHKCUMouseValues = extraOptionCheckBox4.Checked;
-        UseTriggerAreaToolTraySupport = featureOption2CheckBox.Checked;
-        UseLeftEdgePanningSupport = featureOption3CheckBox.Checked;
-        UseRightEdgePanningSupport = featureOption4CheckBox.Checked;
-        UseBottomEdgePanningSupport = featureOption5CheckBox.Checked;
-        UseRightClickToolSupport = featureOption6CheckBox.Checked;
-        UseDoubleClickOneFingerPanSupport = featureOption7CheckBox.Checked;
-        UseClickWhileTapTooSupport = featureOption8CheckBox.Checked;
-        UseMacPanningSupport = featureOption9CheckBox.Checked;
-        UseReverseWheelMode = featureOption10CheckBox.Checked;
+        DisableOnBattery = checkBoxDisableOnBattery.Checked;
+        DisableRightClickTimeout = checkBoxDisableRightClickTimeout.Checked;
+        UseHKCUMouseValues = checkBoxUseHKCUMouseValues.Checked;
+        UseTriggerAreaToolTraySupport = checkBoxUseTriggerAreaToolTraySupport.Checked;
+        UseLeftEdgePanningSupport = checkBoxUseLeftEdgePanningSupport.Checked;
+        UseRightEdgePanningSupport = checkBoxUseRightEdgePanningSupport.Checked;
+        UseBottomEdgePanningSupport = checkBoxUseBottomEdgePanningSupport.Checked;
+        UseRightClickToolSupport = checkBoxUseRightClickToolSupport.Checked;
+        UseDoubleClickOneFingerPanSupport = checkBoxUseDoubleClickOneFingerPanSupport.Checked;
+        UseClickWhileTapTooSupport = checkBoxUseClickWhileTapTooSupport.Checked;
+        UseMacPanningSupport = checkBoxUseMacPanningSupport.Checked;
+        UseReverseWheelMode = checkBoxUseReverseWheelMode.Checked;
     }
 
     private void EnableSaveOnCheckBoxPanelEightChanged(object sender, EventArgs e)

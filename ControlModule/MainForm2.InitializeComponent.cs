@@ -203,18 +203,18 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxHandLock = new System.Windows.Forms.CheckBox();
 		this.checkBoxUseScrollButtons = new System.Windows.Forms.CheckBox();
 		this.checkBoxCtrlKey = new System.Windows.Forms.CheckBox();
-		this.extraOptionCheckBox3 = new System.Windows.Forms.CheckBox();
-		this.extraOptionCheckBox4 = new System.Windows.Forms.CheckBox();
-		this.featureOption1CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption2CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption3CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption4CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption5CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption6CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption7CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption8CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption9CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption10CheckBox = new System.Windows.Forms.CheckBox();
+		this.checkBoxDisableRightClickTimeout = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseHKCUMouseValues = new System.Windows.Forms.CheckBox();
+		this.checkBoxDisableOnBattery = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseTriggerAreaToolTraySupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseLeftEdgePanningSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseRightEdgePanningSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseBottomEdgePanningSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseRightClickToolSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseDoubleClickOneFingerPanSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseClickWhileTapTooSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseMacPanningSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseReverseWheelMode = new System.Windows.Forms.CheckBox();
 		this.trackBarScroll.BeginInit();
 		this.trackBarMaxMouseMoveDist.BeginInit();
 		this.trackBarAccelMouseMoveTime.BeginInit();
@@ -2031,78 +2031,78 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxCtrlKey.Location = new System.Drawing.Point(955, 156);
 		this.checkBoxCtrlKey.Text = "checkBoxCtrlKey";
 		this.checkBoxCtrlKey.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
-		// extraOptionCheckBox3
-		this.extraOptionCheckBox3.Name = "extraOptionCheckBox3";
-		this.extraOptionCheckBox3.AutoSize = true;
-		this.extraOptionCheckBox3.Location = new System.Drawing.Point(955, 300);
-		this.extraOptionCheckBox3.Text = "extraOptionCheckBox3";
-		this.extraOptionCheckBox3.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// extraOptionCheckBox4
-		this.extraOptionCheckBox4.Name = "extraOptionCheckBox4";
-		this.extraOptionCheckBox4.AutoSize = true;
-		this.extraOptionCheckBox4.Location = new System.Drawing.Point(955, 324);
-		this.extraOptionCheckBox4.Text = "extraOptionCheckBox4";
-		this.extraOptionCheckBox4.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption1CheckBox
-		this.featureOption1CheckBox.Name = "featureOption1CheckBox";
-		this.featureOption1CheckBox.AutoSize = true;
-		this.featureOption1CheckBox.Location = new System.Drawing.Point(955, 348);
-		this.featureOption1CheckBox.Text = "featureOption1CheckBox";
-		this.featureOption1CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption2CheckBox
-		this.featureOption2CheckBox.Name = "featureOption2CheckBox";
-		this.featureOption2CheckBox.AutoSize = true;
-		this.featureOption2CheckBox.Location = new System.Drawing.Point(955, 372);
-		this.featureOption2CheckBox.Text = "featureOption2CheckBox";
-		this.featureOption2CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption3CheckBox
-		this.featureOption3CheckBox.Name = "featureOption3CheckBox";
-		this.featureOption3CheckBox.AutoSize = true;
-		this.featureOption3CheckBox.Location = new System.Drawing.Point(955, 396);
-		this.featureOption3CheckBox.Text = "featureOption3CheckBox";
-		this.featureOption3CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption4CheckBox
-		this.featureOption4CheckBox.Name = "featureOption4CheckBox";
-		this.featureOption4CheckBox.AutoSize = true;
-		this.featureOption4CheckBox.Location = new System.Drawing.Point(955, 420);
-		this.featureOption4CheckBox.Text = "featureOption4CheckBox";
-		this.featureOption4CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption5CheckBox
-		this.featureOption5CheckBox.Name = "featureOption5CheckBox";
-		this.featureOption5CheckBox.AutoSize = true;
-		this.featureOption5CheckBox.Location = new System.Drawing.Point(955, 444);
-		this.featureOption5CheckBox.Text = "featureOption5CheckBox";
-		this.featureOption5CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption6CheckBox
-		this.featureOption6CheckBox.Name = "featureOption6CheckBox";
-		this.featureOption6CheckBox.AutoSize = true;
-		this.featureOption6CheckBox.Location = new System.Drawing.Point(955, 468);
-		this.featureOption6CheckBox.Text = "featureOption6CheckBox";
-		this.featureOption6CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption7CheckBox
-		this.featureOption7CheckBox.Name = "featureOption7CheckBox";
-		this.featureOption7CheckBox.AutoSize = true;
-		this.featureOption7CheckBox.Location = new System.Drawing.Point(955, 492);
-		this.featureOption7CheckBox.Text = "featureOption7CheckBox";
-		this.featureOption7CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption8CheckBox
-		this.featureOption8CheckBox.Name = "featureOption8CheckBox";
-		this.featureOption8CheckBox.AutoSize = true;
-		this.featureOption8CheckBox.Location = new System.Drawing.Point(955, 516);
-		this.featureOption8CheckBox.Text = "featureOption8CheckBox";
-		this.featureOption8CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption9CheckBox
-		this.featureOption9CheckBox.Name = "featureOption9CheckBox";
-		this.featureOption9CheckBox.AutoSize = true;
-		this.featureOption9CheckBox.Location = new System.Drawing.Point(955, 540);
-		this.featureOption9CheckBox.Text = "featureOption9CheckBox";
-		this.featureOption9CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption10CheckBox
-		this.featureOption10CheckBox.Name = "featureOption10CheckBox";
-		this.featureOption10CheckBox.AutoSize = true;
-		this.featureOption10CheckBox.Location = new System.Drawing.Point(955, 564);
-		this.featureOption10CheckBox.Text = "featureOption10CheckBox";
-		this.featureOption10CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxDisableRightClickTimeout
+		this.checkBoxDisableRightClickTimeout.Name = "checkBoxDisableRightClickTimeout";
+		this.checkBoxDisableRightClickTimeout.AutoSize = true;
+		this.checkBoxDisableRightClickTimeout.Location = new System.Drawing.Point(955, 300);
+		this.checkBoxDisableRightClickTimeout.Text = "checkBoxDisableRightClickTimeout";
+		this.checkBoxDisableRightClickTimeout.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseHKCUMouseValues
+		this.checkBoxUseHKCUMouseValues.Name = "checkBoxUseHKCUMouseValues";
+		this.checkBoxUseHKCUMouseValues.AutoSize = true;
+		this.checkBoxUseHKCUMouseValues.Location = new System.Drawing.Point(955, 324);
+		this.checkBoxUseHKCUMouseValues.Text = "checkBoxUseHKCUMouseValues";
+		this.checkBoxUseHKCUMouseValues.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxDisableOnBattery
+		this.checkBoxDisableOnBattery.Name = "checkBoxDisableOnBattery";
+		this.checkBoxDisableOnBattery.AutoSize = true;
+		this.checkBoxDisableOnBattery.Location = new System.Drawing.Point(955, 348);
+		this.checkBoxDisableOnBattery.Text = "checkBoxDisableOnBattery";
+		this.checkBoxDisableOnBattery.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseTriggerAreaToolTraySupport
+		this.checkBoxUseTriggerAreaToolTraySupport.Name = "checkBoxUseTriggerAreaToolTraySupport";
+		this.checkBoxUseTriggerAreaToolTraySupport.AutoSize = true;
+		this.checkBoxUseTriggerAreaToolTraySupport.Location = new System.Drawing.Point(955, 372);
+		this.checkBoxUseTriggerAreaToolTraySupport.Text = "checkBoxUseTriggerAreaToolTraySupport";
+		this.checkBoxUseTriggerAreaToolTraySupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseLeftEdgePanningSupport
+		this.checkBoxUseLeftEdgePanningSupport.Name = "checkBoxUseLeftEdgePanningSupport";
+		this.checkBoxUseLeftEdgePanningSupport.AutoSize = true;
+		this.checkBoxUseLeftEdgePanningSupport.Location = new System.Drawing.Point(955, 396);
+		this.checkBoxUseLeftEdgePanningSupport.Text = "checkBoxUseLeftEdgePanningSupport";
+		this.checkBoxUseLeftEdgePanningSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseRightEdgePanningSupport
+		this.checkBoxUseRightEdgePanningSupport.Name = "checkBoxUseRightEdgePanningSupport";
+		this.checkBoxUseRightEdgePanningSupport.AutoSize = true;
+		this.checkBoxUseRightEdgePanningSupport.Location = new System.Drawing.Point(955, 420);
+		this.checkBoxUseRightEdgePanningSupport.Text = "checkBoxUseRightEdgePanningSupport";
+		this.checkBoxUseRightEdgePanningSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseBottomEdgePanningSupport
+		this.checkBoxUseBottomEdgePanningSupport.Name = "checkBoxUseBottomEdgePanningSupport";
+		this.checkBoxUseBottomEdgePanningSupport.AutoSize = true;
+		this.checkBoxUseBottomEdgePanningSupport.Location = new System.Drawing.Point(955, 444);
+		this.checkBoxUseBottomEdgePanningSupport.Text = "checkBoxUseBottomEdgePanningSupport";
+		this.checkBoxUseBottomEdgePanningSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseRightClickToolSupport
+		this.checkBoxUseRightClickToolSupport.Name = "checkBoxUseRightClickToolSupport";
+		this.checkBoxUseRightClickToolSupport.AutoSize = true;
+		this.checkBoxUseRightClickToolSupport.Location = new System.Drawing.Point(955, 468);
+		this.checkBoxUseRightClickToolSupport.Text = "checkBoxUseRightClickToolSupport";
+		this.checkBoxUseRightClickToolSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseDoubleClickOneFingerPanSupport
+		this.checkBoxUseDoubleClickOneFingerPanSupport.Name = "checkBoxUseDoubleClickOneFingerPanSupport";
+		this.checkBoxUseDoubleClickOneFingerPanSupport.AutoSize = true;
+		this.checkBoxUseDoubleClickOneFingerPanSupport.Location = new System.Drawing.Point(955, 492);
+		this.checkBoxUseDoubleClickOneFingerPanSupport.Text = "checkBoxUseDoubleClickOneFingerPanSupport";
+		this.checkBoxUseDoubleClickOneFingerPanSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseClickWhileTapTooSupport
+		this.checkBoxUseClickWhileTapTooSupport.Name = "checkBoxUseClickWhileTapTooSupport";
+		this.checkBoxUseClickWhileTapTooSupport.AutoSize = true;
+		this.checkBoxUseClickWhileTapTooSupport.Location = new System.Drawing.Point(955, 516);
+		this.checkBoxUseClickWhileTapTooSupport.Text = "checkBoxUseClickWhileTapTooSupport";
+		this.checkBoxUseClickWhileTapTooSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseMacPanningSupport
+		this.checkBoxUseMacPanningSupport.Name = "checkBoxUseMacPanningSupport";
+		this.checkBoxUseMacPanningSupport.AutoSize = true;
+		this.checkBoxUseMacPanningSupport.Location = new System.Drawing.Point(955, 540);
+		this.checkBoxUseMacPanningSupport.Text = "checkBoxUseMacPanningSupport";
+		this.checkBoxUseMacPanningSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseReverseWheelMode
+		this.checkBoxUseReverseWheelMode.Name = "checkBoxUseReverseWheelMode";
+		this.checkBoxUseReverseWheelMode.AutoSize = true;
+		this.checkBoxUseReverseWheelMode.Location = new System.Drawing.Point(955, 564);
+		this.checkBoxUseReverseWheelMode.Text = "checkBoxUseReverseWheelMode";
+		this.checkBoxUseReverseWheelMode.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// MainForm2
 		this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
@@ -2162,18 +2162,18 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.checkBoxHandLock);
 		this.Controls.Add(this.checkBoxUseScrollButtons);
 		this.Controls.Add(this.checkBoxCtrlKey);
-		this.Controls.Add(this.extraOptionCheckBox3);
-		this.Controls.Add(this.extraOptionCheckBox4);
-		this.Controls.Add(this.featureOption1CheckBox);
-		this.Controls.Add(this.featureOption2CheckBox);
-		this.Controls.Add(this.featureOption3CheckBox);
-		this.Controls.Add(this.featureOption4CheckBox);
-		this.Controls.Add(this.featureOption5CheckBox);
-		this.Controls.Add(this.featureOption6CheckBox);
-		this.Controls.Add(this.featureOption7CheckBox);
-		this.Controls.Add(this.featureOption8CheckBox);
-		this.Controls.Add(this.featureOption9CheckBox);
-		this.Controls.Add(this.featureOption10CheckBox);
+		this.Controls.Add(this.checkBoxDisableRightClickTimeout);
+		this.Controls.Add(this.checkBoxUseHKCUMouseValues);
+		this.Controls.Add(this.checkBoxDisableOnBattery);
+		this.Controls.Add(this.checkBoxUseTriggerAreaToolTraySupport);
+		this.Controls.Add(this.checkBoxUseLeftEdgePanningSupport);
+		this.Controls.Add(this.checkBoxUseRightEdgePanningSupport);
+		this.Controls.Add(this.checkBoxUseBottomEdgePanningSupport);
+		this.Controls.Add(this.checkBoxUseRightClickToolSupport);
+		this.Controls.Add(this.checkBoxUseDoubleClickOneFingerPanSupport);
+		this.Controls.Add(this.checkBoxUseClickWhileTapTooSupport);
+		this.Controls.Add(this.checkBoxUseMacPanningSupport);
+		this.Controls.Add(this.checkBoxUseReverseWheelMode);
 		this.DoubleBuffered = true;
 		this.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

@@ -253,43 +253,43 @@ public sealed partial class MainForm2 : Form
         object customAction = actionNames[9];
         if (comboBoxTopLeft.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019254917), ref CustomKeysKey44, ref CustomTextKey44);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019254917), ref CustomProgram44, ref CustomArguments44);
         }
         if (comboBoxHoldLeftApp.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255052), ref CustomKeysKey35, ref CustomTextKey35);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255052), ref CustomProgram35, ref CustomArguments35);
         }
         if (comboBoxHoldLeftMain.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255204), ref CustomKeysKey34, ref CustomTextKey34);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255204), ref CustomProgram34, ref CustomArguments34);
         }
         if (comboBoxTopMiddle.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255354), ref CustomKeysKey45, ref CustomTextKey45);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255354), ref CustomProgram45, ref CustomArguments45);
         }
         if (comboBoxHoldLeftMacro.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255517), ref CustomKeysKey25, ref CustomTextKey25);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255517), ref CustomProgram25, ref CustomArguments25);
         }
         if (comboBoxHoldRightMain.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255659), ref CustomKeysKey55, ref CustomTextKey55);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255659), ref CustomProgram55, ref CustomArguments55);
         }
         if (comboBoxSpecialMiddle.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255554), ref CustomKeysKey40, ref CustomTextKey40);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255554), ref CustomProgram40, ref CustomArguments40);
         }
         if (comboBoxHoldRightMacro.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255706), ref CustomKeysKey30, ref CustomTextKey30);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255706), ref CustomProgram30, ref CustomArguments30);
         }
         if (comboBoxSpecialLeft.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255864), ref CustomKeysKey20, ref CustomTextKey20);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255864), ref CustomProgram20, ref CustomArguments20);
         }
         if (comboBoxSpecialApp.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019256011), ref CustomKeysKey50, ref CustomTextKey50);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019256011), ref CustomProgram50, ref CustomArguments50);
         }
     }
 
@@ -519,8 +519,8 @@ public sealed partial class MainForm2 : Form
         {
             checkBoxInvertScrollingDirectionX.Checked = true;
         }
-        DisableOnBaterry = settings.Read(ResourceStrings.Get(-1019252278)) == enabledValue;
-        featureOption1CheckBox.Checked = DisableOnBaterry;
+        DisableOnBattery = settings.Read(ResourceStrings.Get(-1019252278)) == enabledValue;
+        checkBoxDisableOnBattery.Checked = DisableOnBattery;
         if (settings.Read(ResourceStrings.Get(-1019251912)) == enabledValue)
         {
             checkBoxEnableLogging.Checked = true;
@@ -534,8 +534,8 @@ public sealed partial class MainForm2 : Form
         {
             checkBoxCtrlKey.Checked = true;
         }
-        extraOptionCheckBox3.Checked = settings.Read(ResourceStrings.Get(-1019252093)) == enabledValue;
-        extraOptionCheckBox4.Checked = settings.Read(ResourceStrings.Get(-1019252075)) == enabledValue;
+        checkBoxDisableRightClickTimeout.Checked = settings.Read(ResourceStrings.Get(-1019252093)) == enabledValue;
+        checkBoxUseHKCUMouseValues.Checked = settings.Read(ResourceStrings.Get(-1019252075)) == enabledValue;
 
         if (settings.Read(ResourceStrings.Get(-1019251978)) == enabledValue)
         {
@@ -566,23 +566,23 @@ public sealed partial class MainForm2 : Form
         }
 
         UseTriggerAreaToolTraySupport = settings.Read(ResourceStrings.Get(-1019252065)) == enabledValue;
-        featureOption2CheckBox.Checked = UseTriggerAreaToolTraySupport;
+        checkBoxUseTriggerAreaToolTraySupport.Checked = UseTriggerAreaToolTraySupport;
         UseLeftEdgePanningSupport = settings.Read(ResourceStrings.Get(-1019252050)) == enabledValue;
-        featureOption3CheckBox.Checked = UseLeftEdgePanningSupport;
+        checkBoxUseLeftEdgePanningSupport.Checked = UseLeftEdgePanningSupport;
         UseRightEdgePanningSupport = settings.Read(ResourceStrings.Get(-1019252039)) == enabledValue;
-        featureOption4CheckBox.Checked = UseRightEdgePanningSupport;
+        checkBoxUseRightEdgePanningSupport.Checked = UseRightEdgePanningSupport;
         UseBottomEdgePanningSupport = settings.Read(ResourceStrings.Get(-1019252024)) == enabledValue;
-        featureOption5CheckBox.Checked = UseBottomEdgePanningSupport;
+        checkBoxUseBottomEdgePanningSupport.Checked = UseBottomEdgePanningSupport;
         UseRightClickToolSupport = settings.Read(ResourceStrings.Get(-1019251995)) == enabledValue;
-        featureOption6CheckBox.Checked = UseRightClickToolSupport;
+        checkBoxUseRightClickToolSupport.Checked = UseRightClickToolSupport;
         UseDoubleClickOneFingerPanSupport = settings.Read(ResourceStrings.Get(-1019251974)) == enabledValue;
-        featureOption7CheckBox.Checked = UseDoubleClickOneFingerPanSupport;
+        checkBoxUseDoubleClickOneFingerPanSupport.Checked = UseDoubleClickOneFingerPanSupport;
         UseClickWhileTapTooSupport = settings.Read(ResourceStrings.Get(-1019252203)) == enabledValue;
-        featureOption8CheckBox.Checked = UseClickWhileTapTooSupport;
+        checkBoxUseClickWhileTapTooSupport.Checked = UseClickWhileTapTooSupport;
         UseMacPanningSupport = settings.Read(ResourceStrings.Get(-1019252188)) == enabledValue;
-        featureOption9CheckBox.Checked = UseMacPanningSupport;
+        checkBoxUseMacPanningSupport.Checked = UseMacPanningSupport;
         UseReverseWheelMode = settings.Read(ResourceStrings.Get(-1019252169)) == enabledValue;
-        featureOption10CheckBox.Checked = UseReverseWheelMode;
+        checkBoxUseReverseWheelMode.Checked = UseReverseWheelMode;
 
         // Acceleration scales pointer movement by 1.5. For example, a delta of 10 becomes 15.
         Mouse_Factor = checkBoxInvertScrollingDirectionX.Checked ? 1.5 : 1d;

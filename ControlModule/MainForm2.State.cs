@@ -21,15 +21,15 @@ public sealed partial class MainForm2
     private ItemAction Slot1, Slot2, Slot3, Slot4, Slot5, Slot6, Slot7, Slot9, Slot10, Slot11;
 
     // Program path (first line) and arguments (second line) of each custom-action file.
-    private string CustomKeysKey20, CustomKeysKey25, CustomKeysKey30, CustomKeysKey34, CustomKeysKey35;
-    private string CustomKeysKey40, CustomKeysKey44, CustomKeysKey45, CustomKeysKey50, CustomKeysKey55;
-    private string CustomTextKey20, CustomTextKey25, CustomTextKey30, CustomTextKey34, CustomTextKey35;
-    private string CustomTextKey40, CustomTextKey44, CustomTextKey45, CustomTextKey50, CustomTextKey55;
+    private string CustomProgram20, CustomProgram25, CustomProgram30, CustomProgram34, CustomProgram35;
+    private string CustomProgram40, CustomProgram44, CustomProgram45, CustomProgram50, CustomProgram55;
+    private string CustomArguments20, CustomArguments25, CustomArguments30, CustomArguments34, CustomArguments35;
+    private string CustomArguments40, CustomArguments44, CustomArguments45, CustomArguments50, CustomArguments55;
 
     // The five options last sent to the driver's configure call.
     private bool MiddleBlockCorner, RightBlockCorner, LeftBlockCorner, BottomBlockCorner, CenterBlockCorner;
 
-    private bool DisableOnBaterry, DisableRightClickTimeout, UseHKCUMouseValues;
+    private bool DisableOnBattery, DisableRightClickTimeout, UseHKCUMouseValues;
     private bool UseTriggerAreaToolTraySupport, UseLeftEdgePanningSupport, UseRightEdgePanningSupport;
     private bool UseBottomEdgePanningSupport, UseRightClickToolSupport, UseTopEdgePanningSupport;
     private bool UseDoubleClickOneFingerPanSupport, UseClickWhileTapTooSupport, UseMacPanningSupport, UseReverseWheelMode;

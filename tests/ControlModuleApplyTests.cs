@@ -22,7 +22,7 @@ namespace Tests
             using (var control = new ControlFormInProcess(stored))
             {
                 ControlFormInProcess.StoreDefaults();
-                control.Get<CheckBox>("featureOption2CheckBox").Checked = false;
+                control.Get<CheckBox>("checkBoxUseTriggerAreaToolTraySupport").Checked = false;
                 // This process maps no Windows paths (no MONO_IOMAP): the custom file lies at the
                 // path the code names, backslash and all (a helper's start maps its path).
                 File.WriteAllLines(control.InstallFolder + @"\Key_44_CustomSlot.txt", new[] { "program", "arguments" });
@@ -43,7 +43,7 @@ namespace Tests
                 Assert.Equal("5x1x0x0x7x7", ControlFormInProcess.Stored(ControlFormInProcess.DefaultsKey, "Apply_Settings"));
                 Assert.Equal(new[] { ActionNames[9] }.Concat(ActionNames.Skip(1)), AppliedSlotNames.Select(name => ControlFormInProcess.Stored(ControlFormInProcess.DriverKey, name)));
                 Assert.Equal(new[] { "-1", "0", "-1", "-1", "0" }, new[] { "OneFingerPanningEnabled", "Compatibility.U_Key", "HandLockEnabled", "Disable_Right_Click_Timeout", "UseTriggerAreaToolTraySupport" }.Select(name => ControlFormInProcess.Stored(ControlFormInProcess.DriverKey, name)));
-                Assert.Equal(new[] { "program", "arguments" }, new[] { "CustomKeysKey44", "CustomTextKey44" }.Select(control.Field));
+                Assert.Equal(new[] { "program", "arguments" }, new[] { "CustomProgram44", "CustomArguments44" }.Select(control.Field));
                 Assert.Contains("WS_Mouse.exe ", control.Helpers(2));
                 // Apply waits for a change: a second click does nothing until a control changes.
                 Assert.False(apply.Enabled);
@@ -234,12 +234,12 @@ namespace Tests
         static readonly string[,] Flags =
         {
             { "-1019251885", "checkBoxSubOption" }, { "-1019251805", "checkBoxScroll" }, { "-1019251916", "checkBoxInvertScrollingDirectionX" },
-            { "-1019252278", "featureOption1CheckBox" }, { "-1019251912", "checkBoxEnableLogging" }, { "-1019251892", "checkBoxHandLock" },
-            { "-1019251872", "checkBoxRestoreCustomScrollValues" }, { "-1019251843", "checkBoxCtrlKey" }, { "-1019252093", "extraOptionCheckBox3" },
-            { "-1019252075", "extraOptionCheckBox4" }, { "-1019252165", "checkBoxKeyboardLayoutAltTab" },
-            { "-1019252065", "featureOption2CheckBox" }, { "-1019252050", "featureOption3CheckBox" }, { "-1019252039", "featureOption4CheckBox" },
-            { "-1019252024", "featureOption5CheckBox" }, { "-1019251995", "featureOption6CheckBox" }, { "-1019251974", "featureOption7CheckBox" },
-            { "-1019252203", "featureOption8CheckBox" }, { "-1019252188", "featureOption9CheckBox" }, { "-1019252169", "featureOption10CheckBox" },
+            { "-1019252278", "checkBoxDisableOnBattery" }, { "-1019251912", "checkBoxEnableLogging" }, { "-1019251892", "checkBoxHandLock" },
+            { "-1019251872", "checkBoxRestoreCustomScrollValues" }, { "-1019251843", "checkBoxCtrlKey" }, { "-1019252093", "checkBoxDisableRightClickTimeout" },
+            { "-1019252075", "checkBoxUseHKCUMouseValues" }, { "-1019252165", "checkBoxKeyboardLayoutAltTab" },
+            { "-1019252065", "checkBoxUseTriggerAreaToolTraySupport" }, { "-1019252050", "checkBoxUseLeftEdgePanningSupport" }, { "-1019252039", "checkBoxUseRightEdgePanningSupport" },
+            { "-1019252024", "checkBoxUseBottomEdgePanningSupport" }, { "-1019251995", "checkBoxUseRightClickToolSupport" }, { "-1019251974", "checkBoxUseDoubleClickOneFingerPanSupport" },
+            { "-1019252203", "checkBoxUseClickWhileTapTooSupport" }, { "-1019252188", "checkBoxUseMacPanningSupport" }, { "-1019252169", "checkBoxUseReverseWheelMode" },
             { "-1019251967", "checkBoxOneFingerPanning" }, { "-1019251957", "checkBoxSearchCtrl" }, { "-1019251949", "checkBoxUKey" },
             { "-1019251923", "checkBoxPanningSlider" }, { "-1019251942", "checkBoxStopAcceleratorProcess" }, { "-1019252145", "checkBoxModeTwo" },
         };
