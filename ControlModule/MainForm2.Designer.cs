@@ -117,7 +117,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.ComboBox comboBoxHoldLeftApp;
 	private System.Windows.Forms.ComboBox comboBoxTopLeft;
 	private System.Windows.Forms.Label labelAssignAppToHotKey;
-	private System.Windows.Forms.Timer labelLogoTimer;
+	private System.Windows.Forms.Timer timerResendDriverOptions;
 	private System.Windows.Forms.Timer timerMainFormShow;
 	private System.Windows.Forms.Timer timerDeactAppChange;
 	private System.Windows.Forms.ContextMenuStrip contextMenuStripMain;

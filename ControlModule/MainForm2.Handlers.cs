@@ -98,8 +98,7 @@ public sealed partial class MainForm2 : Form
             if (graphics.DpiX != 96)
             {
                 this.Hide();
-                DpiCheckForm ntfy = new DpiCheckForm();
-                ntfy.Show();
+                new DpiCheckForm().Show();
             }
             else
             {
@@ -117,8 +116,7 @@ public sealed partial class MainForm2 : Form
     {
         // TopMost is dropped so the modal dialog is not covered by this window.
         TopMost = false;
-        DpiCheckForm al = new DpiCheckForm();
-        al.ShowDialog(this);
+        new DpiCheckForm().ShowDialog(this);
     }
 
     //minimize
@@ -684,7 +682,7 @@ public sealed partial class MainForm2 : Form
     /// IntPtr.Size tells a 32-bit process (4) from a 64-bit one, and the matching DisableMouseSynaptics
     /// variant is called.
     /// </summary>
-    private void ApplyHookSettings(object sender, EventArgs e)
+    private void ResendDriverOptions(object sender, EventArgs e)
     {
         if (IntPtr.Size == 4)
         {
@@ -1117,8 +1115,7 @@ public sealed partial class MainForm2 : Form
     private void OpenHomepage(object sender, EventArgs e)
     {
         TopMost = false;
-        var psi = new ProcessStartInfo("http://www.vendor-site.example");
-        Process.Start(psi);
+        Process.Start(new ProcessStartInfo("http://www.vendor-site.example"));
     }
 
     private void RunSelectedItemOne(object sender, EventArgs e)

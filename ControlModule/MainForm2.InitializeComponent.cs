@@ -121,7 +121,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeftApp = new System.Windows.Forms.ComboBox();
 		this.comboBoxTopLeft = new System.Windows.Forms.ComboBox();
 		this.labelAssignAppToHotKey = new System.Windows.Forms.Label();
-		this.labelLogoTimer = new System.Windows.Forms.Timer(this.components);
+		this.timerResendDriverOptions = new System.Windows.Forms.Timer(this.components);
 		this.timerMainFormShow = new System.Windows.Forms.Timer(this.components);
 		this.timerDeactAppChange = new System.Windows.Forms.Timer(this.components);
 		this.contextMenuStripMain = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -1436,9 +1436,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.labelAssignAppToHotKey.Name = StringDecoder.Decode(363749007);
 		this.labelAssignAppToHotKey.Size = new System.Drawing.Size(0, 15);
 		this.labelAssignAppToHotKey.TabIndex = 37;
-		// labelLogoTimer
-		this.labelLogoTimer.Interval = 3000;
-		this.labelLogoTimer.Tick += new System.EventHandler(this.ApplyHookSettings);
+		// timerResendDriverOptions
+		this.timerResendDriverOptions.Interval = 3000;
+		this.timerResendDriverOptions.Tick += new System.EventHandler(this.ResendDriverOptions);
 		// timerMainFormShow
 		this.timerMainFormShow.Interval = 500;
 		this.timerMainFormShow.Tick += new System.EventHandler(this.OnShowTimerTick);

@@ -208,8 +208,8 @@ public sealed partial class MainForm2 : Form
         BottomBlockCorner = checkBoxStopAcceleratorProcess.Checked;
         CenterBlockCorner = checkBoxPanningSlider.Checked;
 
-        labelLogoTimer.Enabled = true;
-        labelLogoTimer.Start();
+        timerResendDriverOptions.Enabled = true;
+        timerResendDriverOptions.Start();
 
         FillWithActionNames(comboBoxTopLeft.Items);
         FillWithActionNames(comboBoxHoldLeftApp.Items);
