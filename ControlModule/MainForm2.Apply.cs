@@ -334,24 +334,24 @@ public sealed partial class MainForm2 : Form
 			SystemParametersInfo(4u, 0u, values, 0u);
 			scrollTakeover = "0";
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("XScrollTakeover", "0", RegistryValueKind.String);
-			// Resets the cycle state before the Refresh(601) call, which runs on both
+			// Resets the cycle state before the SendDriverCommand(601) call, which runs on both
 			// SynapticsActive paths.
 			clickMode = 0;
 			if (!SynapticsActive)
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 			else
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 			if (!SynapticsActive)
 			{
-				Refresh(700);
+				SendDriverCommand(700);
 			}
 			else
 			{
-				Refresh(700);
+				SendDriverCommand(700);
 			}
 		}
 		// The saved settings are six codes joined by "x" in a fixed order: takeover, value,
@@ -374,47 +374,47 @@ public sealed partial class MainForm2 : Form
 			}
 			if (scrollTakeover == "0")
 			{
-				Refresh(ScrollModeDefault);
+				SendDriverCommand(ScrollModeDefault);
 			}
 			else
 			{
-				Refresh(ScrollModeCustom);
+				SendDriverCommand(ScrollModeCustom);
 			}
 			if (valueSetting == "1")
 			{
-				Refresh(205);
+				SendDriverCommand(205);
 			}
 			if (valueSetting == "2")
 			{
-				Refresh(206);
+				SendDriverCommand(206);
 			}
 			if (valueSetting == "3")
 			{
-				Refresh(204);
+				SendDriverCommand(204);
 			}
 			// inertiaSetting is only ever "0" or "9" when it gets here.
 			if (inertiaSetting == "0")
 			{
-				Refresh(300);
+				SendDriverCommand(300);
 			}
 			if (inertiaSetting == "9")
 			{
-				Refresh(303);
+				SendDriverCommand(303);
 			}
 			if (inertiaSetting == "2")
 			{
-				Refresh(306);
+				SendDriverCommand(306);
 			}
 			// smoothSetting starts at "5" and is set to "0" only when the box is unchecked. So "5"
 			// in the saved string means checked.
 			if (checkBoxSecondaryOption.Checked)
 			{
-				Refresh(401);
+				SendDriverCommand(401);
 			}
 			else
 			{
-				Refresh(201);
-				Refresh(400);
+				SendDriverCommand(201);
+				SendDriverCommand(400);
 			}
 			// Slow motion scales the pointer by 1.5. Otherwise the factor is 1.0.
 			if (checkBoxInvertScrollingDirectionX.Checked)
@@ -427,11 +427,11 @@ public sealed partial class MainForm2 : Form
 			}
 			if (checkBoxHandLock.Checked)
 			{
-				Refresh(801);
+				SendDriverCommand(801);
 			}
 			else
 			{
-				Refresh(800);
+				SendDriverCommand(800);
 			}
 		}
 		else
@@ -442,44 +442,44 @@ public sealed partial class MainForm2 : Form
 			}
 			if (scrollTakeover == "0")
 			{
-				Refresh(ScrollModeDefault);
+				SendDriverCommand(ScrollModeDefault);
 			}
 			else
 			{
-				Refresh(ScrollModeCustom);
+				SendDriverCommand(ScrollModeCustom);
 			}
 			if (valueSetting == "1")
 			{
-				Refresh(205);
+				SendDriverCommand(205);
 			}
 			if (valueSetting == "2")
 			{
-				Refresh(206);
+				SendDriverCommand(206);
 			}
 			if (valueSetting == "3")
 			{
-				Refresh(204);
+				SendDriverCommand(204);
 			}
 			if (inertiaSetting == "0")
 			{
-				Refresh(300);
+				SendDriverCommand(300);
 			}
 			if (inertiaSetting == "9")
 			{
-				Refresh(303);
+				SendDriverCommand(303);
 			}
 			if (inertiaSetting == "2")
 			{
-				Refresh(306);
+				SendDriverCommand(306);
 			}
 			if (checkBoxSecondaryOption.Checked)
 			{
-				Refresh(401);
+				SendDriverCommand(401);
 			}
 			else
 			{
-				Refresh(201);
-				Refresh(400);
+				SendDriverCommand(201);
+				SendDriverCommand(400);
 			}
 			if (checkBoxInvertScrollingDirectionX.Checked)
 			{
@@ -491,11 +491,11 @@ public sealed partial class MainForm2 : Form
 			}
 			if (checkBoxHandLock.Checked)
 			{
-				Refresh(801);
+				SendDriverCommand(801);
 			}
 			else
 			{
-				Refresh(800);
+				SendDriverCommand(800);
 			}
 		}
 		// Every driver flag below is stored as a string, "-1" for on and "0" for off. Each option
@@ -517,11 +517,11 @@ public sealed partial class MainForm2 : Form
 			clickMode = 1;
 			if (!SynapticsActive)
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 			else
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 		}
 		if ((checkBoxHoldLeft.Checked && (comboBoxHoldLeft.Text == "Keyboard")))
@@ -535,11 +535,11 @@ public sealed partial class MainForm2 : Form
 			clickMode = 0;
 			if (!SynapticsActive)
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 			else
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 		}
 		if (checkBoxOneFingerPanning.Checked)
@@ -756,7 +756,7 @@ public sealed partial class MainForm2 : Form
 			FORCE_HIGHCUR = -7;
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UseCustomSpeedSettings", "0", RegistryValueKind.String);
 		}
-		// SynDaemonAction is set here and read at the end to pick Refresh(661) or Refresh(660).
+		// SynDaemonAction is set here and read at the end to pick SendDriverCommand(661) or SendDriverCommand(660).
 		// Moving the final refresh above this block would use a stale value.
 		if (checkBoxModeTwo.Checked)
 		{
@@ -890,11 +890,11 @@ public sealed partial class MainForm2 : Form
 		}
 		if (SynDaemonAction)
 		{
-			Refresh(661);
+			SendDriverCommand(661);
 		}
 		else
 		{
-			Refresh(660);
+			SendDriverCommand(660);
 		}
 		// HoverScroll is always the opposite of the scroll-buttons option. The hold button is
 		// enabled only when the buttons are chosen.

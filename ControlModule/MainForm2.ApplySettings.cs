@@ -345,19 +345,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			this.clickMode = 0;
 			if (this.SynapticsActive)
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 			else
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 			if (this.SynapticsActive)
 			{
-				this.Refresh(700);
+				this.SendDriverCommand(700);
 			}
 			else
 			{
-				this.Refresh(700);
+				this.SendDriverCommand(700);
 			}
 		}
 		// The summary is written as six parts joined by one separator in a fixed order: pointer,
@@ -378,47 +378,47 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (pointerState == ResourceStrings.Get(-1019250959))
 			{
-				this.Refresh(this.ScrollModeDefault);
+				this.SendDriverCommand(this.ScrollModeDefault);
 			}
 			else
 			{
-				this.Refresh(this.ScrollModeCustom);
+				this.SendDriverCommand(this.ScrollModeCustom);
 			}
 			// Each sensitivity state maps to one driver command: 205, 206 or 204. If no trackbar
 			// value matched, the default state is left and no sensitivity command is sent.
 			if (sensitivityState == ResourceStrings.Get(-1019251259))
 			{
-				this.Refresh(205);
+				this.SendDriverCommand(205);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251251))
 			{
-				this.Refresh(206);
+				this.SendDriverCommand(206);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251243))
 			{
-				this.Refresh(204);
+				this.SendDriverCommand(204);
 			}
 			if (palmState == ResourceStrings.Get(-1019250959))
 			{
-				this.Refresh(300);
+				this.SendDriverCommand(300);
 			}
 			if (palmState == ResourceStrings.Get(-1019251275))
 			{
-				this.Refresh(303);
+				this.SendDriverCommand(303);
 			}
 			if (palmState == ResourceStrings.Get(-1019251251))
 			{
-				this.Refresh(306);
+				this.SendDriverCommand(306);
 			}
 			// Turning tap off sends two commands, 201 and then 400. Turning it on sends only 401.
 			if (this.checkBoxSecondaryOption.Checked)
 			{
-				this.Refresh(401);
+				this.SendDriverCommand(401);
 			}
 			else
 			{
-				this.Refresh(201);
-				this.Refresh(400);
+				this.SendDriverCommand(201);
+				this.SendDriverCommand(400);
 			}
 			// Mouse_Factor is a multiplier: 1.5 when boost is on, 1.0 when it is off.
 			if (this.checkBoxInvertScrollingDirectionX.Checked)
@@ -431,11 +431,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (this.checkBoxHandLock.Checked)
 			{
-				this.Refresh(801);
+				this.SendDriverCommand(801);
 			}
 			else
 			{
-				this.Refresh(800);
+				this.SendDriverCommand(800);
 			}
 		}
 		else
@@ -446,44 +446,44 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (pointerState == ResourceStrings.Get(-1019250959))
 			{
-				this.Refresh(this.ScrollModeDefault);
+				this.SendDriverCommand(this.ScrollModeDefault);
 			}
 			else
 			{
-				this.Refresh(this.ScrollModeCustom);
+				this.SendDriverCommand(this.ScrollModeCustom);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251259))
 			{
-				this.Refresh(205);
+				this.SendDriverCommand(205);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251251))
 			{
-				this.Refresh(206);
+				this.SendDriverCommand(206);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251243))
 			{
-				this.Refresh(204);
+				this.SendDriverCommand(204);
 			}
 			if (palmState == ResourceStrings.Get(-1019250959))
 			{
-				this.Refresh(300);
+				this.SendDriverCommand(300);
 			}
 			if (palmState == ResourceStrings.Get(-1019251275))
 			{
-				this.Refresh(303);
+				this.SendDriverCommand(303);
 			}
 			if (palmState == ResourceStrings.Get(-1019251251))
 			{
-				this.Refresh(306);
+				this.SendDriverCommand(306);
 			}
 			if (this.checkBoxSecondaryOption.Checked)
 			{
-				this.Refresh(401);
+				this.SendDriverCommand(401);
 			}
 			else
 			{
-				this.Refresh(201);
-				this.Refresh(400);
+				this.SendDriverCommand(201);
+				this.SendDriverCommand(400);
 			}
 			if (this.checkBoxInvertScrollingDirectionX.Checked)
 			{
@@ -495,11 +495,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (this.checkBoxHandLock.Checked)
 			{
-				this.Refresh(801);
+				this.SendDriverCommand(801);
 			}
 			else
 			{
-				this.Refresh(800);
+				this.SendDriverCommand(800);
 			}
 		}
 		// Each option below is saved under the same LocalMachine key as one of two string values,
@@ -521,11 +521,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			this.clickMode = 1;
 			if (this.SynapticsActive)
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 			else
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 		}
 		if (this.checkBoxHoldLeft.Checked && this.comboBoxHoldLeft.Text == ResourceStrings.Get(-1019251744))
@@ -539,11 +539,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			this.clickMode = 0;
 			if (this.SynapticsActive)
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 			else
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 		}
 		if (this.checkBoxOneFingerPanning.Checked)
@@ -879,11 +879,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// suspend state that was just saved.
 		if (this.SynDaemonAction)
 		{
-			this.Refresh(661);
+			this.SendDriverCommand(661);
 		}
 		else
 		{
-			this.Refresh(660);
+			this.SendDriverCommand(660);
 		}
 		// In manual mode the secondary button is enabled and automatic apply is turned off;
 		// otherwise the reverse.

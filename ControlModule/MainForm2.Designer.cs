@@ -1,5 +1,5 @@
-// The fields, constructor and Dispose of MainForm2, whose designer (MainForm2.InitializeComponent.cs) builds the
-// controls below and the ones the code uses that the designer did not hold.
+// The fields, constructor and Dispose of MainForm2. InitializeComponent
+// (MainForm2.InitializeComponent.cs) builds the controls below.
 public sealed partial class MainForm2 : System.Windows.Forms.Form
 {
 	private System.ComponentModel.IContainer components;
@@ -170,7 +170,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.ContextMenuStrip contextMenuStripClip;
 	private System.Windows.Forms.ToolStripMenuItem saveCurrentClipToFileToolStripMenuItem;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuClipDisabled;
-	// Controls the code uses that the designer did not hold.
+	// Controls beyond the designed layout, which the code reads and sets.
 	// The Apply button under the name the code gives it: Apply disables it, and a change to a
 	// control enables it again.
 	private System.Windows.Forms.Button SaveSettings => buttonApplication;

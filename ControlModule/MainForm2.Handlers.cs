@@ -186,23 +186,23 @@ public sealed partial class MainForm2 : Form
 
         if (Is_64Bit == true)
         {
-            Refresh(601);
+            SendDriverCommand(601);
         }
         else if (Is_64Bit == false)
         {
-            Refresh(601);
+            SendDriverCommand(601);
         }
 
         if (Is_64Bit == true)
-        { Refresh(700); } else if (Is_64Bit == false) { Refresh(700); }
+        { SendDriverCommand(700); } else if (Is_64Bit == false) { SendDriverCommand(700); }
 
         if (Is_64Bit == true)
         {
-            Refresh(ProcessID);
+            SendDriverCommand(ProcessID);
         }
         else if (Is_64Bit == false)
         {
-            Refresh(ProcessID);
+            SendDriverCommand(ProcessID);
         }
 
         // The tray icon is disposed before Environment.Exit so that its icon does not stay in the
@@ -489,7 +489,7 @@ public sealed partial class MainForm2 : Form
             return;
         }
 
-        if (IntPtr.Size == 4) { Refresh(ProcessID); } else { Refresh(ProcessID); }
+        if (IntPtr.Size == 4) { SendDriverCommand(ProcessID); } else { SendDriverCommand(ProcessID); }
 
         // This runs the same restore as RestoreSettingsAndExit, except that the mouse speed and
         // thresholds are always written back here.
@@ -590,9 +590,9 @@ public sealed partial class MainForm2 : Form
                 ModeSwitch = false;
                 typingPauseTimer.Change(700, 700);
                 if (Is_64Bit == true)
-                { Refresh(500); }
+                { SendDriverCommand(500); }
                 else if (Is_64Bit == false)
-                { Refresh(500); }
+                { SendDriverCommand(500); }
             }
         }
 
@@ -605,9 +605,9 @@ public sealed partial class MainForm2 : Form
                 ModeSwitch = false;
                 typingPauseTimer.Change(700, 700);
                 if (Is_64Bit == true)
-                { Refresh(600); }
+                { SendDriverCommand(600); }
                 else if (Is_64Bit == false)
-                { Refresh(600); }
+                { SendDriverCommand(600); }
             }
         }
 
@@ -753,11 +753,11 @@ public sealed partial class MainForm2 : Form
         {
             if (Is_64Bit == true)
             {
-                Refresh(600);
+                SendDriverCommand(600);
             }
             else if (Is_64Bit == false)
             {
-                Refresh(600);
+                SendDriverCommand(600);
             }
         }
     }

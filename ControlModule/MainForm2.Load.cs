@@ -475,30 +475,30 @@ public sealed partial class MainForm2 : Form
 
         // The sensitivity and tap commands are sent only after the mode command. A tap character
         // matching none of the three values sends no tap command.
-        Refresh(ScrollModeCustom);
+        SendDriverCommand(ScrollModeCustom);
         if (sensitivityFlag == ResourceStrings.Get(-1019251259))
         {
-            Refresh(205);
+            SendDriverCommand(205);
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251251))
         {
-            Refresh(206);
+            SendDriverCommand(206);
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251243))
         {
-            Refresh(204);
+            SendDriverCommand(204);
         }
         if (tapFlag == offFlag)
         {
-            Refresh(300);
+            SendDriverCommand(300);
         }
         if (tapFlag == ResourceStrings.Get(-1019251275))
         {
-            Refresh(303);
+            SendDriverCommand(303);
         }
         if (tapFlag == ResourceStrings.Get(-1019251251))
         {
-            Refresh(306);
+            SendDriverCommand(306);
         }
 
         Utility.ModifyRegistry.ModifyRegistry settings = OpenStoredSettings();
@@ -587,7 +587,7 @@ public sealed partial class MainForm2 : Form
         // Acceleration scales pointer movement by 1.5. For example, a delta of 10 becomes 15.
         Mouse_Factor = checkBoxInvertScrollingDirectionX.Checked ? 1.5 : 1d;
 
-        Refresh(checkBoxHandLock.Checked ? 801 : 800);
+        SendDriverCommand(checkBoxHandLock.Checked ? 801 : 800);
 
         if (!checkBoxRestoreCustomScrollValues.Checked)
         {
@@ -632,14 +632,14 @@ public sealed partial class MainForm2 : Form
             checkBoxModeTwo.Checked = true;
             checkBoxMainLayout.Checked = false;
             SynDaemonAction = false;
-            Refresh(660);
+            SendDriverCommand(660);
         }
         else
         {
             checkBoxModeTwo.Checked = false;
             checkBoxMainLayout.Checked = true;
             SynDaemonAction = true;
-            Refresh(661);
+            SendDriverCommand(661);
         }
 
         // Speed depends on the level and the details option. For example, level 2 gives 7, or 11
@@ -681,15 +681,15 @@ public sealed partial class MainForm2 : Form
         if (modeFlag == offFlag)
         {
             checkBoxSecondaryOption.Checked = false;
-            Refresh(201);
-            Refresh(400);
+            SendDriverCommand(201);
+            SendDriverCommand(400);
             trackBarAccelMouseMoveTime.Value = 2;
             trackBarAccelMouseMoveTime.Enabled = false;
         }
         if (modeFlag == ResourceStrings.Get(-1019251142))
         {
             checkBoxSecondaryOption.Checked = true;
-            Refresh(401);
+            SendDriverCommand(401);
         }
     }
 

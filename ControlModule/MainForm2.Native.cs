@@ -53,7 +53,7 @@ public sealed partial class MainForm2
     private static extern void SetCursorMultiplier64(uint multiplier);
 
     /// <summary>Sends the driver a command through the entry point of the process's bitness.</summary>
-    private void Refresh(int command)
+    private void SendDriverCommand(int command)
     {
         if (IntPtr.Size == 4)
         {
