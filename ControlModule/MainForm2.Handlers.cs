@@ -782,19 +782,19 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void OnToolStripMenuOptionFiveClick(object sender, EventArgs e)
+    private void OnToolStripMenuGraphicsOnTopClick(object sender, EventArgs e)
     {
 
     }
 
-    private void OnToolStripMenuOptionSixClick(object sender, EventArgs e)
+    private void OnToolStripMenuMouseBasedScrollClick(object sender, EventArgs e)
     {
 
     }
 
-    private void OnGraphChartOptionChanged(object sender, EventArgs e)
+    private void OnGraphicsOnTopChanged(object sender, EventArgs e)
     {
-        if (toolStripMenuOptionFive.Checked == true)
+        if (toolStripMenuGraphicsOnTop.Checked == true)
         {
             IsGraphChart = true;
         }
@@ -805,18 +805,18 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void OnMouseModeOptionChanged(object sender, EventArgs e)
+    private void OnMouseBasedScrollChanged(object sender, EventArgs e)
     {
-        if (toolStripMenuOptionSix.Checked == true)
+        if (toolStripMenuMouseBasedScroll.Checked == true)
         {
             // Mouse-based scroll also forces IsGraphChart, so this can overwrite what the
             // graphics-on-top option set.
-            advSldTremMouseMode = true;
+            MouseBasedScroll = true;
             IsGraphChart = true;
         }
         else
         {
-            advSldTremMouseMode = false;
+            MouseBasedScroll = false;
             IsGraphChart = false;
         }
         SaveSettings.Enabled = true;
@@ -828,9 +828,9 @@ public sealed partial class MainForm2 : Form
         contextMenuStripMain.Hide();
     }
 
-    private void OnAnimateGraphChanged(object sender, EventArgs e)
+    private void OnGraphAnimationChanged(object sender, EventArgs e)
     {
-        if (toolStripMenuOptionSeven.Checked == true)
+        if (toolStripMenuGraphAnimation.Checked == true)
         {
             AnimateGraph = true;
         }

@@ -137,17 +137,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuHelpGroup = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuHelpHidden = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuHelp = new System.Windows.Forms.ToolStripMenuItem();
-		this.toolStripMenuOptionSeven = new System.Windows.Forms.ToolStripMenuItem();
+		this.toolStripMenuGraphAnimation = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionI = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionJ = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-		this.toolStripMenuOptionFive = new System.Windows.Forms.ToolStripMenuItem();
+		this.toolStripMenuGraphicsOnTop = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuExtraGroup = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionTen = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionNine = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionEight = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-		this.toolStripMenuOptionSix = new System.Windows.Forms.ToolStripMenuItem();
+		this.toolStripMenuMouseBasedScroll = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
 		this.toolStripMenuHideMenu = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuSupport = new System.Windows.Forms.ToolStripMenuItem();
@@ -1532,11 +1532,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuHelpGroup.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.toolStripMenuHelpHidden,
 			this.toolStripMenuHelp,
-			this.toolStripMenuOptionSeven,
+			this.toolStripMenuGraphAnimation,
 			this.toolStripMenuOptionI,
 			this.toolStripMenuOptionJ,
 			this.toolStripSeparator3,
-			this.toolStripMenuOptionFive});
+			this.toolStripMenuGraphicsOnTop});
 		this.toolStripMenuHelpGroup.Name = StringDecoder.Decode(363733293);
 		this.toolStripMenuHelpGroup.Size = new System.Drawing.Size(172, 22);
 		this.toolStripMenuHelpGroup.Text = StringDecoder.Decode(363733263);
@@ -1553,13 +1553,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuHelp.Size = new System.Drawing.Size(389, 22);
 		this.toolStripMenuHelp.Text = StringDecoder.Decode(363733451);
 		this.toolStripMenuHelp.Click += new System.EventHandler(this.ShowHelpMessage);
-		// toolStripMenuOptionSeven
-		this.toolStripMenuOptionSeven.CheckOnClick = true;
-		this.toolStripMenuOptionSeven.Enabled = false;
-		this.toolStripMenuOptionSeven.Name = StringDecoder.Decode(363732992);
-		this.toolStripMenuOptionSeven.Size = new System.Drawing.Size(389, 22);
-		this.toolStripMenuOptionSeven.Text = StringDecoder.Decode(363733080);
-		this.toolStripMenuOptionSeven.CheckedChanged += new System.EventHandler(this.OnAnimateGraphChanged);
+		// toolStripMenuGraphAnimation
+		this.toolStripMenuGraphAnimation.CheckOnClick = true;
+		this.toolStripMenuGraphAnimation.Enabled = false;
+		this.toolStripMenuGraphAnimation.Name = StringDecoder.Decode(363732992);
+		this.toolStripMenuGraphAnimation.Size = new System.Drawing.Size(389, 22);
+		this.toolStripMenuGraphAnimation.Text = StringDecoder.Decode(363733080);
+		this.toolStripMenuGraphAnimation.CheckedChanged += new System.EventHandler(this.OnGraphAnimationChanged);
 		// toolStripMenuOptionI
 		this.toolStripMenuOptionI.CheckOnClick = true;
 		this.toolStripMenuOptionI.Enabled = false;
@@ -1578,21 +1578,21 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// toolStripSeparator3
 		this.toolStripSeparator3.Name = StringDecoder.Decode(363734879);
 		this.toolStripSeparator3.Size = new System.Drawing.Size(386, 6);
-		// toolStripMenuOptionFive
-		this.toolStripMenuOptionFive.CheckOnClick = true;
-		this.toolStripMenuOptionFive.Enabled = false;
-		this.toolStripMenuOptionFive.Name = StringDecoder.Decode(363734966);
-		this.toolStripMenuOptionFive.Size = new System.Drawing.Size(389, 22);
-		this.toolStripMenuOptionFive.Text = StringDecoder.Decode(363734936);
-		this.toolStripMenuOptionFive.CheckedChanged += new System.EventHandler(this.OnGraphChartOptionChanged);
-		this.toolStripMenuOptionFive.Click += new System.EventHandler(this.OnToolStripMenuOptionFiveClick);
+		// toolStripMenuGraphicsOnTop
+		this.toolStripMenuGraphicsOnTop.CheckOnClick = true;
+		this.toolStripMenuGraphicsOnTop.Enabled = false;
+		this.toolStripMenuGraphicsOnTop.Name = StringDecoder.Decode(363734966);
+		this.toolStripMenuGraphicsOnTop.Size = new System.Drawing.Size(389, 22);
+		this.toolStripMenuGraphicsOnTop.Text = StringDecoder.Decode(363734936);
+		this.toolStripMenuGraphicsOnTop.CheckedChanged += new System.EventHandler(this.OnGraphicsOnTopChanged);
+		this.toolStripMenuGraphicsOnTop.Click += new System.EventHandler(this.OnToolStripMenuGraphicsOnTopClick);
 		// toolStripMenuExtraGroup
 		this.toolStripMenuExtraGroup.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.toolStripMenuOptionTen,
 			this.toolStripMenuOptionNine,
 			this.toolStripMenuOptionEight,
 			this.toolStripSeparator4,
-			this.toolStripMenuOptionSix});
+			this.toolStripMenuMouseBasedScroll});
 		this.toolStripMenuExtraGroup.Name = StringDecoder.Decode(363735033);
 		this.toolStripMenuExtraGroup.Size = new System.Drawing.Size(172, 22);
 		this.toolStripMenuExtraGroup.Text = StringDecoder.Decode(363735002);
@@ -1625,13 +1625,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// toolStripSeparator4
 		this.toolStripSeparator4.Name = StringDecoder.Decode(363734397);
 		this.toolStripSeparator4.Size = new System.Drawing.Size(384, 6);
-		// toolStripMenuOptionSix
-		this.toolStripMenuOptionSix.CheckOnClick = true;
-		this.toolStripMenuOptionSix.Name = StringDecoder.Decode(363734356);
-		this.toolStripMenuOptionSix.Size = new System.Drawing.Size(387, 22);
-		this.toolStripMenuOptionSix.Text = StringDecoder.Decode(363734936);
-		this.toolStripMenuOptionSix.CheckedChanged += new System.EventHandler(this.OnMouseModeOptionChanged);
-		this.toolStripMenuOptionSix.Click += new System.EventHandler(this.OnToolStripMenuOptionSixClick);
+		// toolStripMenuMouseBasedScroll
+		this.toolStripMenuMouseBasedScroll.CheckOnClick = true;
+		this.toolStripMenuMouseBasedScroll.Name = StringDecoder.Decode(363734356);
+		this.toolStripMenuMouseBasedScroll.Size = new System.Drawing.Size(387, 22);
+		this.toolStripMenuMouseBasedScroll.Text = StringDecoder.Decode(363734936);
+		this.toolStripMenuMouseBasedScroll.CheckedChanged += new System.EventHandler(this.OnMouseBasedScrollChanged);
+		this.toolStripMenuMouseBasedScroll.Click += new System.EventHandler(this.OnToolStripMenuMouseBasedScrollClick);
 		// toolStripSeparator5
 		this.toolStripSeparator5.Name = StringDecoder.Decode(363734437);
 		this.toolStripSeparator5.Size = new System.Drawing.Size(169, 6);

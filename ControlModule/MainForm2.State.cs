@@ -58,7 +58,7 @@ public sealed partial class MainForm2
     // The window starts open; hiding it to the tray sets this to false.
     private bool FormOpen = true;
     private bool ModeSwitch, ModeOneActive, LevelActive, GroupDisabled, Explore;
-    private bool IsGraphChart, advSldTremMouseMode, AnimateGraph;
+    private bool IsGraphChart, MouseBasedScroll, AnimateGraph;
     private bool OptionEight, OptionNine, OptionTen, OptionEleven, OptionTwelve;
     private bool OneStep, DefaultOptionAvailable, DefaultRequired;
     private bool driverRetryPending, firstRunShown;

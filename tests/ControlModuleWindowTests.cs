@@ -119,10 +119,10 @@ namespace Tests
                 Assert.True(saves(() => window.Get<CheckBox>("checkBoxKeyboardLayoutAltTab").Checked = true));
                 Assert.Equal(new[] { 11, -11 }, new[] { window.Get<int>("Pt_perX"), window.Get<int>("Pt_perRevX") });
 
-                var items = new[] { "Five:IsGraphChart", "Six:advSldTremMouseMode", "Seven:AnimateGraph", "Eight:OptionEight", "Nine:OptionNine", "Ten:OptionTen", "Eleven:OptionEleven", "Twelve:OptionTwelve" };
+                var items = new[] { "GraphicsOnTop:IsGraphChart", "MouseBasedScroll:MouseBasedScroll", "GraphAnimation:AnimateGraph", "OptionEight:OptionEight", "OptionNine:OptionNine", "OptionTen:OptionTen", "OptionEleven:OptionEleven", "OptionTwelve:OptionTwelve" };
                 foreach (string[] pair in items.Select(item => item.Split(':')))
                 {
-                    var item = window.Get<ToolStripMenuItem>("toolStripMenuOption" + pair[0]);
+                    var item = window.Get<ToolStripMenuItem>("toolStripMenu" + pair[0]);
                     Assert.True(saves(() => item.Checked = !item.Checked));
                     Assert.Equal(item.Checked, window.Get<bool>(pair[1]));
                 }
