@@ -107,7 +107,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private ComponentFactory.Krypton.Toolkit.KryptonManager kryptonManager1;
 	private System.Windows.Forms.TextBox textBoxApp;
 	private System.Windows.Forms.Button buttonActiveApp;
-	private System.Windows.Forms.Timer timerLogoMoveRightAnimation;
+	private System.Windows.Forms.Timer timerGrowWindow;
 	private System.Windows.Forms.Timer timerAnimationMainForm;
 	private System.Windows.Forms.GroupBox groupBoxPresetsTop;
 	private System.Windows.Forms.Label labelHdrSpecialHoldLeftMain;

@@ -104,8 +104,8 @@ public sealed partial class MainForm2 : Form
             {
                 // At 96 DPI the window grows step by step through GrowWindowHeight. The refresh
                 // button stays disabled until the height change is done.
-                timerLogoMoveRightAnimation.Enabled = true;
-                timerLogoMoveRightAnimation.Start();
+                timerGrowWindow.Enabled = true;
+                timerGrowWindow.Start();
                 RefreshPreview.Enabled = false;
             }
 
@@ -454,7 +454,7 @@ public sealed partial class MainForm2 : Form
         else
         {
             this.Height = 698;
-            timerLogoMoveRightAnimation.Stop();
+            timerGrowWindow.Stop();
         }
     }
 

@@ -111,7 +111,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.kryptonManager1 = new ComponentFactory.Krypton.Toolkit.KryptonManager(this.components);
 		this.textBoxApp = new System.Windows.Forms.TextBox();
 		this.buttonActiveApp = new System.Windows.Forms.Button();
-		this.timerLogoMoveRightAnimation = new System.Windows.Forms.Timer(this.components);
+		this.timerGrowWindow = new System.Windows.Forms.Timer(this.components);
 		this.timerAnimationMainForm = new System.Windows.Forms.Timer(this.components);
 		this.groupBoxPresetsTop = new System.Windows.Forms.GroupBox();
 		this.labelHdrSpecialHoldLeftMain = new System.Windows.Forms.Label();
@@ -1313,9 +1313,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.buttonActiveApp.Text = StringDecoder.Decode(363750684);
 		this.buttonActiveApp.UseVisualStyleBackColor = true;
 		this.buttonActiveApp.Click += new System.EventHandler(this.ResetControlStates);
-		// timerLogoMoveRightAnimation
-		this.timerLogoMoveRightAnimation.Interval = 30;
-		this.timerLogoMoveRightAnimation.Tick += new System.EventHandler(this.GrowWindowHeight);
+		// timerGrowWindow
+		this.timerGrowWindow.Interval = 30;
+		this.timerGrowWindow.Tick += new System.EventHandler(this.GrowWindowHeight);
 		// timerAnimationMainForm
 		this.timerAnimationMainForm.Interval = 30;
 		this.timerAnimationMainForm.Tick += new System.EventHandler(this.ShrinkWindowHeight);

@@ -43,7 +43,7 @@ namespace Tests
                 Assert.True(form.Visible);
 
                 window.Get<Button>("buttonShowUiTutorial").PerformClick();
-                Assert.True(Pump(() => !window.Get<Timer>("timerLogoMoveRightAnimation").Enabled));
+                Assert.True(Pump(() => !window.Get<Timer>("timerGrowWindow").Enabled));
                 Assert.Equal(698, form.Height);
                 window.Get<Button>("buttonActiveApp").PerformClick();
                 Assert.True(Pump(() => !window.Get<Timer>("timerAnimationMainForm").Enabled));
