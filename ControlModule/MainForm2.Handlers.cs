@@ -112,7 +112,7 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void ShowInfoDialog(object sender, EventArgs e)
+    private void ShowDpiCheckDialog(object sender, EventArgs e)
     {
         // TopMost is dropped so the modal dialog is not covered by this window.
         TopMost = false;

@@ -1885,7 +1885,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.buttonApply.TabIndex = 29;
 		this.buttonApply.Text = StringDecoder.Decode(363750553);
 		this.buttonApply.UseVisualStyleBackColor = true;
-		this.buttonApply.Click += new System.EventHandler(this.ShowInfoDialog);
+		this.buttonApply.Click += new System.EventHandler(this.ShowDpiCheckDialog);
 		// buttonShowUiTutorial
 		this.buttonShowUiTutorial.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 		this.buttonShowUiTutorial.Image = ImageResources.GetImageGuide();
