@@ -1,5 +1,5 @@
-// The fields, constructor and Dispose of MainForm2, whose designer (MainForm2.3.cs) builds the
-// controls below and the ones the code uses that the designer did not hold.
+// The fields, constructor and Dispose of MainForm2. InitializeComponent
+// (MainForm2.InitializeComponent.cs) builds the controls below.
 public sealed partial class MainForm2 : System.Windows.Forms.Form
 {
 	private System.ComponentModel.IContainer components;
@@ -107,7 +107,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private ComponentFactory.Krypton.Toolkit.KryptonManager kryptonManager1;
 	private System.Windows.Forms.TextBox textBoxApp;
 	private System.Windows.Forms.Button buttonActiveApp;
-	private System.Windows.Forms.Timer timerLogoMoveRightAnimation;
+	private System.Windows.Forms.Timer timerGrowWindow;
 	private System.Windows.Forms.Timer timerAnimationMainForm;
 	private System.Windows.Forms.GroupBox groupBoxPresetsTop;
 	private System.Windows.Forms.Label labelHdrSpecialHoldLeftMain;
@@ -117,7 +117,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.ComboBox comboBoxHoldLeftApp;
 	private System.Windows.Forms.ComboBox comboBoxTopLeft;
 	private System.Windows.Forms.Label labelAssignAppToHotKey;
-	private System.Windows.Forms.Timer labelLogoTimer;
+	private System.Windows.Forms.Timer timerResendDriverOptions;
 	private System.Windows.Forms.Timer timerMainFormShow;
 	private System.Windows.Forms.Timer timerDeactAppChange;
 	private System.Windows.Forms.ContextMenuStrip contextMenuStripMain;
@@ -133,17 +133,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuHelpGroup;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuHelpHidden;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuHelp;
-	private System.Windows.Forms.ToolStripMenuItem toolStripMenuOptionSeven;
+	private System.Windows.Forms.ToolStripMenuItem toolStripMenuGraphAnimation;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuOptionI;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuOptionJ;
 	private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-	private System.Windows.Forms.ToolStripMenuItem toolStripMenuOptionFive;
+	private System.Windows.Forms.ToolStripMenuItem toolStripMenuGraphicsOnTop;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuExtraGroup;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuOptionTen;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuOptionNine;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuOptionEight;
 	private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-	private System.Windows.Forms.ToolStripMenuItem toolStripMenuOptionSix;
+	private System.Windows.Forms.ToolStripMenuItem toolStripMenuMouseBasedScroll;
 	private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuHideMenu;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuSupport;
@@ -170,15 +170,14 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.ContextMenuStrip contextMenuStripClip;
 	private System.Windows.Forms.ToolStripMenuItem saveCurrentClipToFileToolStripMenuItem;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuClipDisabled;
-	// Controls the code uses that the designer did not hold.
-	// The Apply button under the two names the code gives it: Apply disables it, and a change
-	// to a control enables it again.
+	// Controls beyond the designed layout, which the code reads and sets.
+	// The Apply button under the name the code gives it: Apply disables it, and a change to a
+	// control enables it again.
 	private System.Windows.Forms.Button SaveSettings => buttonApplication;
-	private System.Windows.Forms.Button gb_Naturalscroll => buttonApplication;
 	private System.Windows.Forms.Button RefreshPreview;
 	private System.Windows.Forms.Button Btn_Reset;
 	private System.Windows.Forms.Button Btn_Refresh;
-	private System.Windows.Forms.Button btn_HoldUp;
+	private System.Windows.Forms.Button buttonHoldUp;
 	private System.Windows.Forms.TrackBar PCS_Pointer;
 	private System.Windows.Forms.TrackBar PCS_ScrollSpeed;
 	private System.Windows.Forms.TrackBar PCS_Dynamic;
@@ -193,34 +192,34 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	private System.Windows.Forms.CheckBox Chk_AdvancedPrecision;
 	private System.Windows.Forms.CheckBox Chk_ShutdownDelay;
 	private System.Windows.Forms.CheckBox Chk_TimedAction;
-	private System.Windows.Forms.CheckBox Radio_Middle;
-	private System.Windows.Forms.CheckBox Radio_Right;
-	private System.Windows.Forms.CheckBox Radio_Left;
-	private System.Windows.Forms.CheckBox Radio_Bottom;
-	private System.Windows.Forms.CheckBox Radio_Center;
-	private System.Windows.Forms.CheckBox Radio_Enable_Logging;
-	private System.Windows.Forms.CheckBox rb_Show_True;
-	private System.Windows.Forms.CheckBox rb_Synaptics_Settings;
-	private System.Windows.Forms.CheckBox rb_InversionScrollSets;
-	private System.Windows.Forms.CheckBox rb_UseScrollButtons;
-	private System.Windows.Forms.CheckBox csp_Check2;
-	private System.Windows.Forms.CheckBox extraOptionCheckBox3;
-	private System.Windows.Forms.CheckBox extraOptionCheckBox4;
-	private System.Windows.Forms.CheckBox featureOption1CheckBox;
-	private System.Windows.Forms.CheckBox featureOption2CheckBox;
-	private System.Windows.Forms.CheckBox featureOption3CheckBox;
-	private System.Windows.Forms.CheckBox featureOption4CheckBox;
-	private System.Windows.Forms.CheckBox featureOption5CheckBox;
-	private System.Windows.Forms.CheckBox featureOption6CheckBox;
-	private System.Windows.Forms.CheckBox featureOption7CheckBox;
-	private System.Windows.Forms.CheckBox featureOption8CheckBox;
-	private System.Windows.Forms.CheckBox featureOption9CheckBox;
-	private System.Windows.Forms.CheckBox featureOption10CheckBox;
+	private System.Windows.Forms.CheckBox checkBoxOneFingerPanning;
+	private System.Windows.Forms.CheckBox checkBoxSearchCtrl;
+	private System.Windows.Forms.CheckBox checkBoxUKey;
+	private System.Windows.Forms.CheckBox checkBoxStopAcceleratorProcess;
+	private System.Windows.Forms.CheckBox checkBoxPanningSlider;
+	private System.Windows.Forms.CheckBox checkBoxEnableLogging;
+	private System.Windows.Forms.CheckBox checkBoxRestoreCustomScrollValues;
+	private System.Windows.Forms.CheckBox checkBoxSynapticsSettings;
+	private System.Windows.Forms.CheckBox checkBoxHandLock;
+	private System.Windows.Forms.CheckBox checkBoxUseScrollButtons;
+	private System.Windows.Forms.CheckBox checkBoxCtrlKey;
+	private System.Windows.Forms.CheckBox checkBoxDisableRightClickTimeout;
+	private System.Windows.Forms.CheckBox checkBoxUseHKCUMouseValues;
+	private System.Windows.Forms.CheckBox checkBoxDisableOnBattery;
+	private System.Windows.Forms.CheckBox checkBoxUseTriggerAreaToolTraySupport;
+	private System.Windows.Forms.CheckBox checkBoxUseLeftEdgePanningSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseRightEdgePanningSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseBottomEdgePanningSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseRightClickToolSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseDoubleClickOneFingerPanSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseClickWhileTapTooSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseMacPanningSupport;
+	private System.Windows.Forms.CheckBox checkBoxUseReverseWheelMode;
 
 	public MainForm2()
 	{
 		InitializeComponent();
-		mySwitcher = new System.Threading.Timer(EndTypingPause);
+		typingPauseTimer = new System.Threading.Timer(EndTypingPause);
 	}
 
 	protected override void Dispose(bool disposing)

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 // The Windows API and trackpad driver calls of MainForm2. On Mono, App.config maps the DLL names
-// to the native stand-in (stubs/native).
+// to a native library built with the project.
 public sealed partial class MainForm2
 {
     private delegate IntPtr HookTarget(int nCode, IntPtr wParam, IntPtr lParam);
@@ -53,7 +53,7 @@ public sealed partial class MainForm2
     private static extern void SetCursorMultiplier64(uint multiplier);
 
     /// <summary>Sends the driver a command through the entry point of the process's bitness.</summary>
-    private void Refresh(int command)
+    private void SendDriverCommand(int command)
     {
         if (IntPtr.Size == 4)
         {

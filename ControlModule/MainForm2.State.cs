@@ -16,20 +16,20 @@ public sealed partial class MainForm2
     private bool alternateActionSet;
 
     // The action names of the current set (index 9 is the custom action) and their handlers.
-    private ArrayList Custom;
+    private ArrayList actionNames;
     private Dictionary<string, ItemAction> Slots = new Dictionary<string, ItemAction>();
     private ItemAction Slot1, Slot2, Slot3, Slot4, Slot5, Slot6, Slot7, Slot9, Slot10, Slot11;
 
     // Program path (first line) and arguments (second line) of each custom-action file.
-    private string CustomKeysKey20, CustomKeysKey25, CustomKeysKey30, CustomKeysKey34, CustomKeysKey35;
-    private string CustomKeysKey40, CustomKeysKey44, CustomKeysKey45, CustomKeysKey50, CustomKeysKey55;
-    private string CustomTextKey20, CustomTextKey25, CustomTextKey30, CustomTextKey34, CustomTextKey35;
-    private string CustomTextKey40, CustomTextKey44, CustomTextKey45, CustomTextKey50, CustomTextKey55;
+    private string CustomProgram20, CustomProgram25, CustomProgram30, CustomProgram34, CustomProgram35;
+    private string CustomProgram40, CustomProgram44, CustomProgram45, CustomProgram50, CustomProgram55;
+    private string CustomArguments20, CustomArguments25, CustomArguments30, CustomArguments34, CustomArguments35;
+    private string CustomArguments40, CustomArguments44, CustomArguments45, CustomArguments50, CustomArguments55;
 
     // The five options last sent to the driver's configure call.
     private bool MiddleBlockCorner, RightBlockCorner, LeftBlockCorner, BottomBlockCorner, CenterBlockCorner;
 
-    private bool DisableOnBaterry, DisableRightClickTimeout, UseHKCUMouseValues;
+    private bool DisableOnBattery, DisableRightClickTimeout, UseHKCUMouseValues;
     private bool UseTriggerAreaToolTraySupport, UseLeftEdgePanningSupport, UseRightEdgePanningSupport;
     private bool UseBottomEdgePanningSupport, UseRightClickToolSupport, UseTopEdgePanningSupport;
     private bool UseDoubleClickOneFingerPanSupport, UseClickWhileTapTooSupport, UseMacPanningSupport, UseReverseWheelMode;
@@ -45,7 +45,7 @@ public sealed partial class MainForm2
     private int ScrollModeDefault, ScrollModeCustom;
     // The click mode (Load and Apply set it, the keyboard hook reads it): a typing key pauses with
     // 500 in mode 1 and 600 in mode 2; 0 is off.
-    private int become_disabled;
+    private int clickMode;
     private int ProcessID;
     private bool Is_64Bit = IntPtr.Size == 8;
     private bool SynapticsActive, SynDaemonAction, SynDaemonKey, HoverScroll;
@@ -58,7 +58,7 @@ public sealed partial class MainForm2
     // The window starts open; hiding it to the tray sets this to false.
     private bool FormOpen = true;
     private bool ModeSwitch, ModeOneActive, LevelActive, GroupDisabled, Explore;
-    private bool IsGraphChart, advSldTremMouseMode, AnimateGraph;
+    private bool IsGraphChart, MouseBasedScroll, AnimateGraph;
     private bool OptionEight, OptionNine, OptionTen, OptionEleven, OptionTwelve;
     private bool OneStep, DefaultOptionAvailable, DefaultRequired;
     private bool driverRetryPending, firstRunShown;
@@ -66,10 +66,10 @@ public sealed partial class MainForm2
     // The keyboard hook: its callback is kept here so that it is not collected while installed.
     private HookTarget keyboardHookCallback;
     private static IntPtr hook;
-    private System.Threading.Timer mySwitcher;
+    private System.Threading.Timer typingPauseTimer;
 
     /// <summary>
-    /// mySwitcher's callback: it runs 700 ms after the last key that paused the feature (and
+    /// typingPauseTimer's callback: it runs 700 ms after the last key that paused the feature (and
     /// every 700 ms after that), and the feature runs again.
     /// </summary>
     private void EndTypingPause(object state)

@@ -22,7 +22,7 @@ namespace Tests
             using (var control = new ControlFormInProcess(stored))
             {
                 ControlFormInProcess.StoreDefaults();
-                control.Get<CheckBox>("featureOption2CheckBox").Checked = false;
+                control.Get<CheckBox>("checkBoxUseTriggerAreaToolTraySupport").Checked = false;
                 // This process maps no Windows paths (no MONO_IOMAP): the custom file lies at the
                 // path the code names, backslash and all (a helper's start maps its path).
                 File.WriteAllLines(control.InstallFolder + @"\Key_44_CustomSlot.txt", new[] { "program", "arguments" });
@@ -43,7 +43,7 @@ namespace Tests
                 Assert.Equal("5x1x0x0x7x7", ControlFormInProcess.Stored(ControlFormInProcess.DefaultsKey, "Apply_Settings"));
                 Assert.Equal(new[] { ActionNames[9] }.Concat(ActionNames.Skip(1)), AppliedSlotNames.Select(name => ControlFormInProcess.Stored(ControlFormInProcess.DriverKey, name)));
                 Assert.Equal(new[] { "-1", "0", "-1", "-1", "0" }, new[] { "OneFingerPanningEnabled", "Compatibility.U_Key", "HandLockEnabled", "Disable_Right_Click_Timeout", "UseTriggerAreaToolTraySupport" }.Select(name => ControlFormInProcess.Stored(ControlFormInProcess.DriverKey, name)));
-                Assert.Equal(new[] { "program", "arguments" }, new[] { "CustomKeysKey44", "CustomTextKey44" }.Select(control.Field));
+                Assert.Equal(new[] { "program", "arguments" }, new[] { "CustomProgram44", "CustomArguments44" }.Select(control.Field));
                 Assert.Contains("WS_Mouse.exe ", control.Helpers(2));
                 // Apply waits for a change: a second click does nothing until a control changes.
                 Assert.False(apply.Enabled);
@@ -72,7 +72,7 @@ namespace Tests
                     {
                         Assert.True(ProgramRun.WaitForWindow("^" + TrialTitle + "$"), "the settings window did not show: " + run.Errors);
                         // The touchpad settings box off, then Apply (its text is hidden: its id).
-                        Assert.True(ProgramRun.ClickWindow("rb_Synaptics_Settings"));
+                        Assert.True(ProgramRun.ClickWindow("checkBoxSynapticsSettings"));
                         Assert.True(ProgramRun.ClickWindow("363735569"));
                         for (int i = 0; i < 40 && run.Calls.Count(call => call == "SendCommand64(661)") < 2; i++)
                             Thread.Sleep(250);
@@ -183,7 +183,7 @@ namespace Tests
                 {
                     try
                     {
-                        control.Get<CheckBox>("rb_Show_True").Checked = true;
+                        control.Get<CheckBox>("checkBoxRestoreCustomScrollValues").Checked = true;
                         control.Apply();
                         Assert.True(running.WaitForExit(10000), "the helper still runs");
                     }
@@ -234,14 +234,14 @@ namespace Tests
         static readonly string[,] Flags =
         {
             { "-1019251885", "checkBoxSubOption" }, { "-1019251805", "checkBoxScroll" }, { "-1019251916", "checkBoxInvertScrollingDirectionX" },
-            { "-1019252278", "featureOption1CheckBox" }, { "-1019251912", "Radio_Enable_Logging" }, { "-1019251892", "rb_InversionScrollSets" },
-            { "-1019251872", "rb_Show_True" }, { "-1019251843", "csp_Check2" }, { "-1019252093", "extraOptionCheckBox3" },
-            { "-1019252075", "extraOptionCheckBox4" }, { "-1019252165", "checkBoxKeyboardLayoutAltTab" },
-            { "-1019252065", "featureOption2CheckBox" }, { "-1019252050", "featureOption3CheckBox" }, { "-1019252039", "featureOption4CheckBox" },
-            { "-1019252024", "featureOption5CheckBox" }, { "-1019251995", "featureOption6CheckBox" }, { "-1019251974", "featureOption7CheckBox" },
-            { "-1019252203", "featureOption8CheckBox" }, { "-1019252188", "featureOption9CheckBox" }, { "-1019252169", "featureOption10CheckBox" },
-            { "-1019251967", "Radio_Middle" }, { "-1019251957", "Radio_Right" }, { "-1019251949", "Radio_Left" },
-            { "-1019251923", "Radio_Center" }, { "-1019251942", "Radio_Bottom" }, { "-1019252145", "checkBoxModeTwo" },
+            { "-1019252278", "checkBoxDisableOnBattery" }, { "-1019251912", "checkBoxEnableLogging" }, { "-1019251892", "checkBoxHandLock" },
+            { "-1019251872", "checkBoxRestoreCustomScrollValues" }, { "-1019251843", "checkBoxCtrlKey" }, { "-1019252093", "checkBoxDisableRightClickTimeout" },
+            { "-1019252075", "checkBoxUseHKCUMouseValues" }, { "-1019252165", "checkBoxKeyboardLayoutAltTab" },
+            { "-1019252065", "checkBoxUseTriggerAreaToolTraySupport" }, { "-1019252050", "checkBoxUseLeftEdgePanningSupport" }, { "-1019252039", "checkBoxUseRightEdgePanningSupport" },
+            { "-1019252024", "checkBoxUseBottomEdgePanningSupport" }, { "-1019251995", "checkBoxUseRightClickToolSupport" }, { "-1019251974", "checkBoxUseDoubleClickOneFingerPanSupport" },
+            { "-1019252203", "checkBoxUseClickWhileTapTooSupport" }, { "-1019252188", "checkBoxUseMacPanningSupport" }, { "-1019252169", "checkBoxUseReverseWheelMode" },
+            { "-1019251967", "checkBoxOneFingerPanning" }, { "-1019251957", "checkBoxSearchCtrl" }, { "-1019251949", "checkBoxUKey" },
+            { "-1019251923", "checkBoxPanningSlider" }, { "-1019251942", "checkBoxStopAcceleratorProcess" }, { "-1019252145", "checkBoxModeTwo" },
         };
 
         [Theory]
@@ -267,7 +267,7 @@ namespace Tests
                 Assert.Equal(firstOff == 0 ? "363755075" : "363755180", control.Get<ComboBox>("comboBoxHoldLeft").Text);
                 Assert.True(control.Get<CheckBox>("checkBoxMainLayout").Checked != control.Get<CheckBox>("checkBoxModeTwo").Checked);
                 // A stored summary (not starting with the off code) turns the touchpad settings on.
-                Assert.True(control.Get<CheckBox>("rb_Synaptics_Settings").Checked && control.Get<TrackBar>("trackBarAccelMouseMoveTime").Enabled);
+                Assert.True(control.Get<CheckBox>("checkBoxSynapticsSettings").Checked && control.Get<TrackBar>("trackBarAccelMouseMoveTime").Enabled);
             }
         }
     }

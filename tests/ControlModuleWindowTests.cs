@@ -43,7 +43,7 @@ namespace Tests
                 Assert.True(form.Visible);
 
                 window.Get<Button>("buttonShowUiTutorial").PerformClick();
-                Assert.True(Pump(() => !window.Get<Timer>("timerLogoMoveRightAnimation").Enabled));
+                Assert.True(Pump(() => !window.Get<Timer>("timerGrowWindow").Enabled));
                 Assert.Equal(698, form.Height);
                 window.Get<Button>("buttonActiveApp").PerformClick();
                 Assert.True(Pump(() => !window.Get<Timer>("timerAnimationMainForm").Enabled));
@@ -119,10 +119,10 @@ namespace Tests
                 Assert.True(saves(() => window.Get<CheckBox>("checkBoxKeyboardLayoutAltTab").Checked = true));
                 Assert.Equal(new[] { 11, -11 }, new[] { window.Get<int>("Pt_perX"), window.Get<int>("Pt_perRevX") });
 
-                var items = new[] { "Five:IsGraphChart", "Six:advSldTremMouseMode", "Seven:AnimateGraph", "Eight:OptionEight", "Nine:OptionNine", "Ten:OptionTen", "Eleven:OptionEleven", "Twelve:OptionTwelve" };
+                var items = new[] { "GraphicsOnTop:IsGraphChart", "MouseBasedScroll:MouseBasedScroll", "GraphAnimation:AnimateGraph", "OptionEight:OptionEight", "OptionNine:OptionNine", "OptionTen:OptionTen", "OptionEleven:OptionEleven", "OptionTwelve:OptionTwelve" };
                 foreach (string[] pair in items.Select(item => item.Split(':')))
                 {
-                    var item = window.Get<ToolStripMenuItem>("toolStripMenuOption" + pair[0]);
+                    var item = window.Get<ToolStripMenuItem>("toolStripMenu" + pair[0]);
                     Assert.True(saves(() => item.Checked = !item.Checked));
                     Assert.Equal(item.Checked, window.Get<bool>(pair[1]));
                 }
@@ -163,7 +163,7 @@ namespace Tests
             {
                 Assert.Contains("ConfigureDevice64(1, 0, 0, 1, 0, 0, 0, 0)", window.Calls);
                 // The timer sends the values Load stored, not the box's state now.
-                window.Get<CheckBox>("Radio_Middle").Checked = false;
+                window.Get<CheckBox>("checkBoxOneFingerPanning").Checked = false;
                 int before = window.Calls.Length;
                 Assert.True(Pump(() => window.Calls.Skip(before).Contains("ConfigureDevice64(1, 0, 0, 1, 0, 0, 0, 0)"), 5));
                 Assert.DoesNotContain("SendCommand64(600)", window.Calls);

@@ -36,20 +36,20 @@ public sealed partial class MainForm2 : Form
             };
         }
 
-        Custom = new ArrayList();
+        actionNames = new ArrayList();
         foreach (int nameId in nameIds)
         {
-            Custom.Add(ResourceStrings.Get(nameId));
+            actionNames.Add(ResourceStrings.Get(nameId));
         }
 
         List<ItemAction> handlers = new List<ItemAction>();
-        handlers.Add(new ItemAction(HandleEmptyEventA));
+        handlers.Add(new ItemAction(OnFormClick));
         handlers.Add(new ItemAction(ToggleAdvancedControls));
-        handlers.Add(new ItemAction(HandleEmptyEventC));
-        handlers.Add(new ItemAction(OnPanelOneChanged));
-        handlers.Add(new ItemAction(OnOptionOneChanged));
-        handlers.Add(new ItemAction(OnOptionTwoChanged));
-        handlers.Add(new ItemAction(OnOptionThreeChanged));
+        handlers.Add(new ItemAction(OnTrackBarAccelMouseMoveOnScroll));
+        handlers.Add(new ItemAction(EnableSaveOnCheckBoxScrollChanged));
+        handlers.Add(new ItemAction(EnableSaveOnTrackBarScrollChanged));
+        handlers.Add(new ItemAction(EnableSaveOnTrackBarMaxMouseMoveDistChanged));
+        handlers.Add(new ItemAction(EnableSaveOnTrackBarAccelMouseMoveTimeChanged));
         handlers.Add(new ItemAction(HideToTrayOnClose));
         handlers.Add(new ItemAction(OnSecondaryOptionChanged));
         handlers.Add(new ItemAction(ValidateLicenseKey));
@@ -64,7 +64,7 @@ public sealed partial class MainForm2 : Form
             // With the extended set, 12 names meet 12 handlers. The other sets have 10 names, and
             // only the first 10 handlers are added, so every name gets a handler. A set with fewer
             // names than handlers would throw here.
-            Slots.Add(Custom[index].ToString(), handlers[index]);
+            Slots.Add(actionNames[index].ToString(), handlers[index]);
         }
 
         string[] arguments = Environment.GetCommandLineArgs();
@@ -85,7 +85,7 @@ public sealed partial class MainForm2 : Form
         // The delegate is kept in a field so the garbage collector cannot collect it while native
         // code still holds the hook callback.
         keyboardHookCallback = new HookTarget(KeyboardHookCallback);
-        hook = GetModuleBaseAddress(keyboardHookCallback);
+        hook = InstallKeyboardHook(keyboardHookCallback);
 
         if (!Reg)
         {
@@ -148,7 +148,7 @@ public sealed partial class MainForm2 : Form
         // characters long. An empty or null string throws.
         if (toggles[0].ToString() == ResourceStrings.Get(-1019250959))
         {
-            rb_Synaptics_Settings.Checked = false;
+            checkBoxSynapticsSettings.Checked = false;
             trackBarScroll.Enabled = false;
             trackBarMaxMouseMoveDist.Enabled = false;
             trackBarAccelMouseMoveTime.Enabled = false;
@@ -185,7 +185,7 @@ public sealed partial class MainForm2 : Form
             firstRunShown = true;
         }
 
-        if (rb_Synaptics_Settings.Checked)
+        if (checkBoxSynapticsSettings.Checked)
         {
             settings.Write(ResourceStrings.Get(-1019252796), ResourceStrings.Get(-1019251142));
         }
@@ -194,22 +194,22 @@ public sealed partial class MainForm2 : Form
         {
             // The fourth and fifth arguments and the last one are fixed. Only the five checkbox
             // values come from the settings.
-            DisableMouseSynaptics(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
+            DisableMouseSynaptics(checkBoxOneFingerPanning.Checked, checkBoxSearchCtrl.Checked, checkBoxUKey.Checked, true, false, checkBoxStopAcceleratorProcess.Checked, checkBoxPanningSlider.Checked, false);
         }
         else
         {
-            DisableMouseSynaptics64(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
+            DisableMouseSynaptics64(checkBoxOneFingerPanning.Checked, checkBoxSearchCtrl.Checked, checkBoxUKey.Checked, true, false, checkBoxStopAcceleratorProcess.Checked, checkBoxPanningSlider.Checked, false);
         }
         // Keeps a copy of the options just sent to the driver. These copies are presumably
         // compared later to detect changes.
-        MiddleBlockCorner = Radio_Middle.Checked;
-        RightBlockCorner = Radio_Right.Checked;
-        LeftBlockCorner = Radio_Left.Checked;
-        BottomBlockCorner = Radio_Bottom.Checked;
-        CenterBlockCorner = Radio_Center.Checked;
+        MiddleBlockCorner = checkBoxOneFingerPanning.Checked;
+        RightBlockCorner = checkBoxSearchCtrl.Checked;
+        LeftBlockCorner = checkBoxUKey.Checked;
+        BottomBlockCorner = checkBoxStopAcceleratorProcess.Checked;
+        CenterBlockCorner = checkBoxPanningSlider.Checked;
 
-        labelLogoTimer.Enabled = true;
-        labelLogoTimer.Start();
+        timerResendDriverOptions.Enabled = true;
+        timerResendDriverOptions.Start();
 
         FillWithActionNames(comboBoxTopLeft.Items);
         FillWithActionNames(comboBoxHoldLeftApp.Items);
@@ -248,48 +248,48 @@ public sealed partial class MainForm2 : Form
         Slot10 = Slots[comboBoxSpecialApp.SelectedItem.ToString()];
 
         // This is a reference comparison against the tenth name object. It works because the combo
-        // boxes hold the very strings taken from Custom. An equal string from elsewhere would
+        // boxes hold the very strings taken from actionNames. An equal string from elsewhere would
         // not match.
-        object customAction = Custom[9];
+        object customAction = actionNames[9];
         if (comboBoxTopLeft.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019254917), ref CustomKeysKey44, ref CustomTextKey44);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019254917), ref CustomProgram44, ref CustomArguments44);
         }
         if (comboBoxHoldLeftApp.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255052), ref CustomKeysKey35, ref CustomTextKey35);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255052), ref CustomProgram35, ref CustomArguments35);
         }
         if (comboBoxHoldLeftMain.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255204), ref CustomKeysKey34, ref CustomTextKey34);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255204), ref CustomProgram34, ref CustomArguments34);
         }
         if (comboBoxTopMiddle.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255354), ref CustomKeysKey45, ref CustomTextKey45);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255354), ref CustomProgram45, ref CustomArguments45);
         }
         if (comboBoxHoldLeftMacro.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255517), ref CustomKeysKey25, ref CustomTextKey25);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255517), ref CustomProgram25, ref CustomArguments25);
         }
         if (comboBoxHoldRightMain.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255659), ref CustomKeysKey55, ref CustomTextKey55);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255659), ref CustomProgram55, ref CustomArguments55);
         }
         if (comboBoxSpecialMiddle.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255554), ref CustomKeysKey40, ref CustomTextKey40);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255554), ref CustomProgram40, ref CustomArguments40);
         }
         if (comboBoxHoldRightMacro.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255706), ref CustomKeysKey30, ref CustomTextKey30);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255706), ref CustomProgram30, ref CustomArguments30);
         }
         if (comboBoxSpecialLeft.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255864), ref CustomKeysKey20, ref CustomTextKey20);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019255864), ref CustomProgram20, ref CustomArguments20);
         }
         if (comboBoxSpecialApp.SelectedItem == customAction)
         {
-            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019256011), ref CustomKeysKey50, ref CustomTextKey50);
+            ReadCustomAction(AppDirectory + ResourceStrings.Get(-1019256011), ref CustomProgram50, ref CustomArguments50);
         }
     }
 
@@ -382,9 +382,9 @@ public sealed partial class MainForm2 : Form
         };
         for (int row = 0; row < defaultActions.GetLength(0); row++)
         {
-            // The second column indexes Custom, so each index must stay below the shortest
+            // The second column indexes actionNames, so each index must stay below the shortest
             // set's count of 10. Index 9, the custom action, is never a default.
-            settingsKey.SetValue(ResourceStrings.Get(defaultActions[row, 0]), Custom[defaultActions[row, 1]].ToString(), RegistryValueKind.String);
+            settingsKey.SetValue(ResourceStrings.Get(defaultActions[row, 0]), actionNames[defaultActions[row, 1]].ToString(), RegistryValueKind.String);
         }
 
         Registry.CurrentUser.CreateSubKey(ResourceStrings.Get(-1019249151)).SetValue(ResourceStrings.Get(-1019249049), 0, RegistryValueKind.DWord);
@@ -420,7 +420,7 @@ public sealed partial class MainForm2 : Form
         // features are on.
         SystemParametersInfo(30u, 2u, 0u, 0u);
         SystemParametersInfo(29u, 2u, 0u, 0u);
-        rb_Synaptics_Settings.Checked = true;
+        checkBoxSynapticsSettings.Checked = true;
         trackBarMaxMouseMoveDist.Enabled = true;
         trackBarAccelMouseMoveTime.Enabled = true;
         trackBarAccelMouseMoveOn.Enabled = true;
@@ -475,30 +475,30 @@ public sealed partial class MainForm2 : Form
 
         // The sensitivity and tap commands are sent only after the mode command. A tap character
         // matching none of the three values sends no tap command.
-        Refresh(ScrollModeCustom);
+        SendDriverCommand(ScrollModeCustom);
         if (sensitivityFlag == ResourceStrings.Get(-1019251259))
         {
-            Refresh(205);
+            SendDriverCommand(205);
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251251))
         {
-            Refresh(206);
+            SendDriverCommand(206);
         }
         if (sensitivityFlag == ResourceStrings.Get(-1019251243))
         {
-            Refresh(204);
+            SendDriverCommand(204);
         }
         if (tapFlag == offFlag)
         {
-            Refresh(300);
+            SendDriverCommand(300);
         }
         if (tapFlag == ResourceStrings.Get(-1019251275))
         {
-            Refresh(303);
+            SendDriverCommand(303);
         }
         if (tapFlag == ResourceStrings.Get(-1019251251))
         {
-            Refresh(306);
+            SendDriverCommand(306);
         }
 
         Utility.ModifyRegistry.ModifyRegistry settings = OpenStoredSettings();
@@ -519,23 +519,23 @@ public sealed partial class MainForm2 : Form
         {
             checkBoxInvertScrollingDirectionX.Checked = true;
         }
-        DisableOnBaterry = settings.Read(ResourceStrings.Get(-1019252278)) == enabledValue;
-        featureOption1CheckBox.Checked = DisableOnBaterry;
+        DisableOnBattery = settings.Read(ResourceStrings.Get(-1019252278)) == enabledValue;
+        checkBoxDisableOnBattery.Checked = DisableOnBattery;
         if (settings.Read(ResourceStrings.Get(-1019251912)) == enabledValue)
         {
-            Radio_Enable_Logging.Checked = true;
+            checkBoxEnableLogging.Checked = true;
         }
         if (settings.Read(ResourceStrings.Get(-1019251892)) == enabledValue)
         {
-            rb_InversionScrollSets.Checked = true;
+            checkBoxHandLock.Checked = true;
         }
-        rb_Show_True.Checked = settings.Read(ResourceStrings.Get(-1019251872)) == enabledValue;
+        checkBoxRestoreCustomScrollValues.Checked = settings.Read(ResourceStrings.Get(-1019251872)) == enabledValue;
         if (settings.Read(ResourceStrings.Get(-1019251843)) == enabledValue)
         {
-            csp_Check2.Checked = true;
+            checkBoxCtrlKey.Checked = true;
         }
-        extraOptionCheckBox3.Checked = settings.Read(ResourceStrings.Get(-1019252093)) == enabledValue;
-        extraOptionCheckBox4.Checked = settings.Read(ResourceStrings.Get(-1019252075)) == enabledValue;
+        checkBoxDisableRightClickTimeout.Checked = settings.Read(ResourceStrings.Get(-1019252093)) == enabledValue;
+        checkBoxUseHKCUMouseValues.Checked = settings.Read(ResourceStrings.Get(-1019252075)) == enabledValue;
 
         if (settings.Read(ResourceStrings.Get(-1019251978)) == enabledValue)
         {
@@ -566,30 +566,30 @@ public sealed partial class MainForm2 : Form
         }
 
         UseTriggerAreaToolTraySupport = settings.Read(ResourceStrings.Get(-1019252065)) == enabledValue;
-        featureOption2CheckBox.Checked = UseTriggerAreaToolTraySupport;
+        checkBoxUseTriggerAreaToolTraySupport.Checked = UseTriggerAreaToolTraySupport;
         UseLeftEdgePanningSupport = settings.Read(ResourceStrings.Get(-1019252050)) == enabledValue;
-        featureOption3CheckBox.Checked = UseLeftEdgePanningSupport;
+        checkBoxUseLeftEdgePanningSupport.Checked = UseLeftEdgePanningSupport;
         UseRightEdgePanningSupport = settings.Read(ResourceStrings.Get(-1019252039)) == enabledValue;
-        featureOption4CheckBox.Checked = UseRightEdgePanningSupport;
+        checkBoxUseRightEdgePanningSupport.Checked = UseRightEdgePanningSupport;
         UseBottomEdgePanningSupport = settings.Read(ResourceStrings.Get(-1019252024)) == enabledValue;
-        featureOption5CheckBox.Checked = UseBottomEdgePanningSupport;
+        checkBoxUseBottomEdgePanningSupport.Checked = UseBottomEdgePanningSupport;
         UseRightClickToolSupport = settings.Read(ResourceStrings.Get(-1019251995)) == enabledValue;
-        featureOption6CheckBox.Checked = UseRightClickToolSupport;
+        checkBoxUseRightClickToolSupport.Checked = UseRightClickToolSupport;
         UseDoubleClickOneFingerPanSupport = settings.Read(ResourceStrings.Get(-1019251974)) == enabledValue;
-        featureOption7CheckBox.Checked = UseDoubleClickOneFingerPanSupport;
+        checkBoxUseDoubleClickOneFingerPanSupport.Checked = UseDoubleClickOneFingerPanSupport;
         UseClickWhileTapTooSupport = settings.Read(ResourceStrings.Get(-1019252203)) == enabledValue;
-        featureOption8CheckBox.Checked = UseClickWhileTapTooSupport;
+        checkBoxUseClickWhileTapTooSupport.Checked = UseClickWhileTapTooSupport;
         UseMacPanningSupport = settings.Read(ResourceStrings.Get(-1019252188)) == enabledValue;
-        featureOption9CheckBox.Checked = UseMacPanningSupport;
+        checkBoxUseMacPanningSupport.Checked = UseMacPanningSupport;
         UseReverseWheelMode = settings.Read(ResourceStrings.Get(-1019252169)) == enabledValue;
-        featureOption10CheckBox.Checked = UseReverseWheelMode;
+        checkBoxUseReverseWheelMode.Checked = UseReverseWheelMode;
 
         // Acceleration scales pointer movement by 1.5. For example, a delta of 10 becomes 15.
         Mouse_Factor = checkBoxInvertScrollingDirectionX.Checked ? 1.5 : 1d;
 
-        Refresh(rb_InversionScrollSets.Checked ? 801 : 800);
+        SendDriverCommand(checkBoxHandLock.Checked ? 801 : 800);
 
-        if (!rb_Show_True.Checked)
+        if (!checkBoxRestoreCustomScrollValues.Checked)
         {
             new Process { StartInfo = { FileName = AppDirectory + ResourceStrings.Get(-1019253658), WindowStyle = ProcessWindowStyle.Hidden } }.Start();
         }
@@ -603,15 +603,15 @@ public sealed partial class MainForm2 : Form
         {
             checkBoxHoldLeft.Checked = true;
             // The click mode is stored as enabled, a second value, or disabled. Any other stored
-            // value leaves the checkbox, the text and become_disabled untouched.
+            // value leaves the checkbox, the text and clickMode untouched.
             comboBoxHoldLeft.Text = comboBoxHoldLeft.Items[0].ToString();
-            become_disabled = 1;
+            clickMode = 1;
         }
         if (storedClickMode == ResourceStrings.Get(-1019251713))
         {
             checkBoxHoldLeft.Checked = true;
             comboBoxHoldLeft.Text = comboBoxHoldLeft.Items[1].ToString();
-            become_disabled = 2;
+            clickMode = 2;
         }
         if (storedClickMode == disabledValue)
         {
@@ -619,27 +619,27 @@ public sealed partial class MainForm2 : Form
             comboBoxHoldLeft.Text = comboBoxHoldLeft.Items[0].ToString();
         }
 
-        Radio_Middle.Checked = settings.Read(ResourceStrings.Get(-1019251967)) == enabledValue;
-        Radio_Right.Checked = settings.Read(ResourceStrings.Get(-1019251957)) == enabledValue;
-        Radio_Left.Checked = settings.Read(ResourceStrings.Get(-1019251949)) == enabledValue;
+        checkBoxOneFingerPanning.Checked = settings.Read(ResourceStrings.Get(-1019251967)) == enabledValue;
+        checkBoxSearchCtrl.Checked = settings.Read(ResourceStrings.Get(-1019251957)) == enabledValue;
+        checkBoxUKey.Checked = settings.Read(ResourceStrings.Get(-1019251949)) == enabledValue;
         // Options 5 and 4 are read in swapped order. Each reads its own setting, so the order has
         // no effect.
-        Radio_Center.Checked = settings.Read(ResourceStrings.Get(-1019251923)) == enabledValue;
-        Radio_Bottom.Checked = settings.Read(ResourceStrings.Get(-1019251942)) == enabledValue;
+        checkBoxPanningSlider.Checked = settings.Read(ResourceStrings.Get(-1019251923)) == enabledValue;
+        checkBoxStopAcceleratorProcess.Checked = settings.Read(ResourceStrings.Get(-1019251942)) == enabledValue;
 
         if (settings.Read(ResourceStrings.Get(-1019252145)) == enabledValue)
         {
             checkBoxModeTwo.Checked = true;
             checkBoxMainLayout.Checked = false;
             SynDaemonAction = false;
-            Refresh(660);
+            SendDriverCommand(660);
         }
         else
         {
             checkBoxModeTwo.Checked = false;
             checkBoxMainLayout.Checked = true;
             SynDaemonAction = true;
-            Refresh(661);
+            SendDriverCommand(661);
         }
 
         // Speed depends on the level and the details option. For example, level 2 gives 7, or 11
@@ -681,15 +681,15 @@ public sealed partial class MainForm2 : Form
         if (modeFlag == offFlag)
         {
             checkBoxSecondaryOption.Checked = false;
-            Refresh(201);
-            Refresh(400);
+            SendDriverCommand(201);
+            SendDriverCommand(400);
             trackBarAccelMouseMoveTime.Value = 2;
             trackBarAccelMouseMoveTime.Enabled = false;
         }
         if (modeFlag == ResourceStrings.Get(-1019251142))
         {
             checkBoxSecondaryOption.Checked = true;
-            Refresh(401);
+            SendDriverCommand(401);
         }
     }
 
@@ -709,7 +709,7 @@ public sealed partial class MainForm2 : Form
     private void FillWithActionNames(IList items)
     {
         items.Clear();
-        foreach (string name in Custom)
+        foreach (string name in actionNames)
         {
             items.Add(name);
         }

@@ -111,7 +111,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.kryptonManager1 = new ComponentFactory.Krypton.Toolkit.KryptonManager(this.components);
 		this.textBoxApp = new System.Windows.Forms.TextBox();
 		this.buttonActiveApp = new System.Windows.Forms.Button();
-		this.timerLogoMoveRightAnimation = new System.Windows.Forms.Timer(this.components);
+		this.timerGrowWindow = new System.Windows.Forms.Timer(this.components);
 		this.timerAnimationMainForm = new System.Windows.Forms.Timer(this.components);
 		this.groupBoxPresetsTop = new System.Windows.Forms.GroupBox();
 		this.labelHdrSpecialHoldLeftMain = new System.Windows.Forms.Label();
@@ -121,7 +121,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeftApp = new System.Windows.Forms.ComboBox();
 		this.comboBoxTopLeft = new System.Windows.Forms.ComboBox();
 		this.labelAssignAppToHotKey = new System.Windows.Forms.Label();
-		this.labelLogoTimer = new System.Windows.Forms.Timer(this.components);
+		this.timerResendDriverOptions = new System.Windows.Forms.Timer(this.components);
 		this.timerMainFormShow = new System.Windows.Forms.Timer(this.components);
 		this.timerDeactAppChange = new System.Windows.Forms.Timer(this.components);
 		this.contextMenuStripMain = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -137,17 +137,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuHelpGroup = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuHelpHidden = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuHelp = new System.Windows.Forms.ToolStripMenuItem();
-		this.toolStripMenuOptionSeven = new System.Windows.Forms.ToolStripMenuItem();
+		this.toolStripMenuGraphAnimation = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionI = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionJ = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-		this.toolStripMenuOptionFive = new System.Windows.Forms.ToolStripMenuItem();
+		this.toolStripMenuGraphicsOnTop = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuExtraGroup = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionTen = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionNine = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuOptionEight = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-		this.toolStripMenuOptionSix = new System.Windows.Forms.ToolStripMenuItem();
+		this.toolStripMenuMouseBasedScroll = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
 		this.toolStripMenuHideMenu = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuSupport = new System.Windows.Forms.ToolStripMenuItem();
@@ -177,7 +177,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.RefreshPreview = new System.Windows.Forms.Button();
 		this.Btn_Reset = new System.Windows.Forms.Button();
 		this.Btn_Refresh = new System.Windows.Forms.Button();
-		this.btn_HoldUp = new System.Windows.Forms.Button();
+		this.buttonHoldUp = new System.Windows.Forms.Button();
 		this.PCS_Pointer = new System.Windows.Forms.TrackBar();
 		this.PCS_ScrollSpeed = new System.Windows.Forms.TrackBar();
 		this.PCS_Dynamic = new System.Windows.Forms.TrackBar();
@@ -192,29 +192,29 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Chk_AdvancedPrecision = new System.Windows.Forms.CheckBox();
 		this.Chk_ShutdownDelay = new System.Windows.Forms.CheckBox();
 		this.Chk_TimedAction = new System.Windows.Forms.CheckBox();
-		this.Radio_Middle = new System.Windows.Forms.CheckBox();
-		this.Radio_Right = new System.Windows.Forms.CheckBox();
-		this.Radio_Left = new System.Windows.Forms.CheckBox();
-		this.Radio_Bottom = new System.Windows.Forms.CheckBox();
-		this.Radio_Center = new System.Windows.Forms.CheckBox();
-		this.Radio_Enable_Logging = new System.Windows.Forms.CheckBox();
-		this.rb_Show_True = new System.Windows.Forms.CheckBox();
-		this.rb_Synaptics_Settings = new System.Windows.Forms.CheckBox();
-		this.rb_InversionScrollSets = new System.Windows.Forms.CheckBox();
-		this.rb_UseScrollButtons = new System.Windows.Forms.CheckBox();
-		this.csp_Check2 = new System.Windows.Forms.CheckBox();
-		this.extraOptionCheckBox3 = new System.Windows.Forms.CheckBox();
-		this.extraOptionCheckBox4 = new System.Windows.Forms.CheckBox();
-		this.featureOption1CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption2CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption3CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption4CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption5CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption6CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption7CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption8CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption9CheckBox = new System.Windows.Forms.CheckBox();
-		this.featureOption10CheckBox = new System.Windows.Forms.CheckBox();
+		this.checkBoxOneFingerPanning = new System.Windows.Forms.CheckBox();
+		this.checkBoxSearchCtrl = new System.Windows.Forms.CheckBox();
+		this.checkBoxUKey = new System.Windows.Forms.CheckBox();
+		this.checkBoxStopAcceleratorProcess = new System.Windows.Forms.CheckBox();
+		this.checkBoxPanningSlider = new System.Windows.Forms.CheckBox();
+		this.checkBoxEnableLogging = new System.Windows.Forms.CheckBox();
+		this.checkBoxRestoreCustomScrollValues = new System.Windows.Forms.CheckBox();
+		this.checkBoxSynapticsSettings = new System.Windows.Forms.CheckBox();
+		this.checkBoxHandLock = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseScrollButtons = new System.Windows.Forms.CheckBox();
+		this.checkBoxCtrlKey = new System.Windows.Forms.CheckBox();
+		this.checkBoxDisableRightClickTimeout = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseHKCUMouseValues = new System.Windows.Forms.CheckBox();
+		this.checkBoxDisableOnBattery = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseTriggerAreaToolTraySupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseLeftEdgePanningSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseRightEdgePanningSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseBottomEdgePanningSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseRightClickToolSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseDoubleClickOneFingerPanSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseClickWhileTapTooSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseMacPanningSupport = new System.Windows.Forms.CheckBox();
+		this.checkBoxUseReverseWheelMode = new System.Windows.Forms.CheckBox();
 		this.trackBarScroll.BeginInit();
 		this.trackBarMaxMouseMoveDist.BeginInit();
 		this.trackBarAccelMouseMoveTime.BeginInit();
@@ -240,7 +240,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.trackBarScroll.Size = new System.Drawing.Size(327, 45);
 		this.trackBarScroll.TabIndex = 1;
 		this.trackBarScroll.Value = 2;
-		this.trackBarScroll.ValueChanged += new System.EventHandler(this.OnOptionOneChanged);
+		this.trackBarScroll.ValueChanged += new System.EventHandler(this.EnableSaveOnTrackBarScrollChanged);
 		// labelTitleScrlMouse
 		this.labelTitleScrlMouse.AutoSize = true;
 		this.labelTitleScrlMouse.BackColor = System.Drawing.Color.FromArgb(163, 163, 163);
@@ -289,7 +289,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.trackBarMaxMouseMoveDist.Size = new System.Drawing.Size(327, 45);
 		this.trackBarMaxMouseMoveDist.TabIndex = 6;
 		this.trackBarMaxMouseMoveDist.Value = 2;
-		this.trackBarMaxMouseMoveDist.ValueChanged += new System.EventHandler(this.OnOptionTwoChanged);
+		this.trackBarMaxMouseMoveDist.ValueChanged += new System.EventHandler(this.EnableSaveOnTrackBarMaxMouseMoveDistChanged);
 		// labelMaxMouseMoveDist50
 		this.labelMaxMouseMoveDist50.AutoSize = true;
 		this.labelMaxMouseMoveDist50.BackColor = System.Drawing.Color.Transparent;
@@ -330,7 +330,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.trackBarAccelMouseMoveTime.Size = new System.Drawing.Size(327, 45);
 		this.trackBarAccelMouseMoveTime.TabIndex = 11;
 		this.trackBarAccelMouseMoveTime.Value = 2;
-		this.trackBarAccelMouseMoveTime.ValueChanged += new System.EventHandler(this.OnOptionThreeChanged);
+		this.trackBarAccelMouseMoveTime.ValueChanged += new System.EventHandler(this.EnableSaveOnTrackBarAccelMouseMoveTimeChanged);
 		// labelVeryMuch
 		this.labelVeryMuch.AutoSize = true;
 		this.labelVeryMuch.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -379,8 +379,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolTipMain.SetToolTip(this.trackBarAccelMouseMoveOn, resources.GetString(StringDecoder.Decode(363744438)));
 		this.trackBarAccelMouseMoveOn.Value = 2;
 		this.trackBarAccelMouseMoveOn.Visible = false;
-		this.trackBarAccelMouseMoveOn.Scroll += new System.EventHandler(this.HandleEmptyEventC);
-		this.trackBarAccelMouseMoveOn.ValueChanged += new System.EventHandler(this.OnOptionFourChanged);
+		this.trackBarAccelMouseMoveOn.Scroll += new System.EventHandler(this.OnTrackBarAccelMouseMoveOnScroll);
+		this.trackBarAccelMouseMoveOn.ValueChanged += new System.EventHandler(this.EnableSaveOnTrackBarAccelMouseMoveOnChanged);
 		// groupBoxScroll
 		this.groupBoxScroll.BackColor = System.Drawing.Color.Transparent;
 		this.groupBoxScroll.Controls.Add(this.checkBoxScrollByPressingRightButton);
@@ -434,7 +434,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxLayoutPower.TabIndex = 57;
 		this.checkBoxLayoutPower.Text = StringDecoder.Decode(363744470);
 		this.checkBoxLayoutPower.UseVisualStyleBackColor = true;
-		this.checkBoxLayoutPower.CheckedChanged += new System.EventHandler(this.OnPanelTwentyTwoChanged);
+		this.checkBoxLayoutPower.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxLayoutPowerChanged);
 		// checkBoxScroll
 		this.checkBoxScroll.AutoSize = true;
 		this.checkBoxScroll.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -445,7 +445,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxScroll.TabIndex = 33;
 		this.checkBoxScroll.Text = StringDecoder.Decode(363746062);
 		this.checkBoxScroll.UseVisualStyleBackColor = true;
-		this.checkBoxScroll.CheckedChanged += new System.EventHandler(this.OnPanelOneChanged);
+		this.checkBoxScroll.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxScrollChanged);
 		// labelStatusTitle
 		this.labelStatusTitle.AutoSize = true;
 		this.labelStatusTitle.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -572,7 +572,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxPanelEight.TabIndex = 40;
 		this.checkBoxPanelEight.Text = StringDecoder.Decode(363746006);
 		this.checkBoxPanelEight.UseVisualStyleBackColor = true;
-		this.checkBoxPanelEight.CheckStateChanged += new System.EventHandler(this.OnPanelEightChanged);
+		this.checkBoxPanelEight.CheckStateChanged += new System.EventHandler(this.EnableSaveOnCheckBoxPanelEightChanged);
 		// labelScrollLeftRight
 		this.labelScrollLeftRight.AutoSize = true;
 		this.labelScrollLeftRight.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -593,8 +593,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxShowWindowsTab.TabIndex = 35;
 		this.checkBoxShowWindowsTab.Text = StringDecoder.Decode(363745544);
 		this.checkBoxShowWindowsTab.UseVisualStyleBackColor = true;
-		this.checkBoxShowWindowsTab.CheckStateChanged += new System.EventHandler(this.OnPanelTwoChanged);
-		this.checkBoxShowWindowsTab.Click += new System.EventHandler(this.OnPanelSixChanged);
+		this.checkBoxShowWindowsTab.CheckStateChanged += new System.EventHandler(this.EnableSaveOnCheckBoxShowWindowsTabChanged);
+		this.checkBoxShowWindowsTab.Click += new System.EventHandler(this.EnableSaveOnCheckBoxShowWindowsTabClick);
 		// checkBoxInvertScrollingDirectionX
 		this.checkBoxInvertScrollingDirectionX.AutoSize = true;
 		this.checkBoxInvertScrollingDirectionX.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -679,7 +679,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeft.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldLeft.TabIndex = 36;
 		this.comboBoxHoldLeft.TabStop = false;
-		this.comboBoxHoldLeft.SelectedIndexChanged += new System.EventHandler(this.OnPanelFiveChanged);
+		this.comboBoxHoldLeft.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldLeftChanged);
 		// checkBoxHoldLeft
 		this.checkBoxHoldLeft.AutoSize = true;
 		this.checkBoxHoldLeft.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -690,7 +690,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxHoldLeft.TabIndex = 34;
 		this.checkBoxHoldLeft.Text = StringDecoder.Decode(363745322);
 		this.checkBoxHoldLeft.UseVisualStyleBackColor = true;
-		this.checkBoxHoldLeft.CheckStateChanged += new System.EventHandler(this.OnPanelThreeChanged);
+		this.checkBoxHoldLeft.CheckStateChanged += new System.EventHandler(this.EnableSaveOnCheckBoxHoldLeftChanged);
 		// checkBoxIntervalPreset
 		this.checkBoxIntervalPreset.AutoSize = true;
 		this.checkBoxIntervalPreset.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -712,7 +712,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxLeftGroupOption.TabIndex = 40;
 		this.checkBoxLeftGroupOption.Text = StringDecoder.Decode(363745428);
 		this.checkBoxLeftGroupOption.UseVisualStyleBackColor = true;
-		this.checkBoxLeftGroupOption.CheckedChanged += new System.EventHandler(this.OnPanelTwentyThreeChanged);
+		this.checkBoxLeftGroupOption.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxLeftGroupOptionChanged);
 		// checkBoxHiddenOption
 		this.checkBoxHiddenOption.AutoSize = true;
 		this.checkBoxHiddenOption.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -724,7 +724,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolTipMain.SetToolTip(this.checkBoxHiddenOption, resources.GetString(StringDecoder.Decode(363747197)));
 		this.checkBoxHiddenOption.UseVisualStyleBackColor = true;
 		this.checkBoxHiddenOption.Visible = false;
-		this.checkBoxHiddenOption.CheckStateChanged += new System.EventHandler(this.OnPanelFourChanged);
+		this.checkBoxHiddenOption.CheckStateChanged += new System.EventHandler(this.EnableSaveOnCheckBoxHiddenOptionChanged);
 		// groupBoxSpeed3rdfinger
 		this.groupBoxSpeed3rdfinger.BackColor = System.Drawing.Color.Transparent;
 		this.groupBoxSpeed3rdfinger.Controls.Add(this.labelTitleMouseMoveFinger3);
@@ -762,7 +762,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxPanelEleven.TabIndex = 35;
 		this.checkBoxPanelEleven.Text = StringDecoder.Decode(363747240);
 		this.checkBoxPanelEleven.UseVisualStyleBackColor = true;
-		this.checkBoxPanelEleven.CheckedChanged += new System.EventHandler(this.OnPanelElevenChanged);
+		this.checkBoxPanelEleven.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxPanelElevenChanged);
 		this.checkBoxPanelEleven.Click += new System.EventHandler(this.EnforceDefaultCheckbox);
 		// checkBoxPanelTen
 		this.checkBoxPanelTen.AutoSize = true;
@@ -774,8 +774,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxPanelTen.TabIndex = 32;
 		this.checkBoxPanelTen.Text = StringDecoder.Decode(363747315);
 		this.checkBoxPanelTen.UseVisualStyleBackColor = true;
-		this.checkBoxPanelTen.CheckedChanged += new System.EventHandler(this.OnPanelTenChanged);
-		this.checkBoxPanelTen.CheckStateChanged += new System.EventHandler(this.HandleEmptyEventF);
+		this.checkBoxPanelTen.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxPanelTenChanged);
+		this.checkBoxPanelTen.CheckStateChanged += new System.EventHandler(this.OnCheckBoxPanelTenCheckStateChanged);
 		// checkBoxSecondaryOption
 		this.checkBoxSecondaryOption.AutoSize = true;
 		this.checkBoxSecondaryOption.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -830,7 +830,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolTipMain.SetToolTip(this.checkBoxIgnoreKshiftFromAppHotkeyTrigger, StringDecoder.Decode(363746976));
 		this.checkBoxIgnoreKshiftFromAppHotkeyTrigger.UseVisualStyleBackColor = true;
 		this.checkBoxIgnoreKshiftFromAppHotkeyTrigger.Visible = false;
-		this.checkBoxIgnoreKshiftFromAppHotkeyTrigger.CheckStateChanged += new System.EventHandler(this.HandleEmptyEventE);
+		this.checkBoxIgnoreKshiftFromAppHotkeyTrigger.CheckStateChanged += new System.EventHandler(this.OnCheckBoxIgnoreKshiftFromAppHotkeyTriggerCheckStateChanged);
 		// checkBoxShowGesureState
 		this.checkBoxShowGesureState.AutoSize = true;
 		this.checkBoxShowGesureState.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -842,7 +842,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolTipMain.SetToolTip(this.checkBoxShowGesureState, StringDecoder.Decode(363746659));
 		this.checkBoxShowGesureState.UseVisualStyleBackColor = true;
 		this.checkBoxShowGesureState.Visible = false;
-		this.checkBoxShowGesureState.CheckedChanged += new System.EventHandler(this.OnPanelNineChanged);
+		this.checkBoxShowGesureState.CheckedChanged += new System.EventHandler(this.EnableSaveOnCheckBoxShowGesureStateChanged);
 		// checkBoxShowMonitoringStarted
 		this.checkBoxShowMonitoringStarted.AutoSize = true;
 		this.checkBoxShowMonitoringStarted.Checked = true;
@@ -1124,7 +1124,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.checkBoxright2FingerTapInverted.Text = StringDecoder.Decode(363747726);
 		this.checkBoxright2FingerTapInverted.UseVisualStyleBackColor = true;
 		this.checkBoxright2FingerTapInverted.CheckedChanged += new System.EventHandler(this.SelectDefaultOption);
-		this.checkBoxright2FingerTapInverted.Click += new System.EventHandler(this.HandleEmptyEventL);
+		this.checkBoxright2FingerTapInverted.Click += new System.EventHandler(this.OnCheckBoxRight2FingerTapInvertedClick);
 		// checkBoxMonitorForNewUsb
 		this.checkBoxMonitorForNewUsb.AutoSize = true;
 		this.checkBoxMonitorForNewUsb.Checked = true;
@@ -1313,9 +1313,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.buttonActiveApp.Text = StringDecoder.Decode(363750684);
 		this.buttonActiveApp.UseVisualStyleBackColor = true;
 		this.buttonActiveApp.Click += new System.EventHandler(this.ResetControlStates);
-		// timerLogoMoveRightAnimation
-		this.timerLogoMoveRightAnimation.Interval = 30;
-		this.timerLogoMoveRightAnimation.Tick += new System.EventHandler(this.GrowWindowHeight);
+		// timerGrowWindow
+		this.timerGrowWindow.Interval = 30;
+		this.timerGrowWindow.Tick += new System.EventHandler(this.GrowWindowHeight);
 		// timerAnimationMainForm
 		this.timerAnimationMainForm.Interval = 30;
 		this.timerAnimationMainForm.Tick += new System.EventHandler(this.ShrinkWindowHeight);
@@ -1368,7 +1368,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxTopMiddle.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxTopMiddle.TabIndex = 52;
 		this.comboBoxTopMiddle.TabStop = false;
-		this.comboBoxTopMiddle.SelectedIndexChanged += new System.EventHandler(this.OnPanelSixteenChanged);
+		this.comboBoxTopMiddle.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxTopMiddleChanged);
 		// comboBoxHoldLeftMain
 		this.comboBoxHoldLeftMain.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldLeftMain.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1383,7 +1383,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeftMain.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldLeftMain.TabIndex = 50;
 		this.comboBoxHoldLeftMain.TabStop = false;
-		this.comboBoxHoldLeftMain.SelectedIndexChanged += new System.EventHandler(this.OnPanelFourteenChanged);
+		this.comboBoxHoldLeftMain.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldLeftMainChanged);
 		// comboBoxHoldLeftMacro
 		this.comboBoxHoldLeftMacro.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldLeftMacro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1398,7 +1398,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeftMacro.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldLeftMacro.TabIndex = 48;
 		this.comboBoxHoldLeftMacro.TabStop = false;
-		this.comboBoxHoldLeftMacro.SelectedIndexChanged += new System.EventHandler(this.OnPanelFifteenChanged);
+		this.comboBoxHoldLeftMacro.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldLeftMacroChanged);
 		// comboBoxHoldLeftApp
 		this.comboBoxHoldLeftApp.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldLeftApp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1413,7 +1413,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldLeftApp.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldLeftApp.TabIndex = 46;
 		this.comboBoxHoldLeftApp.TabStop = false;
-		this.comboBoxHoldLeftApp.SelectedIndexChanged += new System.EventHandler(this.OnPanelThirteenChanged);
+		this.comboBoxHoldLeftApp.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldLeftAppChanged);
 		// comboBoxTopLeft
 		this.comboBoxTopLeft.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxTopLeft.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1428,7 +1428,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxTopLeft.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxTopLeft.TabIndex = 44;
 		this.comboBoxTopLeft.TabStop = false;
-		this.comboBoxTopLeft.SelectedIndexChanged += new System.EventHandler(this.OnPanelTwelveChanged);
+		this.comboBoxTopLeft.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxTopLeftChanged);
 		// labelAssignAppToHotKey
 		this.labelAssignAppToHotKey.AutoSize = true;
 		this.labelAssignAppToHotKey.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -1436,12 +1436,12 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.labelAssignAppToHotKey.Name = StringDecoder.Decode(363749007);
 		this.labelAssignAppToHotKey.Size = new System.Drawing.Size(0, 15);
 		this.labelAssignAppToHotKey.TabIndex = 37;
-		// labelLogoTimer
-		this.labelLogoTimer.Interval = 3000;
-		this.labelLogoTimer.Tick += new System.EventHandler(this.ApplyHookSettings);
+		// timerResendDriverOptions
+		this.timerResendDriverOptions.Interval = 3000;
+		this.timerResendDriverOptions.Tick += new System.EventHandler(this.ResendDriverOptions);
 		// timerMainFormShow
 		this.timerMainFormShow.Interval = 500;
-		this.timerMainFormShow.Tick += new System.EventHandler(this.OnTimedActionChanged);
+		this.timerMainFormShow.Tick += new System.EventHandler(this.OnShowTimerTick);
 		// timerDeactAppChange
 		this.timerDeactAppChange.Interval = 700;
 		// contextMenuStripMain
@@ -1532,11 +1532,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuHelpGroup.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.toolStripMenuHelpHidden,
 			this.toolStripMenuHelp,
-			this.toolStripMenuOptionSeven,
+			this.toolStripMenuGraphAnimation,
 			this.toolStripMenuOptionI,
 			this.toolStripMenuOptionJ,
 			this.toolStripSeparator3,
-			this.toolStripMenuOptionFive});
+			this.toolStripMenuGraphicsOnTop});
 		this.toolStripMenuHelpGroup.Name = StringDecoder.Decode(363733293);
 		this.toolStripMenuHelpGroup.Size = new System.Drawing.Size(172, 22);
 		this.toolStripMenuHelpGroup.Text = StringDecoder.Decode(363733263);
@@ -1553,20 +1553,20 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuHelp.Size = new System.Drawing.Size(389, 22);
 		this.toolStripMenuHelp.Text = StringDecoder.Decode(363733451);
 		this.toolStripMenuHelp.Click += new System.EventHandler(this.ShowHelpMessage);
-		// toolStripMenuOptionSeven
-		this.toolStripMenuOptionSeven.CheckOnClick = true;
-		this.toolStripMenuOptionSeven.Enabled = false;
-		this.toolStripMenuOptionSeven.Name = StringDecoder.Decode(363732992);
-		this.toolStripMenuOptionSeven.Size = new System.Drawing.Size(389, 22);
-		this.toolStripMenuOptionSeven.Text = StringDecoder.Decode(363733080);
-		this.toolStripMenuOptionSeven.CheckedChanged += new System.EventHandler(this.OnOptionSevenChanged);
+		// toolStripMenuGraphAnimation
+		this.toolStripMenuGraphAnimation.CheckOnClick = true;
+		this.toolStripMenuGraphAnimation.Enabled = false;
+		this.toolStripMenuGraphAnimation.Name = StringDecoder.Decode(363732992);
+		this.toolStripMenuGraphAnimation.Size = new System.Drawing.Size(389, 22);
+		this.toolStripMenuGraphAnimation.Text = StringDecoder.Decode(363733080);
+		this.toolStripMenuGraphAnimation.CheckedChanged += new System.EventHandler(this.OnGraphAnimationChanged);
 		// toolStripMenuOptionI
 		this.toolStripMenuOptionI.CheckOnClick = true;
 		this.toolStripMenuOptionI.Enabled = false;
 		this.toolStripMenuOptionI.Name = StringDecoder.Decode(363733137);
 		this.toolStripMenuOptionI.Size = new System.Drawing.Size(389, 22);
 		this.toolStripMenuOptionI.Text = StringDecoder.Decode(363733218);
-		this.toolStripMenuOptionI.CheckedChanged += new System.EventHandler(this.HandleEmptyEventI);
+		this.toolStripMenuOptionI.CheckedChanged += new System.EventHandler(this.OnToolStripMenuOptionICheckedChanged);
 		// toolStripMenuOptionJ
 		this.toolStripMenuOptionJ.CheckOnClick = true;
 		this.toolStripMenuOptionJ.Enabled = false;
@@ -1574,25 +1574,25 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuOptionJ.Size = new System.Drawing.Size(389, 22);
 		this.toolStripMenuOptionJ.Text = StringDecoder.Decode(363734796);
 		this.toolStripMenuOptionJ.Visible = false;
-		this.toolStripMenuOptionJ.CheckedChanged += new System.EventHandler(this.HandleEmptyEventJ);
+		this.toolStripMenuOptionJ.CheckedChanged += new System.EventHandler(this.OnToolStripMenuOptionJCheckedChanged);
 		// toolStripSeparator3
 		this.toolStripSeparator3.Name = StringDecoder.Decode(363734879);
 		this.toolStripSeparator3.Size = new System.Drawing.Size(386, 6);
-		// toolStripMenuOptionFive
-		this.toolStripMenuOptionFive.CheckOnClick = true;
-		this.toolStripMenuOptionFive.Enabled = false;
-		this.toolStripMenuOptionFive.Name = StringDecoder.Decode(363734966);
-		this.toolStripMenuOptionFive.Size = new System.Drawing.Size(389, 22);
-		this.toolStripMenuOptionFive.Text = StringDecoder.Decode(363734936);
-		this.toolStripMenuOptionFive.CheckedChanged += new System.EventHandler(this.OnOptionFiveChanged);
-		this.toolStripMenuOptionFive.Click += new System.EventHandler(this.HandleEmptyEventG);
+		// toolStripMenuGraphicsOnTop
+		this.toolStripMenuGraphicsOnTop.CheckOnClick = true;
+		this.toolStripMenuGraphicsOnTop.Enabled = false;
+		this.toolStripMenuGraphicsOnTop.Name = StringDecoder.Decode(363734966);
+		this.toolStripMenuGraphicsOnTop.Size = new System.Drawing.Size(389, 22);
+		this.toolStripMenuGraphicsOnTop.Text = StringDecoder.Decode(363734936);
+		this.toolStripMenuGraphicsOnTop.CheckedChanged += new System.EventHandler(this.OnGraphicsOnTopChanged);
+		this.toolStripMenuGraphicsOnTop.Click += new System.EventHandler(this.OnToolStripMenuGraphicsOnTopClick);
 		// toolStripMenuExtraGroup
 		this.toolStripMenuExtraGroup.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.toolStripMenuOptionTen,
 			this.toolStripMenuOptionNine,
 			this.toolStripMenuOptionEight,
 			this.toolStripSeparator4,
-			this.toolStripMenuOptionSix});
+			this.toolStripMenuMouseBasedScroll});
 		this.toolStripMenuExtraGroup.Name = StringDecoder.Decode(363735033);
 		this.toolStripMenuExtraGroup.Size = new System.Drawing.Size(172, 22);
 		this.toolStripMenuExtraGroup.Text = StringDecoder.Decode(363735002);
@@ -1613,7 +1613,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.toolStripMenuOptionNine.Size = new System.Drawing.Size(387, 22);
 		this.toolStripMenuOptionNine.Text = StringDecoder.Decode(363733218);
 		this.toolStripMenuOptionNine.CheckedChanged += new System.EventHandler(this.OnOptionNineChanged);
-		this.toolStripMenuOptionNine.Click += new System.EventHandler(this.HandleEmptyEventK);
+		this.toolStripMenuOptionNine.Click += new System.EventHandler(this.OnToolStripMenuOptionNineClick);
 		// toolStripMenuOptionEight
 		this.toolStripMenuOptionEight.Checked = true;
 		this.toolStripMenuOptionEight.CheckOnClick = true;
@@ -1625,13 +1625,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// toolStripSeparator4
 		this.toolStripSeparator4.Name = StringDecoder.Decode(363734397);
 		this.toolStripSeparator4.Size = new System.Drawing.Size(384, 6);
-		// toolStripMenuOptionSix
-		this.toolStripMenuOptionSix.CheckOnClick = true;
-		this.toolStripMenuOptionSix.Name = StringDecoder.Decode(363734356);
-		this.toolStripMenuOptionSix.Size = new System.Drawing.Size(387, 22);
-		this.toolStripMenuOptionSix.Text = StringDecoder.Decode(363734936);
-		this.toolStripMenuOptionSix.CheckedChanged += new System.EventHandler(this.OnOptionSixChanged);
-		this.toolStripMenuOptionSix.Click += new System.EventHandler(this.HandleEmptyEventH);
+		// toolStripMenuMouseBasedScroll
+		this.toolStripMenuMouseBasedScroll.CheckOnClick = true;
+		this.toolStripMenuMouseBasedScroll.Name = StringDecoder.Decode(363734356);
+		this.toolStripMenuMouseBasedScroll.Size = new System.Drawing.Size(387, 22);
+		this.toolStripMenuMouseBasedScroll.Text = StringDecoder.Decode(363734936);
+		this.toolStripMenuMouseBasedScroll.CheckedChanged += new System.EventHandler(this.OnMouseBasedScrollChanged);
+		this.toolStripMenuMouseBasedScroll.Click += new System.EventHandler(this.OnToolStripMenuMouseBasedScrollClick);
 		// toolStripSeparator5
 		this.toolStripSeparator5.Name = StringDecoder.Decode(363734437);
 		this.toolStripSeparator5.Size = new System.Drawing.Size(169, 6);
@@ -1710,7 +1710,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxSpecialMiddle.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxSpecialMiddle.TabIndex = 52;
 		this.comboBoxSpecialMiddle.TabStop = false;
-		this.comboBoxSpecialMiddle.SelectedIndexChanged += new System.EventHandler(this.OnPanelTwentyOneChanged);
+		this.comboBoxSpecialMiddle.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxSpecialMiddleChanged);
 		// comboBoxHoldRightMain
 		this.comboBoxHoldRightMain.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldRightMain.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1725,7 +1725,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldRightMain.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldRightMain.TabIndex = 50;
 		this.comboBoxHoldRightMain.TabStop = false;
-		this.comboBoxHoldRightMain.SelectedIndexChanged += new System.EventHandler(this.OnPanelNineteenChanged);
+		this.comboBoxHoldRightMain.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldRightMainChanged);
 		// comboBoxHoldRightMacro
 		this.comboBoxHoldRightMacro.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxHoldRightMacro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1740,7 +1740,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxHoldRightMacro.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxHoldRightMacro.TabIndex = 48;
 		this.comboBoxHoldRightMacro.TabStop = false;
-		this.comboBoxHoldRightMacro.SelectedIndexChanged += new System.EventHandler(this.OnPanelTwentyChanged);
+		this.comboBoxHoldRightMacro.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxHoldRightMacroChanged);
 		// comboBoxSpecialApp
 		this.comboBoxSpecialApp.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxSpecialApp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1755,7 +1755,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxSpecialApp.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxSpecialApp.TabIndex = 46;
 		this.comboBoxSpecialApp.TabStop = false;
-		this.comboBoxSpecialApp.SelectedIndexChanged += new System.EventHandler(this.OnPanelEighteenChanged);
+		this.comboBoxSpecialApp.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxSpecialAppChanged);
 		// comboBoxSpecialLeft
 		this.comboBoxSpecialLeft.BackColor = System.Drawing.Color.AliceBlue;
 		this.comboBoxSpecialLeft.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1770,7 +1770,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.comboBoxSpecialLeft.Size = new System.Drawing.Size(148, 21);
 		this.comboBoxSpecialLeft.TabIndex = 44;
 		this.comboBoxSpecialLeft.TabStop = false;
-		this.comboBoxSpecialLeft.SelectedIndexChanged += new System.EventHandler(this.OnPanelSeventeenChanged);
+		this.comboBoxSpecialLeft.SelectedIndexChanged += new System.EventHandler(this.EnableSaveOnComboBoxSpecialLeftChanged);
 		// labelClipFiller
 		this.labelClipFiller.AutoSize = true;
 		this.labelClipFiller.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -1885,7 +1885,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.buttonApply.TabIndex = 29;
 		this.buttonApply.Text = StringDecoder.Decode(363750553);
 		this.buttonApply.UseVisualStyleBackColor = true;
-		this.buttonApply.Click += new System.EventHandler(this.ShowInfoDialog);
+		this.buttonApply.Click += new System.EventHandler(this.ShowDpiCheckDialog);
 		// buttonShowUiTutorial
 		this.buttonShowUiTutorial.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 		this.buttonShowUiTutorial.Image = ImageResources.GetImageGuide();
@@ -1931,8 +1931,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Btn_Reset.Name = "Btn_Reset";
 		// Btn_Refresh
 		this.Btn_Refresh.Name = "Btn_Refresh";
-		// btn_HoldUp
-		this.btn_HoldUp.Name = "btn_HoldUp";
+		// buttonHoldUp
+		this.buttonHoldUp.Name = "buttonHoldUp";
 		// PCS_Pointer
 		this.PCS_Pointer.Name = "PCS_Pointer";
 		// PCS_ScrollSpeed
@@ -1964,145 +1964,145 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Chk_TimedAction.AutoSize = true;
 		this.Chk_TimedAction.Location = new System.Drawing.Point(955, 276);
 		this.Chk_TimedAction.Text = "Chk_TimedAction";
-		this.Chk_TimedAction.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// Radio_Middle
-		this.Radio_Middle.Name = "Radio_Middle";
-		this.Radio_Middle.AutoSize = true;
-		this.Radio_Middle.Location = new System.Drawing.Point(955, 12);
-		this.Radio_Middle.Text = "Radio_Middle";
-		this.Radio_Middle.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// Radio_Right
-		this.Radio_Right.Name = "Radio_Right";
-		this.Radio_Right.AutoSize = true;
-		this.Radio_Right.Location = new System.Drawing.Point(955, 36);
-		this.Radio_Right.Text = "Radio_Right";
-		this.Radio_Right.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// Radio_Left
-		this.Radio_Left.Name = "Radio_Left";
-		this.Radio_Left.AutoSize = true;
-		this.Radio_Left.Location = new System.Drawing.Point(955, 60);
-		this.Radio_Left.Text = "Radio_Left";
-		this.Radio_Left.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// Radio_Bottom
-		this.Radio_Bottom.Name = "Radio_Bottom";
-		this.Radio_Bottom.AutoSize = true;
-		this.Radio_Bottom.Location = new System.Drawing.Point(955, 84);
-		this.Radio_Bottom.Text = "Radio_Bottom";
-		this.Radio_Bottom.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// Radio_Center
-		this.Radio_Center.Name = "Radio_Center";
-		this.Radio_Center.AutoSize = true;
-		this.Radio_Center.Location = new System.Drawing.Point(955, 108);
-		this.Radio_Center.Text = "Radio_Center";
-		this.Radio_Center.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// Radio_Enable_Logging
-		this.Radio_Enable_Logging.Name = "Radio_Enable_Logging";
-		this.Radio_Enable_Logging.AutoSize = true;
-		this.Radio_Enable_Logging.Location = new System.Drawing.Point(955, 132);
-		this.Radio_Enable_Logging.Text = "Radio_Enable_Logging";
-		this.Radio_Enable_Logging.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// rb_Show_True
-		this.rb_Show_True.Name = "rb_Show_True";
-		this.rb_Show_True.AutoSize = true;
-		this.rb_Show_True.Location = new System.Drawing.Point(955, 180);
-		this.rb_Show_True.Text = "rb_Show_True";
-		this.rb_Show_True.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// rb_Synaptics_Settings
-		this.rb_Synaptics_Settings.Name = "rb_Synaptics_Settings";
-		this.rb_Synaptics_Settings.AutoSize = true;
-		this.rb_Synaptics_Settings.Location = new System.Drawing.Point(955, 204);
-		this.rb_Synaptics_Settings.Text = "rb_Synaptics_Settings";
-		this.rb_Synaptics_Settings.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// rb_InversionScrollSets
-		this.rb_InversionScrollSets.Name = "rb_InversionScrollSets";
-		this.rb_InversionScrollSets.AutoSize = true;
-		this.rb_InversionScrollSets.Location = new System.Drawing.Point(955, 228);
-		this.rb_InversionScrollSets.Text = "rb_InversionScrollSets";
-		this.rb_InversionScrollSets.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// rb_UseScrollButtons
-		this.rb_UseScrollButtons.Name = "rb_UseScrollButtons";
-		this.rb_UseScrollButtons.AutoSize = true;
-		this.rb_UseScrollButtons.Location = new System.Drawing.Point(955, 252);
-		this.rb_UseScrollButtons.Text = "rb_UseScrollButtons";
-		this.rb_UseScrollButtons.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// csp_Check2
-		this.csp_Check2.Name = "csp_Check2";
-		this.csp_Check2.AutoSize = true;
-		this.csp_Check2.Location = new System.Drawing.Point(955, 156);
-		this.csp_Check2.Text = "csp_Check2";
-		this.csp_Check2.CheckedChanged += new System.EventHandler(this.OnPanelSevenChanged);
-		// extraOptionCheckBox3
-		this.extraOptionCheckBox3.Name = "extraOptionCheckBox3";
-		this.extraOptionCheckBox3.AutoSize = true;
-		this.extraOptionCheckBox3.Location = new System.Drawing.Point(955, 300);
-		this.extraOptionCheckBox3.Text = "extraOptionCheckBox3";
-		this.extraOptionCheckBox3.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// extraOptionCheckBox4
-		this.extraOptionCheckBox4.Name = "extraOptionCheckBox4";
-		this.extraOptionCheckBox4.AutoSize = true;
-		this.extraOptionCheckBox4.Location = new System.Drawing.Point(955, 324);
-		this.extraOptionCheckBox4.Text = "extraOptionCheckBox4";
-		this.extraOptionCheckBox4.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption1CheckBox
-		this.featureOption1CheckBox.Name = "featureOption1CheckBox";
-		this.featureOption1CheckBox.AutoSize = true;
-		this.featureOption1CheckBox.Location = new System.Drawing.Point(955, 348);
-		this.featureOption1CheckBox.Text = "featureOption1CheckBox";
-		this.featureOption1CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption2CheckBox
-		this.featureOption2CheckBox.Name = "featureOption2CheckBox";
-		this.featureOption2CheckBox.AutoSize = true;
-		this.featureOption2CheckBox.Location = new System.Drawing.Point(955, 372);
-		this.featureOption2CheckBox.Text = "featureOption2CheckBox";
-		this.featureOption2CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption3CheckBox
-		this.featureOption3CheckBox.Name = "featureOption3CheckBox";
-		this.featureOption3CheckBox.AutoSize = true;
-		this.featureOption3CheckBox.Location = new System.Drawing.Point(955, 396);
-		this.featureOption3CheckBox.Text = "featureOption3CheckBox";
-		this.featureOption3CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption4CheckBox
-		this.featureOption4CheckBox.Name = "featureOption4CheckBox";
-		this.featureOption4CheckBox.AutoSize = true;
-		this.featureOption4CheckBox.Location = new System.Drawing.Point(955, 420);
-		this.featureOption4CheckBox.Text = "featureOption4CheckBox";
-		this.featureOption4CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption5CheckBox
-		this.featureOption5CheckBox.Name = "featureOption5CheckBox";
-		this.featureOption5CheckBox.AutoSize = true;
-		this.featureOption5CheckBox.Location = new System.Drawing.Point(955, 444);
-		this.featureOption5CheckBox.Text = "featureOption5CheckBox";
-		this.featureOption5CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption6CheckBox
-		this.featureOption6CheckBox.Name = "featureOption6CheckBox";
-		this.featureOption6CheckBox.AutoSize = true;
-		this.featureOption6CheckBox.Location = new System.Drawing.Point(955, 468);
-		this.featureOption6CheckBox.Text = "featureOption6CheckBox";
-		this.featureOption6CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption7CheckBox
-		this.featureOption7CheckBox.Name = "featureOption7CheckBox";
-		this.featureOption7CheckBox.AutoSize = true;
-		this.featureOption7CheckBox.Location = new System.Drawing.Point(955, 492);
-		this.featureOption7CheckBox.Text = "featureOption7CheckBox";
-		this.featureOption7CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption8CheckBox
-		this.featureOption8CheckBox.Name = "featureOption8CheckBox";
-		this.featureOption8CheckBox.AutoSize = true;
-		this.featureOption8CheckBox.Location = new System.Drawing.Point(955, 516);
-		this.featureOption8CheckBox.Text = "featureOption8CheckBox";
-		this.featureOption8CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption9CheckBox
-		this.featureOption9CheckBox.Name = "featureOption9CheckBox";
-		this.featureOption9CheckBox.AutoSize = true;
-		this.featureOption9CheckBox.Location = new System.Drawing.Point(955, 540);
-		this.featureOption9CheckBox.Text = "featureOption9CheckBox";
-		this.featureOption9CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
-		// featureOption10CheckBox
-		this.featureOption10CheckBox.Name = "featureOption10CheckBox";
-		this.featureOption10CheckBox.AutoSize = true;
-		this.featureOption10CheckBox.Location = new System.Drawing.Point(955, 564);
-		this.featureOption10CheckBox.Text = "featureOption10CheckBox";
-		this.featureOption10CheckBox.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		this.Chk_TimedAction.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxOneFingerPanning
+		this.checkBoxOneFingerPanning.Name = "checkBoxOneFingerPanning";
+		this.checkBoxOneFingerPanning.AutoSize = true;
+		this.checkBoxOneFingerPanning.Location = new System.Drawing.Point(955, 12);
+		this.checkBoxOneFingerPanning.Text = "checkBoxOneFingerPanning";
+		this.checkBoxOneFingerPanning.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxSearchCtrl
+		this.checkBoxSearchCtrl.Name = "checkBoxSearchCtrl";
+		this.checkBoxSearchCtrl.AutoSize = true;
+		this.checkBoxSearchCtrl.Location = new System.Drawing.Point(955, 36);
+		this.checkBoxSearchCtrl.Text = "checkBoxSearchCtrl";
+		this.checkBoxSearchCtrl.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxUKey
+		this.checkBoxUKey.Name = "checkBoxUKey";
+		this.checkBoxUKey.AutoSize = true;
+		this.checkBoxUKey.Location = new System.Drawing.Point(955, 60);
+		this.checkBoxUKey.Text = "checkBoxUKey";
+		this.checkBoxUKey.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxStopAcceleratorProcess
+		this.checkBoxStopAcceleratorProcess.Name = "checkBoxStopAcceleratorProcess";
+		this.checkBoxStopAcceleratorProcess.AutoSize = true;
+		this.checkBoxStopAcceleratorProcess.Location = new System.Drawing.Point(955, 84);
+		this.checkBoxStopAcceleratorProcess.Text = "checkBoxStopAcceleratorProcess";
+		this.checkBoxStopAcceleratorProcess.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxPanningSlider
+		this.checkBoxPanningSlider.Name = "checkBoxPanningSlider";
+		this.checkBoxPanningSlider.AutoSize = true;
+		this.checkBoxPanningSlider.Location = new System.Drawing.Point(955, 108);
+		this.checkBoxPanningSlider.Text = "checkBoxPanningSlider";
+		this.checkBoxPanningSlider.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxEnableLogging
+		this.checkBoxEnableLogging.Name = "checkBoxEnableLogging";
+		this.checkBoxEnableLogging.AutoSize = true;
+		this.checkBoxEnableLogging.Location = new System.Drawing.Point(955, 132);
+		this.checkBoxEnableLogging.Text = "checkBoxEnableLogging";
+		this.checkBoxEnableLogging.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxRestoreCustomScrollValues
+		this.checkBoxRestoreCustomScrollValues.Name = "checkBoxRestoreCustomScrollValues";
+		this.checkBoxRestoreCustomScrollValues.AutoSize = true;
+		this.checkBoxRestoreCustomScrollValues.Location = new System.Drawing.Point(955, 180);
+		this.checkBoxRestoreCustomScrollValues.Text = "checkBoxRestoreCustomScrollValues";
+		this.checkBoxRestoreCustomScrollValues.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxSynapticsSettings
+		this.checkBoxSynapticsSettings.Name = "checkBoxSynapticsSettings";
+		this.checkBoxSynapticsSettings.AutoSize = true;
+		this.checkBoxSynapticsSettings.Location = new System.Drawing.Point(955, 204);
+		this.checkBoxSynapticsSettings.Text = "checkBoxSynapticsSettings";
+		this.checkBoxSynapticsSettings.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxHandLock
+		this.checkBoxHandLock.Name = "checkBoxHandLock";
+		this.checkBoxHandLock.AutoSize = true;
+		this.checkBoxHandLock.Location = new System.Drawing.Point(955, 228);
+		this.checkBoxHandLock.Text = "checkBoxHandLock";
+		this.checkBoxHandLock.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxUseScrollButtons
+		this.checkBoxUseScrollButtons.Name = "checkBoxUseScrollButtons";
+		this.checkBoxUseScrollButtons.AutoSize = true;
+		this.checkBoxUseScrollButtons.Location = new System.Drawing.Point(955, 252);
+		this.checkBoxUseScrollButtons.Text = "checkBoxUseScrollButtons";
+		this.checkBoxUseScrollButtons.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxCtrlKey
+		this.checkBoxCtrlKey.Name = "checkBoxCtrlKey";
+		this.checkBoxCtrlKey.AutoSize = true;
+		this.checkBoxCtrlKey.Location = new System.Drawing.Point(955, 156);
+		this.checkBoxCtrlKey.Text = "checkBoxCtrlKey";
+		this.checkBoxCtrlKey.CheckedChanged += new System.EventHandler(this.EnableSaveOnOptionChanged);
+		// checkBoxDisableRightClickTimeout
+		this.checkBoxDisableRightClickTimeout.Name = "checkBoxDisableRightClickTimeout";
+		this.checkBoxDisableRightClickTimeout.AutoSize = true;
+		this.checkBoxDisableRightClickTimeout.Location = new System.Drawing.Point(955, 300);
+		this.checkBoxDisableRightClickTimeout.Text = "checkBoxDisableRightClickTimeout";
+		this.checkBoxDisableRightClickTimeout.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseHKCUMouseValues
+		this.checkBoxUseHKCUMouseValues.Name = "checkBoxUseHKCUMouseValues";
+		this.checkBoxUseHKCUMouseValues.AutoSize = true;
+		this.checkBoxUseHKCUMouseValues.Location = new System.Drawing.Point(955, 324);
+		this.checkBoxUseHKCUMouseValues.Text = "checkBoxUseHKCUMouseValues";
+		this.checkBoxUseHKCUMouseValues.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxDisableOnBattery
+		this.checkBoxDisableOnBattery.Name = "checkBoxDisableOnBattery";
+		this.checkBoxDisableOnBattery.AutoSize = true;
+		this.checkBoxDisableOnBattery.Location = new System.Drawing.Point(955, 348);
+		this.checkBoxDisableOnBattery.Text = "checkBoxDisableOnBattery";
+		this.checkBoxDisableOnBattery.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseTriggerAreaToolTraySupport
+		this.checkBoxUseTriggerAreaToolTraySupport.Name = "checkBoxUseTriggerAreaToolTraySupport";
+		this.checkBoxUseTriggerAreaToolTraySupport.AutoSize = true;
+		this.checkBoxUseTriggerAreaToolTraySupport.Location = new System.Drawing.Point(955, 372);
+		this.checkBoxUseTriggerAreaToolTraySupport.Text = "checkBoxUseTriggerAreaToolTraySupport";
+		this.checkBoxUseTriggerAreaToolTraySupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseLeftEdgePanningSupport
+		this.checkBoxUseLeftEdgePanningSupport.Name = "checkBoxUseLeftEdgePanningSupport";
+		this.checkBoxUseLeftEdgePanningSupport.AutoSize = true;
+		this.checkBoxUseLeftEdgePanningSupport.Location = new System.Drawing.Point(955, 396);
+		this.checkBoxUseLeftEdgePanningSupport.Text = "checkBoxUseLeftEdgePanningSupport";
+		this.checkBoxUseLeftEdgePanningSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseRightEdgePanningSupport
+		this.checkBoxUseRightEdgePanningSupport.Name = "checkBoxUseRightEdgePanningSupport";
+		this.checkBoxUseRightEdgePanningSupport.AutoSize = true;
+		this.checkBoxUseRightEdgePanningSupport.Location = new System.Drawing.Point(955, 420);
+		this.checkBoxUseRightEdgePanningSupport.Text = "checkBoxUseRightEdgePanningSupport";
+		this.checkBoxUseRightEdgePanningSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseBottomEdgePanningSupport
+		this.checkBoxUseBottomEdgePanningSupport.Name = "checkBoxUseBottomEdgePanningSupport";
+		this.checkBoxUseBottomEdgePanningSupport.AutoSize = true;
+		this.checkBoxUseBottomEdgePanningSupport.Location = new System.Drawing.Point(955, 444);
+		this.checkBoxUseBottomEdgePanningSupport.Text = "checkBoxUseBottomEdgePanningSupport";
+		this.checkBoxUseBottomEdgePanningSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseRightClickToolSupport
+		this.checkBoxUseRightClickToolSupport.Name = "checkBoxUseRightClickToolSupport";
+		this.checkBoxUseRightClickToolSupport.AutoSize = true;
+		this.checkBoxUseRightClickToolSupport.Location = new System.Drawing.Point(955, 468);
+		this.checkBoxUseRightClickToolSupport.Text = "checkBoxUseRightClickToolSupport";
+		this.checkBoxUseRightClickToolSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseDoubleClickOneFingerPanSupport
+		this.checkBoxUseDoubleClickOneFingerPanSupport.Name = "checkBoxUseDoubleClickOneFingerPanSupport";
+		this.checkBoxUseDoubleClickOneFingerPanSupport.AutoSize = true;
+		this.checkBoxUseDoubleClickOneFingerPanSupport.Location = new System.Drawing.Point(955, 492);
+		this.checkBoxUseDoubleClickOneFingerPanSupport.Text = "checkBoxUseDoubleClickOneFingerPanSupport";
+		this.checkBoxUseDoubleClickOneFingerPanSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseClickWhileTapTooSupport
+		this.checkBoxUseClickWhileTapTooSupport.Name = "checkBoxUseClickWhileTapTooSupport";
+		this.checkBoxUseClickWhileTapTooSupport.AutoSize = true;
+		this.checkBoxUseClickWhileTapTooSupport.Location = new System.Drawing.Point(955, 516);
+		this.checkBoxUseClickWhileTapTooSupport.Text = "checkBoxUseClickWhileTapTooSupport";
+		this.checkBoxUseClickWhileTapTooSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseMacPanningSupport
+		this.checkBoxUseMacPanningSupport.Name = "checkBoxUseMacPanningSupport";
+		this.checkBoxUseMacPanningSupport.AutoSize = true;
+		this.checkBoxUseMacPanningSupport.Location = new System.Drawing.Point(955, 540);
+		this.checkBoxUseMacPanningSupport.Text = "checkBoxUseMacPanningSupport";
+		this.checkBoxUseMacPanningSupport.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
+		// checkBoxUseReverseWheelMode
+		this.checkBoxUseReverseWheelMode.Name = "checkBoxUseReverseWheelMode";
+		this.checkBoxUseReverseWheelMode.AutoSize = true;
+		this.checkBoxUseReverseWheelMode.Location = new System.Drawing.Point(955, 564);
+		this.checkBoxUseReverseWheelMode.Text = "checkBoxUseReverseWheelMode";
+		this.checkBoxUseReverseWheelMode.CheckedChanged += new System.EventHandler(this.OnFlagBoxCheckedChanged);
 		// MainForm2
 		this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
@@ -2136,7 +2136,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.RefreshPreview);
 		this.Controls.Add(this.Btn_Reset);
 		this.Controls.Add(this.Btn_Refresh);
-		this.Controls.Add(this.btn_HoldUp);
+		this.Controls.Add(this.buttonHoldUp);
 		this.Controls.Add(this.PCS_Pointer);
 		this.Controls.Add(this.PCS_ScrollSpeed);
 		this.Controls.Add(this.PCS_Dynamic);
@@ -2151,29 +2151,29 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.Controls.Add(this.Chk_AdvancedPrecision);
 		this.Controls.Add(this.Chk_ShutdownDelay);
 		this.Controls.Add(this.Chk_TimedAction);
-		this.Controls.Add(this.Radio_Middle);
-		this.Controls.Add(this.Radio_Right);
-		this.Controls.Add(this.Radio_Left);
-		this.Controls.Add(this.Radio_Bottom);
-		this.Controls.Add(this.Radio_Center);
-		this.Controls.Add(this.Radio_Enable_Logging);
-		this.Controls.Add(this.rb_Show_True);
-		this.Controls.Add(this.rb_Synaptics_Settings);
-		this.Controls.Add(this.rb_InversionScrollSets);
-		this.Controls.Add(this.rb_UseScrollButtons);
-		this.Controls.Add(this.csp_Check2);
-		this.Controls.Add(this.extraOptionCheckBox3);
-		this.Controls.Add(this.extraOptionCheckBox4);
-		this.Controls.Add(this.featureOption1CheckBox);
-		this.Controls.Add(this.featureOption2CheckBox);
-		this.Controls.Add(this.featureOption3CheckBox);
-		this.Controls.Add(this.featureOption4CheckBox);
-		this.Controls.Add(this.featureOption5CheckBox);
-		this.Controls.Add(this.featureOption6CheckBox);
-		this.Controls.Add(this.featureOption7CheckBox);
-		this.Controls.Add(this.featureOption8CheckBox);
-		this.Controls.Add(this.featureOption9CheckBox);
-		this.Controls.Add(this.featureOption10CheckBox);
+		this.Controls.Add(this.checkBoxOneFingerPanning);
+		this.Controls.Add(this.checkBoxSearchCtrl);
+		this.Controls.Add(this.checkBoxUKey);
+		this.Controls.Add(this.checkBoxStopAcceleratorProcess);
+		this.Controls.Add(this.checkBoxPanningSlider);
+		this.Controls.Add(this.checkBoxEnableLogging);
+		this.Controls.Add(this.checkBoxRestoreCustomScrollValues);
+		this.Controls.Add(this.checkBoxSynapticsSettings);
+		this.Controls.Add(this.checkBoxHandLock);
+		this.Controls.Add(this.checkBoxUseScrollButtons);
+		this.Controls.Add(this.checkBoxCtrlKey);
+		this.Controls.Add(this.checkBoxDisableRightClickTimeout);
+		this.Controls.Add(this.checkBoxUseHKCUMouseValues);
+		this.Controls.Add(this.checkBoxDisableOnBattery);
+		this.Controls.Add(this.checkBoxUseTriggerAreaToolTraySupport);
+		this.Controls.Add(this.checkBoxUseLeftEdgePanningSupport);
+		this.Controls.Add(this.checkBoxUseRightEdgePanningSupport);
+		this.Controls.Add(this.checkBoxUseBottomEdgePanningSupport);
+		this.Controls.Add(this.checkBoxUseRightClickToolSupport);
+		this.Controls.Add(this.checkBoxUseDoubleClickOneFingerPanSupport);
+		this.Controls.Add(this.checkBoxUseClickWhileTapTooSupport);
+		this.Controls.Add(this.checkBoxUseMacPanningSupport);
+		this.Controls.Add(this.checkBoxUseReverseWheelMode);
 		this.DoubleBuffered = true;
 		this.Font = new System.Drawing.Font(StringDecoder.Decode(363751000), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -2187,8 +2187,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.TopMost = true;
 		this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosingCleanup);
 		this.Load += new System.EventHandler(this.MainFormLoad);
-		this.Shown += new System.EventHandler(this.ResetOpacityOnDeactivate);
-		this.Click += new System.EventHandler(this.HandleEmptyEventA);
+		this.Shown += new System.EventHandler(this.OnFormShown);
+		this.Click += new System.EventHandler(this.OnFormClick);
 		this.trackBarScroll.EndInit();
 		this.trackBarMaxMouseMoveDist.EndInit();
 		this.trackBarAccelMouseMoveTime.EndInit();

@@ -36,29 +36,29 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// bitness the process is running in, not the bitness of the OS.
 		if (System.IntPtr.Size == 4)
 		{
-			DisableMouseSynaptics(this.Radio_Middle.Checked, this.Radio_Right.Checked, this.Radio_Left.Checked, true, false, this.Radio_Bottom.Checked, this.Radio_Center.Checked, false);
+			DisableMouseSynaptics(this.checkBoxOneFingerPanning.Checked, this.checkBoxSearchCtrl.Checked, this.checkBoxUKey.Checked, true, false, this.checkBoxStopAcceleratorProcess.Checked, this.checkBoxPanningSlider.Checked, false);
 		}
 		else
 		{
-			DisableMouseSynaptics64(this.Radio_Middle.Checked, this.Radio_Right.Checked, this.Radio_Left.Checked, true, false, this.Radio_Bottom.Checked, this.Radio_Center.Checked, false);
+			DisableMouseSynaptics64(this.checkBoxOneFingerPanning.Checked, this.checkBoxSearchCtrl.Checked, this.checkBoxUKey.Checked, true, false, this.checkBoxStopAcceleratorProcess.Checked, this.checkBoxPanningSlider.Checked, false);
 		}
 		// Records the gesture choices just handed to the driver, so later code compares against
 		// what was applied and not against the live checkboxes.
-		this.MiddleBlockCorner = this.Radio_Middle.Checked;
-		this.RightBlockCorner = this.Radio_Right.Checked;
-		this.LeftBlockCorner = this.Radio_Left.Checked;
-		this.BottomBlockCorner = this.Radio_Bottom.Checked;
-		this.CenterBlockCorner = this.Radio_Center.Checked;
+		this.MiddleBlockCorner = this.checkBoxOneFingerPanning.Checked;
+		this.RightBlockCorner = this.checkBoxSearchCtrl.Checked;
+		this.LeftBlockCorner = this.checkBoxUKey.Checked;
+		this.BottomBlockCorner = this.checkBoxStopAcceleratorProcess.Checked;
+		this.CenterBlockCorner = this.checkBoxPanningSlider.Checked;
 		// The apply button stays disabled until a control changes again, which prevents applying
 		// the same state twice.
-		this.gb_Naturalscroll.Enabled = false;
+		this.buttonApplication.Enabled = false;
 		if (!this.checkBoxSecondaryOption.Checked)
 		{
 			tapState = ResourceStrings.Get(-1019250959);
 		}
 		// A checked box stops the helper by name. Otherwise a new hidden helper instance starts on
 		// every apply, and this code does not check whether one is already running.
-		if (this.rb_Show_True.Checked)
+		if (this.checkBoxRestoreCustomScrollValues.Checked)
 		{
 			KillProcessesByName(ResourceStrings.Get(-1019251018));
 		}
@@ -160,21 +160,21 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 		if (this.trackBarScroll.Value == 3)
 		{
-			uint[] array2 = new uint[]
+			uint[] array = new uint[]
 			{
 				highThreshold1,
 				highThreshold2,
 				2u
 			};
-			uint wParam2 = 9u;
+			uint wParam = 9u;
 			if (this.checkBoxScroll.Checked)
 			{
-				wParam2 = 13u;
+				wParam = 13u;
 			}
 			if (this.checkBoxSubOption.Checked)
 			{
-				SystemParametersInfo(113u, 0u, wParam2, 0u);
-				SystemParametersInfo(4u, 0u, array2, 0u);
+				SystemParametersInfo(113u, 0u, wParam, 0u);
+				SystemParametersInfo(4u, 0u, array, 0u);
 			}
 			levelState = ResourceStrings.Get(-1019251275);
 		}
@@ -182,21 +182,21 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			// In this pass the medium level uses 2 as its second threshold, not mediumThreshold2.
 			// The pass inside the custom-pointer branch below uses mediumThreshold2.
-			uint[] array3 = new uint[]
+			uint[] array = new uint[]
 			{
 				mediumThreshold1,
 				2u,
 				2u
 			};
-			uint wParam3 = 7u;
+			uint wParam = 7u;
 			if (this.checkBoxScroll.Checked)
 			{
-				wParam3 = 11u;
+				wParam = 11u;
 			}
 			if (this.checkBoxSubOption.Checked)
 			{
-				SystemParametersInfo(113u, 0u, wParam3, 0u);
-				SystemParametersInfo(4u, 0u, array3, 0u);
+				SystemParametersInfo(113u, 0u, wParam, 0u);
+				SystemParametersInfo(4u, 0u, array, 0u);
 			}
 			levelState = ResourceStrings.Get(-1019251267);
 		}
@@ -240,67 +240,67 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// Custom pointer mode runs actions 30 and 29 with 2 and then applies the level and click
 		// settings again. Because this pass runs after the one above, its values win whenever both
 		// apply.
-		if (this.rb_Synaptics_Settings.Checked)
+		if (this.checkBoxSynapticsSettings.Checked)
 		{
 			SystemParametersInfo(30u, 2u, 0u, 0u);
 			SystemParametersInfo(29u, 2u, 0u, 0u);
 			if (this.trackBarScroll.Value == 1)
 			{
-				uint[] array4 = new uint[]
+				uint[] array = new uint[]
 				{
 					lowThreshold1,
 					lowThreshold2,
 					2u
 				};
-				uint wParam4 = 5u;
+				uint wParam = 5u;
 				if (this.checkBoxScroll.Checked)
 				{
-					wParam4 = 9u;
+					wParam = 9u;
 				}
 				if (this.checkBoxSubOption.Checked)
 				{
-					SystemParametersInfo(113u, 0u, wParam4, 0u);
-					SystemParametersInfo(4u, 0u, array4, 0u);
+					SystemParametersInfo(113u, 0u, wParam, 0u);
+					SystemParametersInfo(4u, 0u, array, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251142);
 			}
 			if (this.trackBarScroll.Value == 3)
 			{
-				uint[] array5 = new uint[]
+				uint[] array = new uint[]
 				{
 					highThreshold1,
 					highThreshold2,
 					2u
 				};
-				uint wParam5 = 9u;
+				uint wParam = 9u;
 				if (this.checkBoxScroll.Checked)
 				{
-					wParam5 = 13u;
+					wParam = 13u;
 				}
 				if (this.checkBoxSubOption.Checked)
 				{
-					SystemParametersInfo(113u, 0u, wParam5, 0u);
-					SystemParametersInfo(4u, 0u, array5, 0u);
+					SystemParametersInfo(113u, 0u, wParam, 0u);
+					SystemParametersInfo(4u, 0u, array, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251275);
 			}
 			if (this.trackBarScroll.Value == 2)
 			{
-				uint[] array6 = new uint[]
+				uint[] array = new uint[]
 				{
 					mediumThreshold1,
 					mediumThreshold2,
 					2u
 				};
-				uint wParam6 = 7u;
+				uint wParam = 7u;
 				if (this.checkBoxScroll.Checked)
 				{
-					wParam6 = 11u;
+					wParam = 11u;
 				}
 				if (this.checkBoxSubOption.Checked)
 				{
-					SystemParametersInfo(113u, 0u, wParam6, 0u);
-					SystemParametersInfo(4u, 0u, array6, 0u);
+					SystemParametersInfo(113u, 0u, wParam, 0u);
+					SystemParametersInfo(4u, 0u, array, 0u);
 				}
 				levelState = ResourceStrings.Get(-1019251267);
 			}
@@ -325,39 +325,39 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			// the current user's stored values, and reads that return null convert to 0.
 			SystemParametersInfo(30u, 4u, 0u, 0u);
 			SystemParametersInfo(29u, 4u, 0u, 0u);
-			Utility.ModifyRegistry.ModifyRegistry modifyRegistry2 = new Utility.ModifyRegistry.ModifyRegistry();
-			modifyRegistry2.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
-			modifyRegistry2.SubKey = ResourceStrings.Get(-1019251235);
-			SetDoubleClickTime(System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251209))));
-			uint[] array7 = new uint[]
+			Utility.ModifyRegistry.ModifyRegistry desktopRegistry = new Utility.ModifyRegistry.ModifyRegistry();
+			desktopRegistry.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
+			desktopRegistry.SubKey = ResourceStrings.Get(-1019251235);
+			SetDoubleClickTime(System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251209))));
+			uint[] array = new uint[]
 			{
-				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251444))),
-				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251430))),
-				System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251403)))
+				System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251444))),
+				System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251430))),
+				System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251403)))
 			};
-			uint wParam7 = System.Convert.ToUInt32(modifyRegistry2.Read(ResourceStrings.Get(-1019251403)));
-			SystemParametersInfo(113u, 0u, wParam7, 0u);
-			SystemParametersInfo(4u, 0u, array7, 0u);
+			uint wParam = System.Convert.ToUInt32(desktopRegistry.Read(ResourceStrings.Get(-1019251403)));
+			SystemParametersInfo(113u, 0u, wParam, 0u);
+			SystemParametersInfo(4u, 0u, array, 0u);
 			pointerState = ResourceStrings.Get(-1019250959);
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252796), ResourceStrings.Get(-1019250959), Microsoft.Win32.RegistryValueKind.String);
 			// Resets the mode to 0 before the driver is notified. The mode checks further down may
 			// change it again in the same call.
-			this.become_disabled = 0;
+			this.clickMode = 0;
 			if (this.SynapticsActive)
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 			else
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 			if (this.SynapticsActive)
 			{
-				this.Refresh(700);
+				this.SendDriverCommand(700);
 			}
 			else
 			{
-				this.Refresh(700);
+				this.SendDriverCommand(700);
 			}
 		}
 		// The summary is written as six parts joined by one separator in a fixed order: pointer,
@@ -378,47 +378,47 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (pointerState == ResourceStrings.Get(-1019250959))
 			{
-				this.Refresh(this.ScrollModeDefault);
+				this.SendDriverCommand(this.ScrollModeDefault);
 			}
 			else
 			{
-				this.Refresh(this.ScrollModeCustom);
+				this.SendDriverCommand(this.ScrollModeCustom);
 			}
 			// Each sensitivity state maps to one driver command: 205, 206 or 204. If no trackbar
 			// value matched, the default state is left and no sensitivity command is sent.
 			if (sensitivityState == ResourceStrings.Get(-1019251259))
 			{
-				this.Refresh(205);
+				this.SendDriverCommand(205);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251251))
 			{
-				this.Refresh(206);
+				this.SendDriverCommand(206);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251243))
 			{
-				this.Refresh(204);
+				this.SendDriverCommand(204);
 			}
 			if (palmState == ResourceStrings.Get(-1019250959))
 			{
-				this.Refresh(300);
+				this.SendDriverCommand(300);
 			}
 			if (palmState == ResourceStrings.Get(-1019251275))
 			{
-				this.Refresh(303);
+				this.SendDriverCommand(303);
 			}
 			if (palmState == ResourceStrings.Get(-1019251251))
 			{
-				this.Refresh(306);
+				this.SendDriverCommand(306);
 			}
 			// Turning tap off sends two commands, 201 and then 400. Turning it on sends only 401.
 			if (this.checkBoxSecondaryOption.Checked)
 			{
-				this.Refresh(401);
+				this.SendDriverCommand(401);
 			}
 			else
 			{
-				this.Refresh(201);
-				this.Refresh(400);
+				this.SendDriverCommand(201);
+				this.SendDriverCommand(400);
 			}
 			// Mouse_Factor is a multiplier: 1.5 when boost is on, 1.0 when it is off.
 			if (this.checkBoxInvertScrollingDirectionX.Checked)
@@ -429,13 +429,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			{
 				this.Mouse_Factor = 1.0;
 			}
-			if (this.rb_InversionScrollSets.Checked)
+			if (this.checkBoxHandLock.Checked)
 			{
-				this.Refresh(801);
+				this.SendDriverCommand(801);
 			}
 			else
 			{
-				this.Refresh(800);
+				this.SendDriverCommand(800);
 			}
 		}
 		else
@@ -446,44 +446,44 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			if (pointerState == ResourceStrings.Get(-1019250959))
 			{
-				this.Refresh(this.ScrollModeDefault);
+				this.SendDriverCommand(this.ScrollModeDefault);
 			}
 			else
 			{
-				this.Refresh(this.ScrollModeCustom);
+				this.SendDriverCommand(this.ScrollModeCustom);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251259))
 			{
-				this.Refresh(205);
+				this.SendDriverCommand(205);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251251))
 			{
-				this.Refresh(206);
+				this.SendDriverCommand(206);
 			}
 			if (sensitivityState == ResourceStrings.Get(-1019251243))
 			{
-				this.Refresh(204);
+				this.SendDriverCommand(204);
 			}
 			if (palmState == ResourceStrings.Get(-1019250959))
 			{
-				this.Refresh(300);
+				this.SendDriverCommand(300);
 			}
 			if (palmState == ResourceStrings.Get(-1019251275))
 			{
-				this.Refresh(303);
+				this.SendDriverCommand(303);
 			}
 			if (palmState == ResourceStrings.Get(-1019251251))
 			{
-				this.Refresh(306);
+				this.SendDriverCommand(306);
 			}
 			if (this.checkBoxSecondaryOption.Checked)
 			{
-				this.Refresh(401);
+				this.SendDriverCommand(401);
 			}
 			else
 			{
-				this.Refresh(201);
-				this.Refresh(400);
+				this.SendDriverCommand(201);
+				this.SendDriverCommand(400);
 			}
 			if (this.checkBoxInvertScrollingDirectionX.Checked)
 			{
@@ -493,13 +493,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			{
 				this.Mouse_Factor = 1.0;
 			}
-			if (this.rb_InversionScrollSets.Checked)
+			if (this.checkBoxHandLock.Checked)
 			{
-				this.Refresh(801);
+				this.SendDriverCommand(801);
 			}
 			else
 			{
-				this.Refresh(800);
+				this.SendDriverCommand(800);
 			}
 		}
 		// Each option below is saved under the same LocalMachine key as one of two string values,
@@ -514,75 +514,75 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251805), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
 		// The mode is saved only when the selector text matches one of two entries. With the box
-		// checked and any other text, neither the mode value nor become_disabled changes.
+		// checked and any other text, neither the mode value nor clickMode changes.
 		if (this.checkBoxHoldLeft.Checked && this.comboBoxHoldLeft.Text == ResourceStrings.Get(-1019251781))
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
-			this.become_disabled = 1;
+			this.clickMode = 1;
 			if (this.SynapticsActive)
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 			else
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 		}
 		if (this.checkBoxHoldLeft.Checked && this.comboBoxHoldLeft.Text == ResourceStrings.Get(-1019251744))
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251713), Microsoft.Win32.RegistryValueKind.String);
-			this.become_disabled = 2;
+			this.clickMode = 2;
 		}
 		if (!this.checkBoxHoldLeft.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251758), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
-			this.become_disabled = 0;
+			this.clickMode = 0;
 			if (this.SynapticsActive)
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 			else
 			{
-				this.Refresh(601);
+				this.SendDriverCommand(601);
 			}
 		}
-		if (this.Radio_Middle.Checked)
+		if (this.checkBoxOneFingerPanning.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251967), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Middle.Checked)
+		if (!this.checkBoxOneFingerPanning.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251967), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Right.Checked)
+		if (this.checkBoxSearchCtrl.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251957), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Right.Checked)
+		if (!this.checkBoxSearchCtrl.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251957), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Left.Checked)
+		if (this.checkBoxUKey.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251949), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Left.Checked)
+		if (!this.checkBoxUKey.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251949), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Bottom.Checked)
+		if (this.checkBoxStopAcceleratorProcess.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251942), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Bottom.Checked)
+		if (!this.checkBoxStopAcceleratorProcess.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251942), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Center.Checked)
+		if (this.checkBoxPanningSlider.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251923), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Center.Checked)
+		if (!this.checkBoxPanningSlider.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251923), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -594,19 +594,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251916), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.Radio_Enable_Logging.Checked)
+		if (this.checkBoxEnableLogging.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251912), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.Radio_Enable_Logging.Checked)
+		if (!this.checkBoxEnableLogging.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251912), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.rb_InversionScrollSets.Checked)
+		if (this.checkBoxHandLock.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251892), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.rb_InversionScrollSets.Checked)
+		if (!this.checkBoxHandLock.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251892), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -619,33 +619,33 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// own settings.
 		if (!this.checkBoxSubOption.Checked)
 		{
-			Utility.ModifyRegistry.ModifyRegistry modifyRegistry3 = new Utility.ModifyRegistry.ModifyRegistry();
-			modifyRegistry3.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
-			modifyRegistry3.SubKey = ResourceStrings.Get(-1019251235);
+			Utility.ModifyRegistry.ModifyRegistry mouseRegistry = new Utility.ModifyRegistry.ModifyRegistry();
+			mouseRegistry.BaseRegistryKey = Microsoft.Win32.Registry.CurrentUser;
+			mouseRegistry.SubKey = ResourceStrings.Get(-1019251235);
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251885), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
-			uint[] array8 = new uint[]
+			uint[] array = new uint[]
 			{
-				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251444))),
-				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251430))),
-				System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251403)))
+				System.Convert.ToUInt32(mouseRegistry.Read(ResourceStrings.Get(-1019251444))),
+				System.Convert.ToUInt32(mouseRegistry.Read(ResourceStrings.Get(-1019251430))),
+				System.Convert.ToUInt32(mouseRegistry.Read(ResourceStrings.Get(-1019251403)))
 			};
-			uint wParam8 = System.Convert.ToUInt32(modifyRegistry3.Read(ResourceStrings.Get(-1019251403)));
-			SystemParametersInfo(113u, 0u, wParam8, 0u);
-			SystemParametersInfo(4u, 0u, array8, 0u);
+			uint wParam = System.Convert.ToUInt32(mouseRegistry.Read(ResourceStrings.Get(-1019251403)));
+			SystemParametersInfo(113u, 0u, wParam, 0u);
+			SystemParametersInfo(4u, 0u, array, 0u);
 		}
-		if (this.rb_Show_True.Checked)
+		if (this.checkBoxRestoreCustomScrollValues.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251872), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.rb_Show_True.Checked)
+		if (!this.checkBoxRestoreCustomScrollValues.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251872), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (this.csp_Check2.Checked)
+		if (this.checkBoxCtrlKey.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251843), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
-		if (!this.csp_Check2.Checked)
+		if (!this.checkBoxCtrlKey.Checked)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019251843), ResourceStrings.Get(-1019251785), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -793,81 +793,81 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252306), this.comboBoxHoldRightMacro.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
 		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252302), this.comboBoxSpecialLeft.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
 		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252282), this.comboBoxSpecialApp.SelectedItem.ToString(), Microsoft.Win32.RegistryValueKind.String);
-		// Index 9 of Custom is the custom-command entry. The comparison is by reference, so
+		// Index 9 of actionNames is the custom-command entry. The comparison is by reference, so
 		// it holds only when the selected item is that same string object from the list. Each
 		// custom file gives the program path on its first line and the arguments on its second; a
 		// missing line reads as null.
-		if (this.comboBoxTopLeft.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019254917)))
+		if (this.comboBoxTopLeft.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019254917)))
 		{
 			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019254917));
-			this.CustomKeysKey44 = textReader.ReadLine();
-			this.CustomTextKey44 = textReader.ReadLine();
+			this.CustomProgram44 = textReader.ReadLine();
+			this.CustomArguments44 = textReader.ReadLine();
 			textReader.Close();
 		}
-		if (this.comboBoxHoldLeftApp.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255052)))
+		if (this.comboBoxHoldLeftApp.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255052)))
 		{
-			System.IO.TextReader textReader2 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255052));
-			this.CustomKeysKey35 = textReader2.ReadLine();
-			this.CustomTextKey35 = textReader2.ReadLine();
-			textReader2.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255052));
+			this.CustomProgram35 = textReader.ReadLine();
+			this.CustomArguments35 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.comboBoxHoldLeftMain.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255204)))
+		if (this.comboBoxHoldLeftMain.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255204)))
 		{
-			System.IO.TextReader textReader3 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255204));
-			this.CustomKeysKey34 = textReader3.ReadLine();
-			this.CustomTextKey34 = textReader3.ReadLine();
-			textReader3.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255204));
+			this.CustomProgram34 = textReader.ReadLine();
+			this.CustomArguments34 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.comboBoxTopMiddle.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255354)))
+		if (this.comboBoxTopMiddle.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255354)))
 		{
-			System.IO.TextReader textReader4 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255354));
-			this.CustomKeysKey45 = textReader4.ReadLine();
-			this.CustomTextKey45 = textReader4.ReadLine();
-			textReader4.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255354));
+			this.CustomProgram45 = textReader.ReadLine();
+			this.CustomArguments45 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.comboBoxHoldLeftMacro.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255517)))
+		if (this.comboBoxHoldLeftMacro.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255517)))
 		{
-			System.IO.TextReader textReader5 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255517));
-			this.CustomKeysKey25 = textReader5.ReadLine();
-			this.CustomTextKey25 = textReader5.ReadLine();
-			textReader5.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255517));
+			this.CustomProgram25 = textReader.ReadLine();
+			this.CustomArguments25 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.comboBoxHoldRightMain.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255659)))
+		if (this.comboBoxHoldRightMain.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255659)))
 		{
-			System.IO.TextReader textReader6 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255659));
-			this.CustomKeysKey55 = textReader6.ReadLine();
-			this.CustomTextKey55 = textReader6.ReadLine();
-			textReader6.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255659));
+			this.CustomProgram55 = textReader.ReadLine();
+			this.CustomArguments55 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.comboBoxSpecialMiddle.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255554)))
+		if (this.comboBoxSpecialMiddle.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255554)))
 		{
-			System.IO.TextReader textReader7 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255554));
-			this.CustomKeysKey40 = textReader7.ReadLine();
-			this.CustomTextKey40 = textReader7.ReadLine();
-			textReader7.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255554));
+			this.CustomProgram40 = textReader.ReadLine();
+			this.CustomArguments40 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.comboBoxHoldRightMacro.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255706)))
+		if (this.comboBoxHoldRightMacro.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255706)))
 		{
-			System.IO.TextReader textReader8 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255706));
-			this.CustomKeysKey30 = textReader8.ReadLine();
-			this.CustomTextKey30 = textReader8.ReadLine();
-			textReader8.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255706));
+			this.CustomProgram30 = textReader.ReadLine();
+			this.CustomArguments30 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.comboBoxSpecialLeft.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255864)))
+		if (this.comboBoxSpecialLeft.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019255864)))
 		{
-			System.IO.TextReader textReader9 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255864));
-			this.CustomKeysKey20 = textReader9.ReadLine();
-			this.CustomTextKey20 = textReader9.ReadLine();
-			textReader9.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019255864));
+			this.CustomProgram20 = textReader.ReadLine();
+			this.CustomArguments20 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.comboBoxSpecialApp.SelectedItem == this.Custom[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019256011)))
+		if (this.comboBoxSpecialApp.SelectedItem == this.actionNames[9] && System.IO.File.Exists(this.AppDirectory + ResourceStrings.Get(-1019256011)))
 		{
-			System.IO.TextReader textReader10 = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019256011));
-			this.CustomKeysKey50 = textReader10.ReadLine();
-			this.CustomTextKey50 = textReader10.ReadLine();
-			textReader10.Close();
+			System.IO.TextReader textReader = new System.IO.StreamReader(this.AppDirectory + ResourceStrings.Get(-1019256011));
+			this.CustomProgram50 = textReader.ReadLine();
+			this.CustomArguments50 = textReader.ReadLine();
+			textReader.Close();
 		}
-		if (this.DisableOnBaterry)
+		if (this.DisableOnBattery)
 		{
 			Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ResourceStrings.Get(-1019250986)).SetValue(ResourceStrings.Get(-1019252278), ResourceStrings.Get(-1019251180), Microsoft.Win32.RegistryValueKind.String);
 		}
@@ -879,21 +879,21 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		// suspend state that was just saved.
 		if (this.SynDaemonAction)
 		{
-			this.Refresh(661);
+			this.SendDriverCommand(661);
 		}
 		else
 		{
-			this.Refresh(660);
+			this.SendDriverCommand(660);
 		}
 		// In manual mode the secondary button is enabled and automatic apply is turned off;
 		// otherwise the reverse.
-		if (this.rb_UseScrollButtons.Checked)
+		if (this.checkBoxUseScrollButtons.Checked)
 		{
-			this.btn_HoldUp.Enabled = true;
+			this.buttonHoldUp.Enabled = true;
 			this.HoverScroll = false;
 			return;
 		}
-		this.btn_HoldUp.Enabled = false;
+		this.buttonHoldUp.Enabled = false;
 		this.HoverScroll = true;
 	}
 }

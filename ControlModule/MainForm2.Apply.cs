@@ -10,7 +10,7 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Applies every option on the form in one pass. It reads stored defaults, pushes pointer and
 	/// wheel values, writes each flag to the SynTPEnh key and loads custom key files. Later steps
-	/// read fields set by earlier ones (SynDaemonAction, become_disabled), so keep the step order
+	/// read fields set by earlier ones (SynDaemonAction, clickMode), so keep the step order
 	/// when moving blocks.
 	/// </summary>
 	private void ApplyOptions32(object sender, EventArgs e)
@@ -29,23 +29,23 @@ public sealed partial class MainForm2 : Form
 		string sensitivitySetting = "0";
 		if (IntPtr.Size == 4)
 		{
-			DisableMouseSynaptics(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
+			DisableMouseSynaptics(checkBoxOneFingerPanning.Checked, checkBoxSearchCtrl.Checked, checkBoxUKey.Checked, true, false, checkBoxStopAcceleratorProcess.Checked, checkBoxPanningSlider.Checked, false);
 		}
 		else
 		{
-			DisableMouseSynaptics64(Radio_Middle.Checked, Radio_Right.Checked, Radio_Left.Checked, true, false, Radio_Bottom.Checked, Radio_Center.Checked, false);
+			DisableMouseSynaptics64(checkBoxOneFingerPanning.Checked, checkBoxSearchCtrl.Checked, checkBoxUKey.Checked, true, false, checkBoxStopAcceleratorProcess.Checked, checkBoxPanningSlider.Checked, false);
 		}
-		MiddleBlockCorner = Radio_Middle.Checked;
-		RightBlockCorner = Radio_Right.Checked;
-		LeftBlockCorner = Radio_Left.Checked;
-		BottomBlockCorner = Radio_Bottom.Checked;
-		CenterBlockCorner = Radio_Center.Checked;
-		gb_Naturalscroll.Enabled = false;
+		MiddleBlockCorner = checkBoxOneFingerPanning.Checked;
+		RightBlockCorner = checkBoxSearchCtrl.Checked;
+		LeftBlockCorner = checkBoxUKey.Checked;
+		BottomBlockCorner = checkBoxStopAcceleratorProcess.Checked;
+		CenterBlockCorner = checkBoxPanningSlider.Checked;
+		buttonApplication.Enabled = false;
 		if (!checkBoxSecondaryOption.Checked)
 		{
 			smoothSetting = "0";
 		}
-		if (rb_Show_True.Checked)
+		if (checkBoxRestoreCustomScrollValues.Checked)
 		{
 			KillProcessesByName("UncheckTrackpadCheckbox");
 		}
@@ -227,7 +227,7 @@ public sealed partial class MainForm2 : Form
 		}
 		// The Synaptics branch rewrites 30 and 29 with 2 and repeats the accel and wheel writes.
 		// sensitivitySetting is not touched here because it was already set above.
-		if (rb_Synaptics_Settings.Checked)
+		if (checkBoxSynapticsSettings.Checked)
 		{
 			SystemParametersInfo(30u, 2u, 0u, 0u);
 			SystemParametersInfo(29u, 2u, 0u, 0u);
@@ -334,24 +334,24 @@ public sealed partial class MainForm2 : Form
 			SystemParametersInfo(4u, 0u, values, 0u);
 			scrollTakeover = "0";
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("XScrollTakeover", "0", RegistryValueKind.String);
-			// Resets the cycle state before the Refresh(601) call, which runs on both
+			// Resets the cycle state before the SendDriverCommand(601) call, which runs on both
 			// SynapticsActive paths.
-			become_disabled = 0;
+			clickMode = 0;
 			if (!SynapticsActive)
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 			else
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 			if (!SynapticsActive)
 			{
-				Refresh(700);
+				SendDriverCommand(700);
 			}
 			else
 			{
-				Refresh(700);
+				SendDriverCommand(700);
 			}
 		}
 		// The saved settings are six codes joined by "x" in a fixed order: takeover, value,
@@ -374,47 +374,47 @@ public sealed partial class MainForm2 : Form
 			}
 			if (scrollTakeover == "0")
 			{
-				Refresh(ScrollModeDefault);
+				SendDriverCommand(ScrollModeDefault);
 			}
 			else
 			{
-				Refresh(ScrollModeCustom);
+				SendDriverCommand(ScrollModeCustom);
 			}
 			if (valueSetting == "1")
 			{
-				Refresh(205);
+				SendDriverCommand(205);
 			}
 			if (valueSetting == "2")
 			{
-				Refresh(206);
+				SendDriverCommand(206);
 			}
 			if (valueSetting == "3")
 			{
-				Refresh(204);
+				SendDriverCommand(204);
 			}
 			// inertiaSetting is only ever "0" or "9" when it gets here.
 			if (inertiaSetting == "0")
 			{
-				Refresh(300);
+				SendDriverCommand(300);
 			}
 			if (inertiaSetting == "9")
 			{
-				Refresh(303);
+				SendDriverCommand(303);
 			}
 			if (inertiaSetting == "2")
 			{
-				Refresh(306);
+				SendDriverCommand(306);
 			}
 			// smoothSetting starts at "5" and is set to "0" only when the box is unchecked. So "5"
 			// in the saved string means checked.
 			if (checkBoxSecondaryOption.Checked)
 			{
-				Refresh(401);
+				SendDriverCommand(401);
 			}
 			else
 			{
-				Refresh(201);
-				Refresh(400);
+				SendDriverCommand(201);
+				SendDriverCommand(400);
 			}
 			// Slow motion scales the pointer by 1.5. Otherwise the factor is 1.0.
 			if (checkBoxInvertScrollingDirectionX.Checked)
@@ -425,13 +425,13 @@ public sealed partial class MainForm2 : Form
 			{
 				Mouse_Factor = 1.0;
 			}
-			if (rb_InversionScrollSets.Checked)
+			if (checkBoxHandLock.Checked)
 			{
-				Refresh(801);
+				SendDriverCommand(801);
 			}
 			else
 			{
-				Refresh(800);
+				SendDriverCommand(800);
 			}
 		}
 		else
@@ -442,44 +442,44 @@ public sealed partial class MainForm2 : Form
 			}
 			if (scrollTakeover == "0")
 			{
-				Refresh(ScrollModeDefault);
+				SendDriverCommand(ScrollModeDefault);
 			}
 			else
 			{
-				Refresh(ScrollModeCustom);
+				SendDriverCommand(ScrollModeCustom);
 			}
 			if (valueSetting == "1")
 			{
-				Refresh(205);
+				SendDriverCommand(205);
 			}
 			if (valueSetting == "2")
 			{
-				Refresh(206);
+				SendDriverCommand(206);
 			}
 			if (valueSetting == "3")
 			{
-				Refresh(204);
+				SendDriverCommand(204);
 			}
 			if (inertiaSetting == "0")
 			{
-				Refresh(300);
+				SendDriverCommand(300);
 			}
 			if (inertiaSetting == "9")
 			{
-				Refresh(303);
+				SendDriverCommand(303);
 			}
 			if (inertiaSetting == "2")
 			{
-				Refresh(306);
+				SendDriverCommand(306);
 			}
 			if (checkBoxSecondaryOption.Checked)
 			{
-				Refresh(401);
+				SendDriverCommand(401);
 			}
 			else
 			{
-				Refresh(201);
-				Refresh(400);
+				SendDriverCommand(201);
+				SendDriverCommand(400);
 			}
 			if (checkBoxInvertScrollingDirectionX.Checked)
 			{
@@ -489,13 +489,13 @@ public sealed partial class MainForm2 : Form
 			{
 				Mouse_Factor = 1.0;
 			}
-			if (rb_InversionScrollSets.Checked)
+			if (checkBoxHandLock.Checked)
 			{
-				Refresh(801);
+				SendDriverCommand(801);
 			}
 			else
 			{
-				Refresh(800);
+				SendDriverCommand(800);
 			}
 		}
 		// Every driver flag below is stored as a string, "-1" for on and "0" for off. Each option
@@ -508,77 +508,77 @@ public sealed partial class MainForm2 : Form
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("ScrollDirection", "0", RegistryValueKind.String);
 		}
-		// become_disabled is 1 for Mouse and 2 for Keyboard. It is 0 when the mouse array is off.
-		// If the array is checked with any other text, neither the key nor become_disabled is
+		// clickMode is 1 for Mouse and 2 for Keyboard. It is 0 when the mouse array is off.
+		// If the array is checked with any other text, neither the key nor clickMode is
 		// changed here.
 		if ((checkBoxHoldLeft.Checked && (comboBoxHoldLeft.Text == "Mouse")))
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("CycleScrollKeysMutliDir", "-1", RegistryValueKind.String);
-			become_disabled = 1;
+			clickMode = 1;
 			if (!SynapticsActive)
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 			else
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 		}
 		if ((checkBoxHoldLeft.Checked && (comboBoxHoldLeft.Text == "Keyboard")))
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("CycleScrollKeysMutliDir", "1", RegistryValueKind.String);
-			become_disabled = 2;
+			clickMode = 2;
 		}
 		if (!checkBoxHoldLeft.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("CycleScrollKeysMutliDir", "0", RegistryValueKind.String);
-			become_disabled = 0;
+			clickMode = 0;
 			if (!SynapticsActive)
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 			else
 			{
-				Refresh(601);
+				SendDriverCommand(601);
 			}
 		}
-		if (Radio_Middle.Checked)
+		if (checkBoxOneFingerPanning.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("OneFingerPanningEnabled", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Middle.Checked)
+		if (!checkBoxOneFingerPanning.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("OneFingerPanningEnabled", "0", RegistryValueKind.String);
 		}
-		if (Radio_Right.Checked)
+		if (checkBoxSearchCtrl.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.Search_Ctrl", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Right.Checked)
+		if (!checkBoxSearchCtrl.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.Search_Ctrl", "0", RegistryValueKind.String);
 		}
-		if (Radio_Left.Checked)
+		if (checkBoxUKey.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.U_Key", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Left.Checked)
+		if (!checkBoxUKey.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.U_Key", "0", RegistryValueKind.String);
 		}
-		if (Radio_Bottom.Checked)
+		if (checkBoxStopAcceleratorProcess.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("StopAcceleratorProcess", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Bottom.Checked)
+		if (!checkBoxStopAcceleratorProcess.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("StopAcceleratorProcess", "0", RegistryValueKind.String);
 		}
-		if (Radio_Center.Checked)
+		if (checkBoxPanningSlider.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Debug.PanningSlider", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Center.Checked)
+		if (!checkBoxPanningSlider.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Debug.PanningSlider", "0", RegistryValueKind.String);
 		}
@@ -590,19 +590,19 @@ public sealed partial class MainForm2 : Form
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("ShowLogging", "0", RegistryValueKind.String);
 		}
-		if (Radio_Enable_Logging.Checked)
+		if (checkBoxEnableLogging.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("EnableLogging", "-1", RegistryValueKind.String);
 		}
-		if (!Radio_Enable_Logging.Checked)
+		if (!checkBoxEnableLogging.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("EnableLogging", "0", RegistryValueKind.String);
 		}
-		if (rb_InversionScrollSets.Checked)
+		if (checkBoxHandLock.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("HandLockEnabled", "-1", RegistryValueKind.String);
 		}
-		if (!rb_InversionScrollSets.Checked)
+		if (!checkBoxHandLock.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("HandLockEnabled", "0", RegistryValueKind.String);
 		}
@@ -631,19 +631,19 @@ public sealed partial class MainForm2 : Form
 			SystemParametersInfo(113u, 0u, mouseSpeed, 0u);
 			SystemParametersInfo(4u, 0u, values, 0u);
 		}
-		if (rb_Show_True.Checked)
+		if (checkBoxRestoreCustomScrollValues.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Restore_Custom_Scroll_Values", "-1", RegistryValueKind.String);
 		}
-		if (!rb_Show_True.Checked)
+		if (!checkBoxRestoreCustomScrollValues.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Restore_Custom_Scroll_Values", "0", RegistryValueKind.String);
 		}
-		if (csp_Check2.Checked)
+		if (checkBoxCtrlKey.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.Ctrl_key", "-1", RegistryValueKind.String);
 		}
-		if (!csp_Check2.Checked)
+		if (!checkBoxCtrlKey.Checked)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Compatibility.Ctrl_key", "0", RegistryValueKind.String);
 		}
@@ -756,7 +756,7 @@ public sealed partial class MainForm2 : Form
 			FORCE_HIGHCUR = -7;
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UseCustomSpeedSettings", "0", RegistryValueKind.String);
 		}
-		// SynDaemonAction is set here and read at the end to pick Refresh(661) or Refresh(660).
+		// SynDaemonAction is set here and read at the end to pick SendDriverCommand(661) or SendDriverCommand(660).
 		// Moving the final refresh above this block would use a stale value.
 		if (checkBoxModeTwo.Checked)
 		{
@@ -807,81 +807,80 @@ public sealed partial class MainForm2 : Form
 		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_2", comboBoxSpecialLeft.SelectedItem.ToString(), RegistryValueKind.String);
 		Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("UniversalCornerTap_5", comboBoxSpecialApp.SelectedItem.ToString(), RegistryValueKind.String);
 		// SelectedItem is an object, so == compares references. The custom file is read only when
-		// the selected item is the very Custom[9] instance. Line 1 holds the keys and line 2 the
-		// text. A short file leaves null in the field whose line is missing. The number in each
+		// the selected item is the very actionNames[9] instance. Line 1 holds the program and line 2 its
+		// arguments. A short file leaves null in the field whose line is missing. The number in each
 		// file name ties it to one combo.
-		if (comboBoxTopLeft.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_44_CustomSlot.txt"))
+		if (comboBoxTopLeft.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_44_CustomSlot.txt"))
 		{
 			TextReader reader = new StreamReader(AppDirectory + @"\Key_44_CustomSlot.txt");
-			CustomKeysKey44 = reader.ReadLine();
-			CustomTextKey44 = reader.ReadLine();
+			CustomProgram44 = reader.ReadLine();
+			CustomArguments44 = reader.ReadLine();
 			reader.Close();
 		}
-		if (comboBoxHoldLeftApp.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_35_CustomSlot.txt"))
+		if (comboBoxHoldLeftApp.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_35_CustomSlot.txt"))
 		{
-			TextReader reader2 = new StreamReader(AppDirectory + @"\Key_35_CustomSlot.txt");
-			CustomKeysKey35 = reader2.ReadLine();
-			CustomTextKey35 = reader2.ReadLine();
-			reader2.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_35_CustomSlot.txt");
+			CustomProgram35 = reader.ReadLine();
+			CustomArguments35 = reader.ReadLine();
+			reader.Close();
 		}
-		if (comboBoxHoldLeftMain.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_34_CustomSlot.txt"))
+		if (comboBoxHoldLeftMain.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_34_CustomSlot.txt"))
 		{
-			TextReader reader3 = new StreamReader(AppDirectory + @"\Key_34_CustomSlot.txt");
-			CustomKeysKey34 = reader3.ReadLine();
-			CustomTextKey34 = reader3.ReadLine();
-			reader3.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_34_CustomSlot.txt");
+			CustomProgram34 = reader.ReadLine();
+			CustomArguments34 = reader.ReadLine();
+			reader.Close();
 		}
-		if (comboBoxTopMiddle.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_45_CustomSlot.txt"))
+		if (comboBoxTopMiddle.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_45_CustomSlot.txt"))
 		{
-			TextReader reader4 = new StreamReader(AppDirectory + @"\Key_45_CustomSlot.txt");
-			CustomKeysKey45 = reader4.ReadLine();
-			CustomTextKey45 = reader4.ReadLine();
-			reader4.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_45_CustomSlot.txt");
+			CustomProgram45 = reader.ReadLine();
+			CustomArguments45 = reader.ReadLine();
+			reader.Close();
 		}
-		if (comboBoxHoldLeftMacro.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_25_CustomSlot.txt"))
+		if (comboBoxHoldLeftMacro.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_25_CustomSlot.txt"))
 		{
-			TextReader reader5 = new StreamReader(AppDirectory + @"\Key_25_CustomSlot.txt");
-			CustomKeysKey25 = reader5.ReadLine();
-			CustomTextKey25 = reader5.ReadLine();
-			reader5.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_25_CustomSlot.txt");
+			CustomProgram25 = reader.ReadLine();
+			CustomArguments25 = reader.ReadLine();
+			reader.Close();
 		}
-		if (comboBoxHoldRightMain.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_55_CustomSlot.txt"))
+		if (comboBoxHoldRightMain.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_55_CustomSlot.txt"))
 		{
-			TextReader reader6 = new StreamReader(AppDirectory + @"\Key_55_CustomSlot.txt");
-			CustomKeysKey55 = reader6.ReadLine();
-			CustomTextKey55 = reader6.ReadLine();
-			reader6.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_55_CustomSlot.txt");
+			CustomProgram55 = reader.ReadLine();
+			CustomArguments55 = reader.ReadLine();
+			reader.Close();
 		}
-		if (comboBoxSpecialMiddle.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_40_CustomSlot.txt"))
+		if (comboBoxSpecialMiddle.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_40_CustomSlot.txt"))
 		{
-			TextReader reader7 = new StreamReader(AppDirectory + @"\Key_40_CustomSlot.txt");
-			CustomKeysKey40 = reader7.ReadLine();
-			CustomTextKey40 = reader7.ReadLine();
-			reader7.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_40_CustomSlot.txt");
+			CustomProgram40 = reader.ReadLine();
+			CustomArguments40 = reader.ReadLine();
+			reader.Close();
 		}
-		if (comboBoxHoldRightMacro.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_30_CustomSlot.txt"))
+		if (comboBoxHoldRightMacro.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_30_CustomSlot.txt"))
 		{
-			TextReader reader8 = new StreamReader(AppDirectory + @"\Key_30_CustomSlot.txt");
-			CustomKeysKey30 = reader8.ReadLine();
-			CustomTextKey30 = reader8.ReadLine();
-			reader8.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_30_CustomSlot.txt");
+			CustomProgram30 = reader.ReadLine();
+			CustomArguments30 = reader.ReadLine();
+			reader.Close();
 		}
-		if (comboBoxSpecialLeft.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_20_CustomSlot.txt"))
+		if (comboBoxSpecialLeft.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_20_CustomSlot.txt"))
 		{
-			TextReader reader9 = new StreamReader(AppDirectory + @"\Key_20_CustomSlot.txt");
-			CustomKeysKey20 = reader9.ReadLine();
-			CustomTextKey20 = reader9.ReadLine();
-			reader9.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_20_CustomSlot.txt");
+			CustomProgram20 = reader.ReadLine();
+			CustomArguments20 = reader.ReadLine();
+			reader.Close();
 		}
-		if (comboBoxSpecialApp.SelectedItem == Custom[9] && File.Exists(AppDirectory + @"\Key_50_CustomSlot.txt"))
+		if (comboBoxSpecialApp.SelectedItem == actionNames[9] && File.Exists(AppDirectory + @"\Key_50_CustomSlot.txt"))
 		{
-			TextReader reader10 = new StreamReader(AppDirectory + @"\Key_50_CustomSlot.txt");
-			CustomKeysKey50 = reader10.ReadLine();
-			CustomTextKey50 = reader10.ReadLine();
-			reader10.Close();
+			TextReader reader = new StreamReader(AppDirectory + @"\Key_50_CustomSlot.txt");
+			CustomProgram50 = reader.ReadLine();
+			CustomArguments50 = reader.ReadLine();
+			reader.Close();
 		}
-		// Field name spelled as declared.
-		if (DisableOnBaterry)
+		if (DisableOnBattery)
 		{
 			Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Synaptics\SynTPEnh").SetValue("Disable_Settings_onBattery", "-1", RegistryValueKind.String);
 		}
@@ -891,22 +890,22 @@ public sealed partial class MainForm2 : Form
 		}
 		if (SynDaemonAction)
 		{
-			Refresh(661);
+			SendDriverCommand(661);
 		}
 		else
 		{
-			Refresh(660);
+			SendDriverCommand(660);
 		}
 		// HoverScroll is always the opposite of the scroll-buttons option. The hold button is
 		// enabled only when the buttons are chosen.
-		if (rb_UseScrollButtons.Checked)
+		if (checkBoxUseScrollButtons.Checked)
 		{
-			btn_HoldUp.Enabled = true;
+			buttonHoldUp.Enabled = true;
 			HoverScroll = false;
 		}
 		else
 		{
-			btn_HoldUp.Enabled = false;
+			buttonHoldUp.Enabled = false;
 			HoverScroll = true;
 		}
 	}

@@ -66,22 +66,22 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void OnOptionOneChanged(object sender, EventArgs e)
+    private void EnableSaveOnTrackBarScrollChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnOptionTwoChanged(object sender, EventArgs e)
+    private void EnableSaveOnTrackBarMaxMouseMoveDistChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnOptionThreeChanged(object sender, EventArgs e)
+    private void EnableSaveOnTrackBarAccelMouseMoveTimeChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnOptionFourChanged(object sender, EventArgs e)
+    private void EnableSaveOnTrackBarAccelMouseMoveOnChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -98,27 +98,25 @@ public sealed partial class MainForm2 : Form
             if (graphics.DpiX != 96)
             {
                 this.Hide();
-                DpiCheckForm ntfy = new DpiCheckForm();
-                ntfy.Show();
+                new DpiCheckForm().Show();
             }
             else
             {
                 // At 96 DPI the window grows step by step through GrowWindowHeight. The refresh
                 // button stays disabled until the height change is done.
-                timerLogoMoveRightAnimation.Enabled = true;
-                timerLogoMoveRightAnimation.Start();
+                timerGrowWindow.Enabled = true;
+                timerGrowWindow.Start();
                 RefreshPreview.Enabled = false;
             }
 
         }
     }
 
-    private void ShowInfoDialog(object sender, EventArgs e)
+    private void ShowDpiCheckDialog(object sender, EventArgs e)
     {
         // TopMost is dropped so the modal dialog is not covered by this window.
         TopMost = false;
-        DpiCheckForm al = new DpiCheckForm();
-        al.ShowDialog(this);
+        new DpiCheckForm().ShowDialog(this);
     }
 
     //minimize
@@ -162,49 +160,49 @@ public sealed partial class MainForm2 : Form
         // The mouse values saved under the AccuPoint key in HKCU are read back and converted with
         // Convert.ToUInt32. A value that does not parse makes the conversion throw before any
         // setting is restored.
-        ModifyRegistry myRgistry1 = new ModifyRegistry();
-        myRgistry1.BaseRegistryKey = Registry.CurrentUser;
-        myRgistry1.SubKey = @"SOFTWARE\AccuPoint";
-        SetCursorMultiplier(Convert.ToUInt32(myRgistry1.Read("CursorMutiplier")));
+        ModifyRegistry registry = new ModifyRegistry();
+        registry.BaseRegistryKey = Registry.CurrentUser;
+        registry.SubKey = @"SOFTWARE\AccuPoint";
+        SetCursorMultiplier(Convert.ToUInt32(registry.Read("CursorMutiplier")));
         // SPI_SETMOUSE takes three values: two thresholds and an acceleration level. They are
         // built in that order from the stored values.
-        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold2")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
-        uint y = Convert.ToUInt32(myRgistry1.Read("MousePrecisionPoint"));
+        uint[] mouseValues = new uint[] { Convert.ToUInt32(registry.Read("MouseTreshold1")), Convert.ToUInt32(registry.Read("MouseTreshold2")), Convert.ToUInt32(registry.Read("MouseSpeed")) };
+        uint mouseSpeed = Convert.ToUInt32(registry.Read("MousePrecisionPoint"));
 
         // The pointer speed (SPI_SETMOUSESPEED, 113) and the thresholds (SPI_SETMOUSE, 4) are
         // written back only when checkBoxSubOption is checked. The closing path in OnFormClosingCleanup
         // restores them without this condition.
         if (checkBoxSubOption.Checked == true)
         {
-            SystemParametersInfo(113, 0, y, 0);
-            SystemParametersInfo(4, 0, x, 0);
+            SystemParametersInfo(113, 0, mouseSpeed, 0);
+            SystemParametersInfo(4, 0, mouseValues, 0);
         }
 
         Registry.LocalMachine.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("MaximumTouchRate", "REG_DWORD", RegistryValueKind.String);
 
-        // Setting become_disabled to 0 makes both branches of KeyboardHookCallback skip, so key presses no
+        // Setting clickMode to 0 makes both branches of KeyboardHookCallback skip, so key presses no
         // longer pause features during shutdown.
-        become_disabled = 0;
+        clickMode = 0;
 
         if (Is_64Bit == true)
         {
-            Refresh(601);
+            SendDriverCommand(601);
         }
         else if (Is_64Bit == false)
         {
-            Refresh(601);
+            SendDriverCommand(601);
         }
 
         if (Is_64Bit == true)
-        { Refresh(700); } else if (Is_64Bit == false) { Refresh(700); }
+        { SendDriverCommand(700); } else if (Is_64Bit == false) { SendDriverCommand(700); }
 
         if (Is_64Bit == true)
         {
-            Refresh(ProcessID);
+            SendDriverCommand(ProcessID);
         }
         else if (Is_64Bit == false)
         {
-            Refresh(ProcessID);
+            SendDriverCommand(ProcessID);
         }
 
         // The tray icon is disposed before Environment.Exit so that its icon does not stay in the
@@ -394,7 +392,7 @@ public sealed partial class MainForm2 : Form
         Chk_Precision.Enabled = true;
     }
 
-    private void HandleEmptyEventA(object sender, EventArgs e)
+    private void OnFormClick(object sender, EventArgs e)
     {
 
     }
@@ -404,7 +402,7 @@ public sealed partial class MainForm2 : Form
 
     }
 
-    private void HandleEmptyEventC(object sender, EventArgs e)
+    private void OnTrackBarAccelMouseMoveOnScroll(object sender, EventArgs e)
     {
 
     }
@@ -421,10 +419,10 @@ public sealed partial class MainForm2 : Form
     }
 
     /// <summary>
-    /// If the window loses focus while marked as hidden, it is hidden again. Opacity is always
+    /// If the window is shown while marked as hidden, it is hidden again. Opacity is always
     /// restored to full.
     /// </summary>
-    private void ResetOpacityOnDeactivate(object sender, EventArgs e)
+    private void OnFormShown(object sender, EventArgs e)
     {
         // Shown: the main window's show timer runs from here on.
         timerMainFormShow.Start();
@@ -456,7 +454,7 @@ public sealed partial class MainForm2 : Form
         else
         {
             this.Height = 698;
-            timerLogoMoveRightAnimation.Stop();
+            timerGrowWindow.Stop();
         }
     }
 
@@ -491,22 +489,22 @@ public sealed partial class MainForm2 : Form
             return;
         }
 
-        if (IntPtr.Size == 4) { Refresh(ProcessID); } else { Refresh(ProcessID); }
+        if (IntPtr.Size == 4) { SendDriverCommand(ProcessID); } else { SendDriverCommand(ProcessID); }
 
         // This runs the same restore as RestoreSettingsAndExit, except that the mouse speed and
         // thresholds are always written back here.
         SystemParametersInfo(30, 0x0004, 0, 0);
         SystemParametersInfo(29, 0x0004, 0, 0);
 
-        ModifyRegistry myRgistry1 = new ModifyRegistry();
-        myRgistry1.BaseRegistryKey = Registry.CurrentUser;
-        myRgistry1.SubKey = @"SOFTWARE\AccuPoint";
-        SetCursorMultiplier(Convert.ToUInt32(myRgistry1.Read("CursorMutiplier")));
-        uint[] x = new uint[] { Convert.ToUInt32(myRgistry1.Read("MouseTreshold1")), Convert.ToUInt32(myRgistry1.Read("MouseTreshold2")), Convert.ToUInt32(myRgistry1.Read("MouseSpeed")) };
-        uint y = Convert.ToUInt32(myRgistry1.Read("MousePrecisionPoint"));
+        ModifyRegistry registry = new ModifyRegistry();
+        registry.BaseRegistryKey = Registry.CurrentUser;
+        registry.SubKey = @"SOFTWARE\AccuPoint";
+        SetCursorMultiplier(Convert.ToUInt32(registry.Read("CursorMutiplier")));
+        uint[] mouseValues = new uint[] { Convert.ToUInt32(registry.Read("MouseTreshold1")), Convert.ToUInt32(registry.Read("MouseTreshold2")), Convert.ToUInt32(registry.Read("MouseSpeed")) };
+        uint mouseSpeed = Convert.ToUInt32(registry.Read("MousePrecisionPoint"));
 
-        SystemParametersInfo(113, 0, y, 0);
-        SystemParametersInfo(4, 0, x, 0);
+        SystemParametersInfo(113, 0, mouseSpeed, 0);
+        SystemParametersInfo(4, 0, mouseValues, 0);
 
         Registry.LocalMachine.CreateSubKey(StringDecoder.Decode(363753918)).SetValue("MaximumTouchRate", "REG_DWORD", RegistryValueKind.String);
         // Both hooks are removed last, once settings are restored, so no hook callback runs
@@ -535,7 +533,7 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void OnPanelOneChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxScrollChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -561,11 +559,11 @@ public sealed partial class MainForm2 : Form
     }
 
     /// <summary>
-    /// Despite the name, this installs the low-level keyboard hook (WH_KEYBOARD_LL, 13) using the
+    /// This installs the low-level keyboard hook (WH_KEYBOARD_LL, 13) using the
     /// current module's handle, and returns the hook handle. The delegate passed in must stay
     /// referenced for as long as the hook is installed.
     /// </summary>
-    private IntPtr GetModuleBaseAddress(HookTarget proc)
+    private IntPtr InstallKeyboardHook(HookTarget proc)
     {
         using (Process curProcess = Process.GetCurrentProcess())
         {
@@ -578,38 +576,38 @@ public sealed partial class MainForm2 : Form
 
     private IntPtr KeyboardHookCallback(int nCode, IntPtr wParam, IntPtr lParam)
     {
-        // This acts only on key-down (WM_KEYDOWN, 0x0100) with nCode >= 0. become_disabled selects which
+        // This acts only on key-down (WM_KEYDOWN, 0x0100) with nCode >= 0. clickMode selects which
         // action is taken, 1 or 2, and any other value is ignored.
-        if ((become_disabled == 1) && (nCode >= 0) && wParam == (IntPtr)0x0100)
+        if ((clickMode == 1) && (nCode >= 0) && wParam == (IntPtr)0x0100)
         {
             // For a low-level keyboard hook, the first int at lParam is the virtual-key code.
             int vkCode = Marshal.ReadInt32(lParam);
             //Caps Lock, Shift, Ctrl and Windows keys cause no state change
             if (vkCode != 20 && vkCode != 160 && vkCode != 161 && vkCode != 162 && vkCode != 163 && vkCode != 91 && vkCode != 92)
             {
-                // A typing key pauses the feature and restarts mySwitcher at 700 ms. Each further
+                // A typing key pauses the feature and restarts typingPauseTimer at 700 ms. Each further
                 // key press pushes the restart back by another 700 ms.
                 ModeSwitch = false;
-                mySwitcher.Change(700, 700);
+                typingPauseTimer.Change(700, 700);
                 if (Is_64Bit == true)
-                { Refresh(500); }
+                { SendDriverCommand(500); }
                 else if (Is_64Bit == false)
-                { Refresh(500); }
+                { SendDriverCommand(500); }
             }
         }
 
-        // Same as become_disabled 1, but it passes 600 instead of 500.
-        if ((become_disabled == 2) && (nCode >= 0) && wParam == (IntPtr)0x0100)
+        // Same as clickMode 1, but it passes 600 instead of 500.
+        if ((clickMode == 2) && (nCode >= 0) && wParam == (IntPtr)0x0100)
         {
             int vkCode = Marshal.ReadInt32(lParam);
             if (vkCode != 20 && vkCode != 160 && vkCode != 161 && vkCode != 162 && vkCode != 163 && vkCode != 91 && vkCode != 92)
             {
                 ModeSwitch = false;
-                mySwitcher.Change(700, 700);
+                typingPauseTimer.Change(700, 700);
                 if (Is_64Bit == true)
-                { Refresh(600); }
+                { SendDriverCommand(600); }
                 else if (Is_64Bit == false)
-                { Refresh(600); }
+                { SendDriverCommand(600); }
             }
         }
 
@@ -617,32 +615,32 @@ public sealed partial class MainForm2 : Form
         return CallNextHookEx(hook, nCode, wParam, lParam);
     }
 
-    private void OnPanelTwoChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxShowWindowsTabChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelThreeChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxHoldLeftChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelFourChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxHiddenOptionChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelFiveChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldLeftChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelSixChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxShowWindowsTabClick(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelSevenChanged(object sender, EventArgs e)
+    private void EnableSaveOnOptionChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -651,31 +649,31 @@ public sealed partial class MainForm2 : Form
     private void OnFlagBoxCheckedChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
-        DisableOnBaterry = featureOption1CheckBox.Checked;
-        DisableRightClickTimeout = extraOptionCheckBox3.Checked;
-        UseHKCUMouseValues = extraOptionCheckBox4.Checked;
-        UseTriggerAreaToolTraySupport = featureOption2CheckBox.Checked;
-        UseLeftEdgePanningSupport = featureOption3CheckBox.Checked;
-        UseRightEdgePanningSupport = featureOption4CheckBox.Checked;
-        UseBottomEdgePanningSupport = featureOption5CheckBox.Checked;
-        UseRightClickToolSupport = featureOption6CheckBox.Checked;
-        UseDoubleClickOneFingerPanSupport = featureOption7CheckBox.Checked;
-        UseClickWhileTapTooSupport = featureOption8CheckBox.Checked;
-        UseMacPanningSupport = featureOption9CheckBox.Checked;
-        UseReverseWheelMode = featureOption10CheckBox.Checked;
+        DisableOnBattery = checkBoxDisableOnBattery.Checked;
+        DisableRightClickTimeout = checkBoxDisableRightClickTimeout.Checked;
+        UseHKCUMouseValues = checkBoxUseHKCUMouseValues.Checked;
+        UseTriggerAreaToolTraySupport = checkBoxUseTriggerAreaToolTraySupport.Checked;
+        UseLeftEdgePanningSupport = checkBoxUseLeftEdgePanningSupport.Checked;
+        UseRightEdgePanningSupport = checkBoxUseRightEdgePanningSupport.Checked;
+        UseBottomEdgePanningSupport = checkBoxUseBottomEdgePanningSupport.Checked;
+        UseRightClickToolSupport = checkBoxUseRightClickToolSupport.Checked;
+        UseDoubleClickOneFingerPanSupport = checkBoxUseDoubleClickOneFingerPanSupport.Checked;
+        UseClickWhileTapTooSupport = checkBoxUseClickWhileTapTooSupport.Checked;
+        UseMacPanningSupport = checkBoxUseMacPanningSupport.Checked;
+        UseReverseWheelMode = checkBoxUseReverseWheelMode.Checked;
     }
 
-    private void OnPanelEightChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxPanelEightChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void HandleEmptyEventE(object sender, EventArgs e)
+    private void OnCheckBoxIgnoreKshiftFromAppHotkeyTriggerCheckStateChanged(object sender, EventArgs e)
     {
 
     }
 
-    private void OnPanelNineChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxShowGesureStateChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -684,7 +682,7 @@ public sealed partial class MainForm2 : Form
     /// IntPtr.Size tells a 32-bit process (4) from a 64-bit one, and the matching DisableMouseSynaptics
     /// variant is called.
     /// </summary>
-    private void ApplyHookSettings(object sender, EventArgs e)
+    private void ResendDriverOptions(object sender, EventArgs e)
     {
         if (IntPtr.Size == 4)
         {
@@ -711,12 +709,12 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void HandleEmptyEventF(object sender, EventArgs e)
+    private void OnCheckBoxPanelTenCheckStateChanged(object sender, EventArgs e)
     {
 
     }
 
-    private void OnPanelTenChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxPanelTenChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -749,17 +747,17 @@ public sealed partial class MainForm2 : Form
     /// <summary>
     /// Only checking this option triggers the action. Unchecking does nothing.
     /// </summary>
-    private void OnTimedActionChanged(object sender, EventArgs e)
+    private void OnShowTimerTick(object sender, EventArgs e)
     {
         if (Chk_TimedAction.Checked == true)
         {
             if (Is_64Bit == true)
             {
-                Refresh(600);
+                SendDriverCommand(600);
             }
             else if (Is_64Bit == false)
             {
-                Refresh(600);
+                SendDriverCommand(600);
             }
         }
     }
@@ -784,19 +782,19 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void HandleEmptyEventG(object sender, EventArgs e)
+    private void OnToolStripMenuGraphicsOnTopClick(object sender, EventArgs e)
     {
 
     }
 
-    private void HandleEmptyEventH(object sender, EventArgs e)
+    private void OnToolStripMenuMouseBasedScrollClick(object sender, EventArgs e)
     {
 
     }
 
-    private void OnOptionFiveChanged(object sender, EventArgs e)
+    private void OnGraphicsOnTopChanged(object sender, EventArgs e)
     {
-        if (toolStripMenuOptionFive.Checked == true)
+        if (toolStripMenuGraphicsOnTop.Checked == true)
         {
             IsGraphChart = true;
         }
@@ -807,18 +805,18 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void OnOptionSixChanged(object sender, EventArgs e)
+    private void OnMouseBasedScrollChanged(object sender, EventArgs e)
     {
-        if (toolStripMenuOptionSix.Checked == true)
+        if (toolStripMenuMouseBasedScroll.Checked == true)
         {
             // Mouse-based scroll also forces IsGraphChart, so this can overwrite what the
             // graphics-on-top option set.
-            advSldTremMouseMode = true;
+            MouseBasedScroll = true;
             IsGraphChart = true;
         }
         else
         {
-            advSldTremMouseMode = false;
+            MouseBasedScroll = false;
             IsGraphChart = false;
         }
         SaveSettings.Enabled = true;
@@ -830,9 +828,9 @@ public sealed partial class MainForm2 : Form
         contextMenuStripMain.Hide();
     }
 
-    private void OnOptionSevenChanged(object sender, EventArgs e)
+    private void OnGraphAnimationChanged(object sender, EventArgs e)
     {
-        if (toolStripMenuOptionSeven.Checked == true)
+        if (toolStripMenuGraphAnimation.Checked == true)
         {
             AnimateGraph = true;
         }
@@ -843,12 +841,12 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void HandleEmptyEventI(object sender, EventArgs e)
+    private void OnToolStripMenuOptionICheckedChanged(object sender, EventArgs e)
     {
 
     }
 
-    private void HandleEmptyEventJ(object sender, EventArgs e)
+    private void OnToolStripMenuOptionJCheckedChanged(object sender, EventArgs e)
     {
 
     }
@@ -879,7 +877,7 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void HandleEmptyEventK(object sender, EventArgs e)
+    private void OnToolStripMenuOptionNineClick(object sender, EventArgs e)
     {
 
     }
@@ -923,7 +921,7 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelElevenChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxPanelElevenChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -1064,52 +1062,52 @@ public sealed partial class MainForm2 : Form
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelTwelveChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxTopLeftChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelThirteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldLeftAppChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelFourteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldLeftMainChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelFifteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldLeftMacroChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelSixteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxTopMiddleChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelSeventeenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxSpecialLeftChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelEighteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxSpecialAppChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelNineteenChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldRightMainChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelTwentyChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxHoldRightMacroChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
 
-    private void OnPanelTwentyOneChanged(object sender, EventArgs e)
+    private void EnableSaveOnComboBoxSpecialMiddleChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -1117,15 +1115,14 @@ public sealed partial class MainForm2 : Form
     private void OpenHomepage(object sender, EventArgs e)
     {
         TopMost = false;
-        var psi = new ProcessStartInfo("http://www.vendor-site.example");
-        Process.Start(psi);
+        Process.Start(new ProcessStartInfo("http://www.vendor-site.example"));
     }
 
     private void RunSelectedItemOne(object sender, EventArgs e)
     {
-        // Only the entry equal to Custom[9] opens the dialog; nothing selected has nothing to
+        // Only the entry equal to actionNames[9] opens the dialog; nothing selected has nothing to
         // save.
-        if (comboBoxTopLeft.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxTopLeft.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750286) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1138,7 +1135,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemTwo(object sender, EventArgs e)
     {
-        if (comboBoxHoldLeftApp.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldLeftApp.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749916) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1151,7 +1148,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemThree(object sender, EventArgs e)
     {
-        if (comboBoxHoldLeftMain.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldLeftMain.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750049) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1164,7 +1161,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemFour(object sender, EventArgs e)
     {
-        if (comboBoxTopMiddle.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxTopMiddle.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749727) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1177,7 +1174,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemFive(object sender, EventArgs e)
     {
-        if (comboBoxHoldLeftMacro.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldLeftMacro.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363750089) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1190,7 +1187,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemSix(object sender, EventArgs e)
     {
-        if (comboBoxHoldRightMain.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldRightMain.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749527) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1203,7 +1200,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemSeven(object sender, EventArgs e)
     {
-        if (comboBoxSpecialMiddle.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxSpecialMiddle.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363751237) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1216,7 +1213,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemEight(object sender, EventArgs e)
     {
-        if (comboBoxHoldRightMacro.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxHoldRightMacro.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363751231) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1229,7 +1226,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemNine(object sender, EventArgs e)
     {
-        if (comboBoxSpecialLeft.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxSpecialLeft.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749884) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1242,7 +1239,7 @@ public sealed partial class MainForm2 : Form
 
     private void RunSelectedItemTen(object sender, EventArgs e)
     {
-        if (comboBoxSpecialApp.SelectedItem?.ToString() == Custom[9].ToString())
+        if (comboBoxSpecialApp.SelectedItem?.ToString() == actionNames[9].ToString())
         {
             new MainForm() { Text = StringDecoder.Decode(363749378) }.ShowDialog(this);
             SaveSettings.Enabled = true;
@@ -1259,7 +1256,7 @@ public sealed partial class MainForm2 : Form
         Process.Start(new ProcessStartInfo(StringDecoder.Decode(363745224)));
     }
 
-    private void OnPanelTwentyTwoChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxLayoutPowerChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -1337,7 +1334,7 @@ public sealed partial class MainForm2 : Form
         MessageBox.Show(StringDecoder.Decode(363744768), "TrackPad++", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
-    private void OnPanelTwentyThreeChanged(object sender, EventArgs e)
+    private void EnableSaveOnCheckBoxLeftGroupOptionChanged(object sender, EventArgs e)
     {
         SaveSettings.Enabled = true;
     }
@@ -1354,7 +1351,7 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void HandleEmptyEventL(object sender, EventArgs e)
+    private void OnCheckBoxRight2FingerTapInvertedClick(object sender, EventArgs e)
     {
 
     }
